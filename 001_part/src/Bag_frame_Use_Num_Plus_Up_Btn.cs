@@ -1,0 +1,35 @@
+using UnityEngine;
+
+[System.Serializable]
+public class Bag_frame_Use_Num_Plus_Up_Btn : MonoBehaviour
+{
+	
+	public int num;
+	public string textName;
+	public Transform bag_pop_frame_T;
+	public Transform Bag_pop_frame_pill_num_text_T;
+	public Transform Bag_pop_frame_use_num_text_T;
+	private Bag_pop_frame_show_close bag_pop_frame_Obj;
+	
+	public Bag_frame_Use_Num_Plus_Up_Btn()
+	{
+	}
+	
+	public virtual void on_release() {
+		bag_pop_frame_Obj = (Bag_pop_frame_show_close) bag_pop_frame_T.GetComponent("Bag_pop_frame_show_close");
+		bag_pop_frame_Obj.use_Num = bag_pop_frame_Obj.use_MaxNum;
+		set_gameobject_text_contents(Bag_pop_frame_pill_num_text_T, bag_pop_frame_Obj.use_MaxNum + string.Empty);
+		set_gameobject_text_contents(Bag_pop_frame_use_num_text_T, bag_pop_frame_Obj.use_MaxNum + string.Empty);
+	}
+	
+	public virtual void set_gameobject_text_contents( UnityEngine.Transform name_s, string text_s ) {
+		UnityEngine.TextMesh mesh = null;
+		mesh = (UnityEngine.TextMesh) name_s.GetComponent(typeof(UnityEngine.TextMesh));
+		mesh.text = text_s;
+	}
+	
+	public virtual void Main()
+	{
+	}
+	
+}

@@ -1,0 +1,107 @@
+using System;
+using System.Collections;
+using UnityEngine; 
+using iPhone = UnityEngine.iPhone;
+using Random = UnityEngine.Random;
+using haxe.lang;
+
+[Serializable]
+public class Login_ID_Btn_Down_RT : MonoBehaviour
+{
+    private Server_Select_On_Game_Start GameStart_p;
+    private Login_Accept Login_Accept_p;
+
+
+    public virtual void null_check()
+    {
+        if (GameStart_p == null)
+            GameStart_p = (Server_Select_On_Game_Start)GameObject.Find("GUI").GetComponent("Server_Select_On_Game_Start");
+        if (Login_Accept_p == null)
+            Login_Accept_p = (Login_Accept)GameObject.Find("Login").GetComponent("Login_Accept");
+
+    }
+
+
+    public virtual IEnumerator on_release()
+    {
+        null_check();
+        GameStart_p.show_loading();
+        string URL = SHUserInfo.php_login_charge + "user/devicelogin/";
+        WWWForm form = new WWWForm();
+        form.AddField("deviceid",UnityEngine.SystemInfo.deviceUniqueIdentifier);
+        form.AddField("pf", SignInOut_State_Machine.PLATFORM_SDK_PF_STATIC[SignInOut_State_Machine.SELF_INDEX]);
+        form.AddField("referer",UnityEngine.SystemInfo.deviceModel);
+        form.AddField("mac",SignInOut_State_Machine.GetMacAddress());
+        form.AddField("version",SHUserInfo.GameVersion);
+
+        string ss = WWW.EscapeURL("deviceid="
+            + UnityEngine.SystemInfo.deviceUniqueIdentifier
+            + "&mac="
+            + SignInOut_State_Machine.GetMacAddress()
+            + "&pf="
+            + SignInOut_State_Machine.PLATFORM_SDK_PF_STATIC[SignInOut_State_Machine.SELF_INDEX] 
+            + "&referer="
+            + UnityEngine.SystemInfo.deviceModel
+            + "&version="
+            + SHUserInfo.GameVersion
+            + "SIGN_SALT_PLACEHOLDER");
+
+        var sig = md5CS.Md5Sum(ss.ToUpper());
+        form.AddField("sig",sig);
+
+        WWW w = new WWW(URL,form);
+
+        while(!w.isDone && w.error == null){
+
+            yield return w;
+        }
+
+        if(w.error != null)
+        {
+            NotificationCenter.DefaultCenter().PostNotification(this, "reconnect_server_show_tip", null);
+            yield break;
+        }
+
+        string Result = WWW.UnEscapeURL(w.text);
+
+        var _v =  (DynamicObject)haxe.Json.parse(Result);
+
+        int code = 
+Boo.Lang.Runtime.RuntimeServices.UnboxInt32
+(
+Reflect.field(_v,"code")
+);
+        if(code != 0){
+
+            DynamicObject _php_Error_data = new DynamicObject();
+            Reflect.setField(_php_Error_data,"code",code);
+            Reflect.setField(_php_Error_data,"isReconnect",false);
+            NotificationCenter.DefaultCenter().PostNotification(this, "php_Error_code_handle",_php_Error_data);
+            GameStart_p.hide_loading();
+
+            NotificationCenter.DefaultCenter().PostNotification(this, "login_button_text_change_to", "self:login_game");
+
+            yield break;
+        }
+
+        SHUserInfo.DeviceLogin = true;	
+        DynamicObject content = (DynamicObject)Reflect.field(_v,"content");
+        SHUserInfo.Game_Login_id = Boo.Lang.Runtime.RuntimeServices.UnboxInt32
+        (
+        Reflect.field(content,"id")
+        );
+
+        NotificationCenter.DefaultCenter().PostNotification(this, "login_button_text_change_to", "self:start_game");
+
+        var _d = new haxe.lang.DynamicObject();
+        Reflect.setField(_d,"sessionid",Reflect.field(content,"sessionid"));
+        Reflect.setField(_d,"pf",Reflect.field(content,"pf"));
+        Reflect.setField(_d,"openid",Reflect.field(content,"openid"));
+        NotificationCenter.DefaultCenter().PostNotification(this, "self_platform_set_params_done",_d);
+
+        GameStart_p.Game_Start_login();
+    }
+    public void Main()
+    {
+    }
+}

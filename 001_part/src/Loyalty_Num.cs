@@ -1,0 +1,10 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class Loyalty_Num : MonoBehaviour
+{
+	public int num;
+
+	public virtual void Main (){}
+}

@@ -1,0 +1,8 @@
+using haxe.lang;
+
+/// <summary>
+/// This is an untyped handle, and cast&lt;T1&gt; returns the typed form as object.
+/// </summary>
+public interface List : haxe.lang.IHxObject, haxe.lang.IGenericObject {
+    object cast<T1>();
+}
