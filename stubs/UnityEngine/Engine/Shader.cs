@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.Shader: only passed around.
+namespace UnityEngine
+{
+public class Shader : Object
+{
+}
+}
