@@ -7,4 +7,5 @@ using haxe.lang;
 public interface Array : haxe.lang.IHxObject, haxe.lang.IGenericObject {
     object cast<T1>();
     object this[int key] {get; set;}
+    int length {get;}
 }
