@@ -871,6 +871,22 @@ public class HxArray : haxe.lang.HxObject {
 	}
 	
 	
+	/// <summary>
+	/// The same for the lists that part 1 passes (System.Array, UnityScript's Array); anything else is read as a
+	/// Haxe array.
+	/// </summary>
+	public static   int getLength(object arr) {
+		global::System.Collections.IList list = arr as global::System.Collections.IList;
+		return ( list != null ) ? list.Count : ((int) (haxe.lang.Runtime.getField_f(arr, "length", 520590566, true)) );
+	}
+	
+	
+	public static   object getChildByIndex(object arr, int i) {
+		global::System.Collections.IList list = arr as global::System.Collections.IList;
+		return ( list != null ) ? list[i] : haxe.lang.Runtime.callField(arr, "__get", 1915412854, new global::Array<object>(new object[]{i}));
+	}
+	
+	
 	public object array;
 	
 	public virtual   object getArr() {

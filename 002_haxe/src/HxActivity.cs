@@ -177,7 +177,7 @@ public class HxActivity : HxObject {
 	public virtual global::Array getActivityObj() {
 		unchecked {
 			global::Array arr = new global::Array<object>(new object[]{});
-			global::Array config = global::HxDataManager.instance().getActivityConfig(default(global::haxe.lang.Null<bool>));
+			global::Array config = global::HxDataManager.instance().getActivityConfig(default(string));
 			// Appends the entries received in DgetNewActivity after the configured activities. If
 			// init has not run, newActivity is still null when this concat happens.
 			config = ((global::Array) (global::haxe.lang.Runtime.callField(config, "concat", 1204816148, new global::Array<object>(new object[]{this.newActivity}))) );

@@ -147,7 +147,7 @@ public class HxArraySort : haxe.lang.HxObject
 	/// Linear search for the first record whose key value equals Target, or -1. A null key compares
 	/// the record itself.
 	/// </summary>
-	public static int GetArrayIndex(Array arr, object Target, string key)
+	public static int GetArrayIndex(Array arr, object Target, object key)
 	{
 		unchecked
 		{
@@ -159,7 +159,7 @@ public class HxArraySort : haxe.lang.HxObject
 			for (int i = 0, _g = (int) haxe.lang.Runtime.getField_f(arr, "length", 520590566, true); i < _g; )
 			{
 				int j = i++;
-				if (haxe.lang.Runtime.eq(HxArraySort.reflect(arr[j], key), Target))
+				if (haxe.lang.Runtime.eq(HxArraySort.reflect(arr[j], (string)key), Target))
 				{
 					return j;
 				}

@@ -240,7 +240,7 @@ public class HxBag : haxe.lang.HxObject
 				{
 					// Tattoo needs that menu unlocked. The bag is hidden before WinId is stored,
 					// and the Hide message does not read WinId.
-					if (HxMainMenu.CheckOpen(((object) (HxMainMenu.TYPE_TATTOO) ), default(haxe.lang.Null<int>)))
+					if (HxMainMenu.CheckOpen(HxMainMenu.TYPE_TATTOO, default(haxe.lang.Null<int>)))
 					{
 						this.bagOut(new haxe.lang.Null<int>(4, true), default(object));
 						HxBag.WinId = haxe.lang.Runtime.getField(_v, "EventParam", 811699763, true);
@@ -520,7 +520,7 @@ public class HxBag : haxe.lang.HxObject
 					// The stored window id is read and cleared even when tattoo is closed; the
 					// show payload carries the tattoo open flag and that id.
 					object _WinId = HxBag.GetWinId();
-					bool __temp_stmt76 = HxMainMenu.CheckOpen(((object) (HxMainMenu.TYPE_TATTOO) ), default(haxe.lang.Null<int>));
+					bool __temp_stmt76 = HxMainMenu.CheckOpen(HxMainMenu.TYPE_TATTOO, default(haxe.lang.Null<int>));
 					p = new haxe.lang.DynamicObject(new Array<int>(new int[]{638998564, 1570215671}), new Array<object>(new object[]{__temp_stmt76, _WinId}), new Array<int>(new int[]{}), new Array<double>(new double[]{}));
 					sample = new haxe.lang.DynamicObject(new Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new Array<object>(new object[]{"HxBagFrame", "Bag", "click", p, "Show"}), new Array<int>(new int[]{}), new Array<double>(new double[]{}));
 					haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new Array<object>(new object[]{sample}));

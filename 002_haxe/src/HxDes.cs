@@ -57,14 +57,14 @@ public class HxDes : HxObject
 	/// mark 1, then shown with mark 3. Showing first would display whatever payload the receiver
 	/// last held.
 	/// </summary>
-	public static void CreateTips(object good, Null<int> __temp_index79, Array<object> arr)
+	public static void CreateTips(object good, Null<int> __temp_index79, object arr)
 	{
 		int index = (__temp_index79.hasValue) ? __temp_index79.value : -1;
 		if (!object.ReferenceEquals(good, default(object)))
 		{
 			unchecked
 			{
-				((HxDes) (HxDes.m_instance) ).OperatOut(new Null<int>(1, true), ((HxDes) (HxDes.m_instance) ).getGoodsSample(good, new Null<int>( index, true), arr));
+				((HxDes) (HxDes.m_instance) ).OperatOut(new Null<int>(1, true), ((HxDes) (HxDes.m_instance) ).getGoodsSample(good, new Null<int>( index, true), arr as Array<object>));
 			}
 			unchecked
 			{

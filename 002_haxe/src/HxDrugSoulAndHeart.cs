@@ -253,7 +253,7 @@ public class HxDrugSoulAndHeart : haxe.lang.HxObject
 	{
 		unchecked
 		{
-			global::HxLoading.Release(((int) (global::HxLoading.Common) ), default(global::haxe.lang.Null<bool>));
+			global::HxLoading.Release(global::HxLoading.Common, default(global::haxe.lang.Null<bool>));
 			if (this.sign == 1)
 			{
 				// The panel gets Init with its data first and Show second. Show carries no data.
@@ -319,7 +319,7 @@ public class HxDrugSoulAndHeart : haxe.lang.HxObject
 				// delayed releasing the loading state until this point.
 				if (global::haxe.lang.Runtime.eq(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(_v, "EventThingsName", 1171064394, true), "Mark", 858745901, true), "refresh"))
 				{
-					global::HxLoading.Release(((int) (global::HxLoading.Common) ), new global::haxe.lang.Null<bool>(false, true));
+					global::HxLoading.Release(global::HxLoading.Common, new global::haxe.lang.Null<bool>(false, true));
 					this.drugheartOut(1, this.getDrugheartObj());
 				}
 				
@@ -408,7 +408,7 @@ public class HxDrugSoulAndHeart : haxe.lang.HxObject
 				{
 					// With no level change, the cached samples stay valid, so the panel is redrawn
 					// at once.
-					global::HxLoading.Release(((int) (global::HxLoading.Common) ), new global::haxe.lang.Null<bool>(false, true));
+					global::HxLoading.Release(global::HxLoading.Common, new global::haxe.lang.Null<bool>(false, true));
 					this.drugheartOut(1, this.getDrugheartObj());
 				}
 				
@@ -419,7 +419,7 @@ public class HxDrugSoulAndHeart : haxe.lang.HxObject
 			{
 				// Failures release the loading state that event_in registered, so the UI is not
 				// left blocked. Codes not listed show no notice.
-				global::HxLoading.Release(((int) (global::HxLoading.Common) ), new global::haxe.lang.Null<bool>(false, true));
+				global::HxLoading.Release(global::HxLoading.Common, new global::haxe.lang.Null<bool>(false, true));
 				object _g = global::haxe.lang.Runtime.getField(_v, "code", 1103409453, true);
 				if (global::haxe.lang.Runtime.eq(_g, ((object) (-1) )))
 				{
@@ -580,7 +580,7 @@ public class HxDrugSoulAndHeart : haxe.lang.HxObject
 		unchecked
 		{
 			global::HxMessage msg = new global::HxMessage();
-			msg.code = ((int) (((int) (global::HxMessageCode.D_DRUG_HEART_UP) )) );
+			msg.code = global::HxMessageCode.D_DRUG_HEART_UP;
 			msg.serverData = global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("{\"count\":", global::haxe.lang.Runtime.toString(((object) (count) ))), "}");
 			global::HxMessageManager.instance().sendMessage(msg.gcontent());
 		}
@@ -597,7 +597,7 @@ public class HxDrugSoulAndHeart : haxe.lang.HxObject
 		{
 			this.sign = ((int) (_s) );
 			global::HxMessage msg = new global::HxMessage();
-			msg.code = ((int) (((int) (global::HxMessageCode.D_DRUG_HEART_SOUL) )) );
+			msg.code = global::HxMessageCode.D_DRUG_HEART_SOUL;
 			global::HxMessageManager.instance().sendMessage(msg.gcontent());
 		}
 	}
@@ -643,7 +643,7 @@ public class HxDrugSoulAndHeart : haxe.lang.HxObject
 					{
 						// The loading state is registered before sending. Every path through
 						// DupgradeDrugHeart or the later DataReady refresh releases it.
-						global::HxLoading.Register(((int) (global::HxLoading.Common) ), new global::haxe.lang.Null<bool>(false, true));
+						global::HxLoading.Register(global::HxLoading.Common, new global::haxe.lang.Null<bool>(false, true));
 						this.upgradeDrugHeart(global::haxe.lang.Runtime.toInt(global::haxe.lang.Runtime.getField(_v, "EventParam", 811699763, true)));
 					}
 					else if (global::haxe.lang.Runtime.eq(_g, "CheckInfo"))

@@ -798,7 +798,7 @@ public class HxGangFight : haxe.lang.HxObject
 					// Rewards: floor((sqrt(level*10) + (point/1200)^0.1) * 1440), and the same
 					// with level*20 and * 3000. For example, level 10 with 1200 points gives (10 +
 					// 1) * 1440 = 15840 and floor((14.142 + 1) * 3000) = 45426.
-					global::haxe.lang.Runtime.setField(((object) (content) ), "rewardInfo", 198337405, ((object) (global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::HxTEXT.OneString(166), global::haxe.lang.Runtime.toString(((object) (((int) (global::System.Math.Floor(( ( global::System.Math.Pow(( ((double) ((global::HxRoleUser.instance().getLevel() * 10)) ) ), 0.5) + global::System.Math.Pow(( ((double) (this.point) ) / 1200 ), 0.1) ) * 1440 )) )) ))), "   "), global::HxTEXT.OneString(492)), global::haxe.lang.Runtime.toString(((object) (((int) (global::System.Math.Floor(( ( global::System.Math.Pow(( ((double) ((global::HxRoleUser.instance().getLevel() * 20)) ) ), 0.5) + global::System.Math.Pow(( ((double) (this.point) ) / 1200 ), 0.1) ) * 3000 )) )) ))))) )));
+					global::haxe.lang.Runtime.setField(((object) (content) ), "rewardInfo", 198337405, ((object) (global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::HxTEXT.OneString(166), global::haxe.lang.Runtime.toString(((object) (((int) (global::System.Math.Floor(( ( global::System.Math.Pow(( ((double) ((global::HxRoleUser.instance().getLevel() * 10)) ) ), 0.5) + global::System.Math.Pow(( ((double) (this.point) ) / 1200 ), 0.1) ) * 1440 )) )) )))), "   "), global::HxTEXT.OneString(492)), global::haxe.lang.Runtime.toString(((object) (((int) (global::System.Math.Floor(( ( global::System.Math.Pow(( ((double) ((global::HxRoleUser.instance().getLevel() * 20)) ) ), 0.5) + global::System.Math.Pow(( ((double) (this.point) ) / 1200 ), 0.1) ) * 3000 )) )) )))) )));
 				}
 				
 				this.gangRefreshOut(8, ((object) (content) ));
@@ -1003,7 +1003,7 @@ public class HxGangFight : haxe.lang.HxObject
 			unchecked
 			{
 				global::HxMessage message = new global::HxMessage();
-				message.code = ((int) (global::HxMessageCode.U_LOGIN_GANGFIGHT_STATUS) );
+				message.code = global::HxMessageCode.U_LOGIN_GANGFIGHT_STATUS;
 				global::HxMessageManager.instance().sendMessage(((string) (message.gcontent()) ));
 			}
 		}
@@ -1014,7 +1014,7 @@ public class HxGangFight : haxe.lang.HxObject
 			unchecked
 			{
 				global::HxMessage message = new global::HxMessage();
-				message.code = ((int) (global::HxMessageCode.U_SEND_CHEST) );
+				message.code = global::HxMessageCode.U_SEND_CHEST;
 				// The id is sent as a one-field JSON object.
 				message.serverData = global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("{\"id\":", global::haxe.lang.Runtime.toString(((object) (id) ))), "}");
 				global::HxMessageManager.instance().sendMessage(((string) (message.gcontent()) ));
@@ -1027,7 +1027,7 @@ public class HxGangFight : haxe.lang.HxObject
 			unchecked
 			{
 				global::HxMessage message = new global::HxMessage();
-				message.code = ((int) (global::HxMessageCode.U_REFRESH_RANKING) );
+				message.code = global::HxMessageCode.U_REFRESH_RANKING;
 				global::HxMessageManager.instance().sendMessage(((string) (message.gcontent()) ));
 			}
 		}
@@ -1039,7 +1039,7 @@ public class HxGangFight : haxe.lang.HxObject
 			{
 				global::HxLoading.RegisterFight(default(global::haxe.lang.Null<int>));
 				global::HxMessage message = new global::HxMessage();
-				message.code = ((int) (global::HxMessageCode.U_ATTACK_ENEMY) );
+				message.code = global::HxMessageCode.U_ATTACK_ENEMY;
 				message.serverData = global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("{\"id\":", global::haxe.lang.Runtime.toString(((object) (id) ))), "}");
 				global::HxMessageManager.instance().sendMessage(((string) (message.gcontent()) ));
 			}
@@ -1051,7 +1051,7 @@ public class HxGangFight : haxe.lang.HxObject
 			unchecked
 			{
 				global::HxMessage message = new global::HxMessage();
-				message.code = ((int) (global::HxMessageCode.U_CLEAR_COOLINGTIME) );
+				message.code = global::HxMessageCode.U_CLEAR_COOLINGTIME;
 				global::HxMessageManager.instance().sendMessage(((string) (message.gcontent()) ));
 			}
 		}
@@ -1062,7 +1062,7 @@ public class HxGangFight : haxe.lang.HxObject
 			unchecked
 			{
 				global::HxMessage message = new global::HxMessage();
-				message.code = ((int) (global::HxMessageCode.U_ATTACK_LIST) );
+				message.code = global::HxMessageCode.U_ATTACK_LIST;
 				global::HxMessageManager.instance().sendMessage(((string) (message.gcontent()) ));
 			}
 		}
@@ -1073,7 +1073,7 @@ public class HxGangFight : haxe.lang.HxObject
 			unchecked
 			{
 				global::HxMessage message = new global::HxMessage();
-				message.code = ((int) (global::HxMessageCode.U_QUIT_GANGFIGHT) );
+				message.code = global::HxMessageCode.U_QUIT_GANGFIGHT;
 				global::HxMessageManager.instance().sendMessage(((string) (message.gcontent()) ));
 			}
 		}
@@ -1088,7 +1088,7 @@ public class HxGangFight : haxe.lang.HxObject
 				this.fightListFine = 4;
 				global::HxLoading.Register(global::HxLoading.Gang, default(global::haxe.lang.Null<bool>));
 				global::HxMessage message = new global::HxMessage();
-				message.code = ((int) (global::HxMessageCode.U_JOIN_GANGFIGHT) );
+				message.code = global::HxMessageCode.U_JOIN_GANGFIGHT;
 				global::HxMessageManager.instance().sendMessage(((string) (message.gcontent()) ));
 			}
 		}

@@ -874,7 +874,7 @@ public class HxGatherHeroControl : HxObject
 		// at once.
 		if ((global::haxe.lang.Runtime.eq(global::haxe.lang.Runtime.getField(this.heroArrs[index], "length", 520590566, true), 0) || (Force == 1)))
 		{
-			global::HxTollgateManager.instance().loadStageByareaId(index, new Null<int>(Force, true), default(object));
+			global::HxTollgateManager.instance().loadStageByareaId(index, new Null<int>(Force, true), default(string));
 		}
 		 else 
 		{

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using haxe.lang;
-using Array = haxe.lang.Array;
 
 public class HxGemSuccinct : HxObject 
 {
@@ -42,7 +41,7 @@ public class HxGemSuccinct : HxObject
 			__temp_me151.VALUEINIT = 5;
 			// There are five lock rune entries, each with only an id field. The order fixes the
 			// rune index used by FuArray, GoldCost and bindCount.
-			__temp_me151.KeepFu = new global::haxe.lang.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new Array<int>(new int[]{((int) (23515) )}), new Array<object>(new object[]{((string) ("it:lvsesuodingfu") )}), new Array<int>(new int[]{}), new Array<double>(new double[]{})), new global::haxe.lang.DynamicObject(new Array<int>(new int[]{((int) (23515) )}), new Array<object>(new object[]{((string) ("it:lansesuodingfu") )}), new Array<int>(new int[]{}), new Array<double>(new double[]{})), new global::haxe.lang.DynamicObject(new Array<int>(new int[]{((int) (23515) )}), new Array<object>(new object[]{((string) ("it:zisesuodingfu") )}), new Array<int>(new int[]{}), new Array<double>(new double[]{})), new global::haxe.lang.DynamicObject(new Array<int>(new int[]{((int) (23515) )}), new Array<object>(new object[]{((string) ("it:chengsesuodingfu") )}), new Array<int>(new int[]{}), new Array<double>(new double[]{})), new global::haxe.lang.DynamicObject(new Array<int>(new int[]{((int) (23515) )}), new Array<object>(new object[]{((string) ("it:hongsesuodingfu") )}), new Array<int>(new int[]{}), new Array<double>(new double[]{}))});
+			__temp_me151.KeepFu = new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new Array<int>(new int[]{((int) (23515) )}), new Array<object>(new object[]{((string) ("it:lvsesuodingfu") )}), new Array<int>(new int[]{}), new Array<double>(new double[]{})), new global::haxe.lang.DynamicObject(new Array<int>(new int[]{((int) (23515) )}), new Array<object>(new object[]{((string) ("it:lansesuodingfu") )}), new Array<int>(new int[]{}), new Array<double>(new double[]{})), new global::haxe.lang.DynamicObject(new Array<int>(new int[]{((int) (23515) )}), new Array<object>(new object[]{((string) ("it:zisesuodingfu") )}), new Array<int>(new int[]{}), new Array<double>(new double[]{})), new global::haxe.lang.DynamicObject(new Array<int>(new int[]{((int) (23515) )}), new Array<object>(new object[]{((string) ("it:chengsesuodingfu") )}), new Array<int>(new int[]{}), new Array<double>(new double[]{})), new global::haxe.lang.DynamicObject(new Array<int>(new int[]{((int) (23515) )}), new Array<object>(new object[]{((string) ("it:hongsesuodingfu") )}), new Array<int>(new int[]{}), new Array<double>(new double[]{}))});
 		}
 	}
 	
@@ -271,7 +270,7 @@ public class HxGemSuccinct : HxObject
 		if (SelectGem == null)
 		{
 			// Six zeros fill the attribute slots when no gem is selected.
-			Runtime.setField(s, "Values", 72054786, new global::haxe.lang.Array<object>(new object[]{0, 0, 0, 0, 0, 0}));
+			Runtime.setField(s, "Values", 72054786, new global::Array<object>(new object[]{0, 0, 0, 0, 0, 0}));
 		}
 		else
 		{
@@ -534,13 +533,13 @@ public class HxGemSuccinct : HxObject
 				
 				case 1733586260:
 				{
-					return this.KeepFu = ((global::haxe.lang.Array) (value) );
+					return this.KeepFu = ((global::Array) (value) );
 				}
 				
 				
 				case 1409747245:
 				{
-					return this.GoldCost = ((global::haxe.lang.Array) (value) );
+					return this.GoldCost = ((global::Array) (value) );
 				}
 				
 				
@@ -558,7 +557,7 @@ public class HxGemSuccinct : HxObject
 				
 				case 1599901098:
 				{
-					return this.FuArray = ((global::haxe.lang.Array) (value) );
+					return this.FuArray = ((global::Array) (value) );
 				}
 				
 				
@@ -570,7 +569,7 @@ public class HxGemSuccinct : HxObject
 				
 				case 1246877401:
 				{
-					return this.pack = ((global::haxe.lang.Array) (value) );
+					return this.pack = ((global::Array) (value) );
 				}
 				
 				
@@ -725,13 +724,13 @@ public class HxGemSuccinct : HxObject
 				
 				case 1409747245:
 				{
-					return ((global::haxe.lang.Array) (this.GoldCost) );
+					return ((global::Array) (this.GoldCost) );
 				}
 				
 				
 				case 1733586260:
 				{
-					return ((global::haxe.lang.Array) (this.KeepFu) );
+					return ((global::Array) (this.KeepFu) );
 				}
 				
 				
@@ -849,7 +848,7 @@ public class HxGemSuccinct : HxObject
 		}
 	}
 	
-	public override  object __hx_invokeField(string @field, int hash, global::haxe.lang.Array dynargs)
+	public override  object __hx_invokeField(string @field, int hash, global::Array dynargs)
 	{
 		unchecked
 		{
@@ -939,7 +938,7 @@ public class HxGemSuccinct : HxObject
 		return null;
 	}
 	
-	public override  void __hx_getFields(global::haxe.lang.Array<object> baseArr)
+	public override  void __hx_getFields(global::Array<object> baseArr)
 	{
 		baseArr.push("root");
 		baseArr.push("VALUEINIT");

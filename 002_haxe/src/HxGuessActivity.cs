@@ -145,11 +145,11 @@ public class HxGuessActivity : haxe.lang.HxObject
 				// the same, since the field was just copied.
 				if (((bool) (global::haxe.lang.Runtime.getField(ret, "start", 67859554, true)) ))
 				{
-					global::HxActivity.instance().setActivityStatus(((string) (global::HxActivity.GUESS_ACTIVITY) ), ((string) (global::HxActivity.STATUS_OPEN) ));
+					global::HxActivity.instance().setActivityStatus(((string) (global::HxActivity.GUESS_ACTIVITY) ), global::HxActivity.STATUS_OPEN);
 				}
 				else
 				{
-					global::HxActivity.instance().setActivityStatus(((string) (global::HxActivity.GUESS_ACTIVITY) ), ((string) (global::HxActivity.STATUS_TIMEOUT) ));
+					global::HxActivity.instance().setActivityStatus(((string) (global::HxActivity.GUESS_ACTIVITY) ), global::HxActivity.STATUS_TIMEOUT);
 				}
 				
 				// A reply that was not asked to show the quiz stops here. endTime and
@@ -280,11 +280,11 @@ public class HxGuessActivity : haxe.lang.HxObject
 			this.answered = ((bool) (global::haxe.lang.Runtime.getField(msg, "answered", 1294545245, true)) );
 			if (((bool) (global::haxe.lang.Runtime.getField(msg, "start", 67859554, true)) ))
 			{
-				global::HxActivity.instance().setActivityStatus(((string) (global::HxActivity.GUESS_ACTIVITY) ), ((string) (global::HxActivity.STATUS_OPEN) ));
+				global::HxActivity.instance().setActivityStatus(((string) (global::HxActivity.GUESS_ACTIVITY) ), global::HxActivity.STATUS_OPEN);
 			}
 			else
 			{
-				global::HxActivity.instance().setActivityStatus(((string) (global::HxActivity.GUESS_ACTIVITY) ), ((string) (global::HxActivity.STATUS_TIMEOUT) ));
+				global::HxActivity.instance().setActivityStatus(((string) (global::HxActivity.GUESS_ACTIVITY) ), global::HxActivity.STATUS_TIMEOUT);
 			}
 			
 		}

@@ -91,8 +91,9 @@ public class HxLoading : haxe.lang.HxObject {
 	/// Battle requests are not counted. Every call shows the battle overlay directly, whatever the
 	/// Mark, and a null Mark becomes "Normal".
 	/// </summary>
-	public static void RegisterFight(string Mark) {
+	public static void RegisterFight(object mark) {
 		unchecked {
+			string Mark = global::haxe.lang.Runtime.toString(mark);
 			if (object.ReferenceEquals(Mark, default(string))) {
 				Mark = "Normal";
 			}
@@ -106,8 +107,9 @@ public class HxLoading : haxe.lang.HxObject {
 	/// ReleaseFightN and ReleaseFight do the same thing: each hides the battle overlay at once,
 	/// even if other battle requests were made.
 	/// </summary>
-	public static void ReleaseFightN(string Mark) {
+	public static void ReleaseFightN(object mark) {
 		unchecked {
+			string Mark = global::haxe.lang.Runtime.toString(mark);
 			if (object.ReferenceEquals(Mark, default(string))) {
 				Mark = "Normal";
 			}
@@ -117,8 +119,9 @@ public class HxLoading : haxe.lang.HxObject {
 	}
 	
 	
-	public static void ReleaseFight(string Mark) {
+	public static void ReleaseFight(object mark) {
 		unchecked {
+			string Mark = global::haxe.lang.Runtime.toString(mark);
 			if (object.ReferenceEquals(Mark, default(string))) {
 				Mark = "Normal";
 			}

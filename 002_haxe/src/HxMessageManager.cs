@@ -67,10 +67,10 @@ public class HxMessageManager : global::haxe.lang.HxObject
 	/// Shows a notice by sending an event to root. A null color falls back to the yellow color tag.
 	/// Any other string, including an empty one, is used as given.
 	/// </summary>
-	public static void Notice(string msg, string color)
+	public static void Notice(string msg, object color = null)
 	{
-		// string.Equals with a null argument is true only when color is also null.
-		if (string.Equals(color, default(string)))
+		// Callers may pass an empty Null<T> boxed as the color; Runtime.toString reads it as null.
+		if (global::haxe.lang.Runtime.toString(color) == null)
 		{
 			color = "<c:ffff00>";
 		}

@@ -149,7 +149,7 @@ public class HxPeoplePropertyPeople : global::haxe.lang.HxObject {
 						#line 38 "src/HxPeoplePropertyPeople.hx"
 						if (global::haxe.lang.Runtime.eq(((object) (_g1) ), "phpCode")) {
 							#line 41 "src/HxPeoplePropertyPeople.hx"
-							global::Message msg = new global::Message();
+							global::HxMessage msg = new global::HxMessage();
 							#line 42 "src/HxPeoplePropertyPeople.hx"
 							msg.code = "5_5";
 							#line 43 "src/HxPeoplePropertyPeople.hx"

@@ -1,8 +1,6 @@
 using System;
 using haxe.lang;
-using Script;
 using UnityEngine;
-using Script.RunTime.GameItems.Item;
 using Mono.Data.Sqlite;
 using UnityEngine;
 

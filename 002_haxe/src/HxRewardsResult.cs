@@ -710,7 +710,7 @@ public class HxRewardsResult : global::haxe.lang.HxObject {
 			// count as new. Each surviving gem becomes one HxGem object, and that same object is
 			// pushed into both the gem pack and GemList. A change made through either list is
 			// therefore visible in the other.
-			global::Array newBossGems = global::HxJadeUtils.sieveOut(((global::Array) (global::haxe.lang.Runtime.getField(((object) (item) ), "gems", 1147272452, true))) , this.GemList, default(global::haxe.lang.Null<int>), default(object), default(object));
+			global::Array newBossGems = global::HxJadeUtils.sieveOut(((global::Array) (global::haxe.lang.Runtime.getField(((object) (item) ), "gems", 1147272452, true))) , this.GemList, default(global::haxe.lang.Null<int>), default(string), default(string));
 			#line 488 "ftsrc/cs/rewards1/HxRewardsResult.hx"
 			{
 				#line 488 "ftsrc/cs/rewards1/HxRewardsResult.hx"

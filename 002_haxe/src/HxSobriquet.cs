@@ -66,11 +66,11 @@ public class HxSobriquet : global::haxe.lang.HxObject {
     /// the position given in element [2] of the matching HxHeroAttributeKey.legendChineseName
     /// entry.
     /// </summary>
-    public static global::haxe.root.Array<int> sobriAddAttrArr;
+    public static global::Array<int> sobriAddAttrArr;
     static HxSobriquet() {
         // Nine zero slots before any title is applied. Every index read from legendChineseName
         // must stay below 9.
-        sobriAddAttrArr = new global::haxe.root.Array<int>(new int[]{0, 0, 0, 0, 0, 0, 0, 0, 0});
+        sobriAddAttrArr = new global::Array<int>(new int[]{0, 0, 0, 0, 0, 0, 0, 0, 0});
     }
     
     public static global::HxSobriquet m_instance;
@@ -93,7 +93,7 @@ public class HxSobriquet : global::haxe.lang.HxObject {
     /// player's progress) is paired with every complete entry (the requirement) of the same "type".
     /// Pairs whose type matches none of the known types still get a colour and a progress suffix.
     /// </summary>
-    public virtual string getCondition(global::haxe.root.Array current, global::haxe.root.Array complete, bool isOpen) {
+    public virtual string getCondition(global::Array current, global::Array complete, bool isOpen) {
         // Font-size tag for the whole block. Each matched condition below appends a colour, its
         // text and a progress suffix.
         string ret = ("<s:0.036>");
@@ -448,23 +448,23 @@ public class HxSobriquet : global::haxe.lang.HxObject {
     /// the user info so the new totals show.
     /// </summary>
     public virtual void setHeroAddAttr(object obj) {
-        global::haxe.root.Array temp_lineHeros = global::Hx_Hero_HeroManager.instance().getLineUpHerosAll()
+        global::Array temp_lineHeros = global::Hx_Hero_HeroManager.instance().getLineUpHerosAll()
         ;
         global::Hx_Hero_Hero temp_hero = default(global::Hx_Hero_Hero);
         int temp_index = default(int);
         {
             int _g = 0;
-            global::haxe.root.Array<object> _g1 = global::HxHeroAttributeKey.legendChineseName;
+            global::Array<object> _g1 = global::HxHeroAttributeKey.legendChineseName;
             while (( _g < _g1.length )) {
-                global::haxe.root.Array temp_superAttr = ((global::haxe.root.Array) (_g1[_g]) );
+                global::Array temp_superAttr = ((global::Array) (_g1[_g]) );
                 ++_g;
                 // Element [2] of each legendChineseName entry is the slot index as a string.
                 // Element [0] is the field name read from obj.
-                temp_index = ((int) (global::Std.parseInt(global::haxe.lang.Runtime.toString(((global::haxe.root.Array) (temp_superAttr) )[2])).@value) );
+                temp_index = ((int) (global::Std.parseInt(global::haxe.lang.Runtime.toString(((global::Array) (temp_superAttr) )[2])).@value) );
                 // Fields missing from obj are passed through Runtime.toInt, so a stat the title
                 // does not give replaces the old bonus in that slot. The array is rewritten in
                 // full, not added to.
-                global::HxSobriquet.sobriAddAttrArr[temp_index] = global::haxe.lang.Runtime.toInt(global::Reflect.field(obj, global::haxe.lang.Runtime.toString(((global::haxe.root.Array) (temp_superAttr) )[0])));
+                global::HxSobriquet.sobriAddAttrArr[temp_index] = global::haxe.lang.Runtime.toInt(global::Reflect.field(obj, global::haxe.lang.Runtime.toString(((global::Array) (temp_superAttr) )[0])));
             }
             
         }
@@ -531,18 +531,18 @@ public class HxSobriquet : global::haxe.lang.HxObject {
         // HeadPoint is one of four fixed positions picked by level band: 1 to 15, 16 to 30, 31 to
         // 50, and above 50. The values are kept as given.
         if ((global::haxe.lang.Runtime.compare(global::haxe.lang.Runtime.getField(lv, "level", 1919096196, true), 15) <= 0)) {
-            global::haxe.lang.Runtime.setField(this.knightInfo[index], "HeadPoint", 2078000880, new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<object>(new object[]{}), new global::haxe.root.Array<int>(new int[]{88, 89}), new global::haxe.root.Array<double>(new double[]{((double) (564) ), ((double) (650) )})));
+            global::haxe.lang.Runtime.setField(this.knightInfo[index], "HeadPoint", 2078000880, new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{}), new global::Array<object>(new object[]{}), new global::Array<int>(new int[]{88, 89}), new global::Array<double>(new double[]{((double) (564) ), ((double) (650) )})));
         }
         else {
             if ((global::haxe.lang.Runtime.compare(global::haxe.lang.Runtime.getField(lv, "level", 1919096196, true), 30) <= 0)) {
-                global::haxe.lang.Runtime.setField(this.knightInfo[index], "HeadPoint", 2078000880, new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<object>(new object[]{}), new global::haxe.root.Array<int>(new int[]{88, 89}), new global::haxe.root.Array<double>(new double[]{((double) (795) ), ((double) (650) )})));
+                global::haxe.lang.Runtime.setField(this.knightInfo[index], "HeadPoint", 2078000880, new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{}), new global::Array<object>(new object[]{}), new global::Array<int>(new int[]{88, 89}), new global::Array<double>(new double[]{((double) (795) ), ((double) (650) )})));
             }
             else {
                 if ((global::haxe.lang.Runtime.compare(global::haxe.lang.Runtime.getField(lv, "level", 1919096196, true), 50) <= 0)) {
-                    global::haxe.lang.Runtime.setField(this.knightInfo[index], "HeadPoint", 2078000880, new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<object>(new object[]{}), new global::haxe.root.Array<int>(new int[]{88, 89}), new global::haxe.root.Array<double>(new double[]{((double) (564) ), ((double) (824) )})));
+                    global::haxe.lang.Runtime.setField(this.knightInfo[index], "HeadPoint", 2078000880, new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{}), new global::Array<object>(new object[]{}), new global::Array<int>(new int[]{88, 89}), new global::Array<double>(new double[]{((double) (564) ), ((double) (824) )})));
                 }
                 else {
-                    global::haxe.lang.Runtime.setField(this.knightInfo[index], "HeadPoint", 2078000880, new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<object>(new object[]{}), new global::haxe.root.Array<int>(new int[]{88, 89}), new global::haxe.root.Array<double>(new double[]{((double) (795) ), ((double) (824) )})));
+                    global::haxe.lang.Runtime.setField(this.knightInfo[index], "HeadPoint", 2078000880, new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{}), new global::Array<object>(new object[]{}), new global::Array<int>(new int[]{88, 89}), new global::Array<double>(new double[]{((double) (795) ), ((double) (824) )})));
                 }
                 
             }
@@ -562,9 +562,9 @@ public class HxSobriquet : global::haxe.lang.HxObject {
     }
     
     
-    public global::haxe.root.Array knightAttrsArr;
+    public global::Array knightAttrsArr;
     
-    public global::haxe.root.Array knightInfo;
+    public global::Array knightInfo;
     
     public bool isInitGame;
     
@@ -578,14 +578,14 @@ public class HxSobriquet : global::haxe.lang.HxObject {
     
     public string currentKnightId;
     
-    public global::haxe.root.Array knights;
+    public global::Array knights;
     
     /// <summary>
     /// Called with the title configs loaded from the server's knight ids. Every entry in knights
     /// that has a config and no knightInfo row yet gets a row, with its parsed attrs pushed to
     /// knightAttrsArr at the same index. Every entry then gets its conditions and level refreshed.
     /// </summary>
-    public virtual void DataReady(global::haxe.root.Array arr) {
+    public virtual void DataReady(global::Array arr) {
         object temp_obj = default(object);
         object temp_array = default(object);
         object temp_array2 = default(object);
@@ -601,7 +601,7 @@ public class HxSobriquet : global::haxe.lang.HxObject {
                 // the newly loaded ids, otherwise a title already in knightInfo would get a
                 // duplicate row.
                 if ((index != -1)) {
-                    temp_obj = ((object) (new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<object>(new object[]{}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{})) ) );
+                    temp_obj = ((object) (new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{}), new global::Array<object>(new object[]{}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{})) ) );
                     global::haxe.lang.Runtime.setField(temp_obj, "Id", 16379, global::haxe.lang.Runtime.getField(this.knights[i], "sampleId", 1287814821, true));
                     global::haxe.lang.Runtime.setField(temp_obj, "Name", 869834347, global::haxe.lang.Runtime.getField(arr[index], "name", 1224700491, true));
                     global::haxe.lang.Runtime.setField(temp_obj, "Desc", 759138929, global::haxe.lang.Runtime.getField(arr[index], "desc", 1114005073, true));
@@ -610,11 +610,11 @@ public class HxSobriquet : global::haxe.lang.HxObject {
                     temp_array2 = ((object) (global::haxe.Json.parse(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(arr[index], "knightAttrs", 91572565, true)))) );
                     // knightAttrsArr and knightInfo are pushed together so that one index
                     // addresses both. Later code reads knightAttrsArr[i] for knightInfo[i].
-                    global::haxe.lang.Runtime.callField(this.knightAttrsArr, "push", 1247875546, new global::haxe.root.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{91572565, 825785976}), new global::haxe.root.Array<object>(new object[]{((object) (temp_array2) ), ((object) (temp_array) )}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))}));
-                    global::haxe.lang.Runtime.callField(this.knightInfo, "push", 1247875546, new global::haxe.root.Array<object>(new object[]{((object) (temp_obj) )}));
+                    global::haxe.lang.Runtime.callField(this.knightAttrsArr, "push", 1247875546, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{91572565, 825785976}), new global::Array<object>(new object[]{((object) (temp_array2) ), ((object) (temp_array) )}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
+                    global::haxe.lang.Runtime.callField(this.knightInfo, "push", 1247875546, new global::Array<object>(new object[]{((object) (temp_obj) )}));
                     // The new row is the last one, so its index is length - 1.
                     index = ((int) (((int) (global::haxe.lang.Runtime.getField_f(this.knightInfo, "length", 520590566, true)) )) ) - 1;
-                    global::haxe.lang.Runtime.setField(this.knightInfo[index], "Conditions", 669614744, this.getCondition(((global::haxe.root.Array) (global::haxe.lang.Runtime.getField(this.knights[i], "conditions", 825785976, true)) ), ((global::haxe.root.Array) (global::haxe.lang.Runtime.getField(this.knightAttrsArr[index], "conditions", 825785976, true)) ), global::haxe.lang.Runtime.eq(global::haxe.lang.Runtime.getField(this.knights[i], "open", 1236534218, true), true)));
+                    global::haxe.lang.Runtime.setField(this.knightInfo[index], "Conditions", 669614744, this.getCondition(((global::Array) (global::haxe.lang.Runtime.getField(this.knights[i], "conditions", 825785976, true)) ), ((global::Array) (global::haxe.lang.Runtime.getField(this.knightAttrsArr[index], "conditions", 825785976, true)) ), global::haxe.lang.Runtime.eq(global::haxe.lang.Runtime.getField(this.knights[i], "open", 1236534218, true), true)));
                     this.setKnightsInfo(((int) (index) ), this.knights[i]);
                 }
                 
@@ -623,7 +623,7 @@ public class HxSobriquet : global::haxe.lang.HxObject {
                 // because Level is already set.
                 index = ((int) (HxArraySort.GetArrayIndex(this.knightInfo, global::haxe.lang.Runtime.getField(this.knights[i], "sampleId", 1287814821, true), "Id")) );
                 if ((index != -1)) {
-                    global::haxe.lang.Runtime.setField(this.knightInfo[index], "Conditions", 669614744, this.getCondition(((global::haxe.root.Array) (global::haxe.lang.Runtime.getField(this.knights[i], "conditions", 825785976, true)) ), ((global::haxe.root.Array) (global::haxe.lang.Runtime.getField(this.knightAttrsArr[index], "conditions", 825785976, true)) ), global::haxe.lang.Runtime.eq(global::haxe.lang.Runtime.getField(this.knights[i], "open", 1236534218, true), true)));
+                    global::haxe.lang.Runtime.setField(this.knightInfo[index], "Conditions", 669614744, this.getCondition(((global::Array) (global::haxe.lang.Runtime.getField(this.knights[i], "conditions", 825785976, true)) ), ((global::Array) (global::haxe.lang.Runtime.getField(this.knightAttrsArr[index], "conditions", 825785976, true)) ), global::haxe.lang.Runtime.eq(global::haxe.lang.Runtime.getField(this.knights[i], "open", 1236534218, true), true)));
                     this.setKnightsInfo(((int) (index) ), this.knights[i]);
                 }
                 
@@ -639,7 +639,7 @@ public class HxSobriquet : global::haxe.lang.HxObject {
     /// row are ignored.
     /// </summary>
     public virtual void DuseHunmingdan(object _v) {
-        object obj = global::haxe.lang.Runtime.callField(global::haxe.lang.Runtime.getField(_v, "knights", 372344390, true), "__get", 1915412854, new global::haxe.root.Array<object>(new object[]{0}))
+        object obj = global::haxe.lang.Runtime.callField(global::haxe.lang.Runtime.getField(_v, "knights", 372344390, true), "__get", 1915412854, new global::Array<object>(new object[]{0}))
         ;
         int index = ((int) (HxArraySort.GetArrayIndex(this.knightInfo, global::haxe.lang.Runtime.getField(obj, "sampleId", 1287814821, true), "Id")) );
         if ((index != -1)) {
@@ -658,7 +658,7 @@ public class HxSobriquet : global::haxe.lang.HxObject {
     public virtual void DupgradeNickname(object _v) {
         global::HxLoading.Release(global::HxLoading.Bag, new global::haxe.lang.Null<bool>(false, true));
         if (global::haxe.lang.Runtime.eq(global::haxe.lang.Runtime.getField(_v, "code", 1103409453, true), 0)) {
-            object obj = global::haxe.lang.Runtime.callField(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(_v, "content", 427265337, true), "knights", 372344390, true), "__get", 1915412854, new global::haxe.root.Array<object>(new object[]{0}));
+            object obj = global::haxe.lang.Runtime.callField(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(_v, "content", 427265337, true), "knights", 372344390, true), "__get", 1915412854, new global::Array<object>(new object[]{0}));
             // The reply's exp is the player's remaining exp after the cost. The same value
             // refreshes the upgrade panel below.
             global::HxRoleUser.instance().setexp(((int) (global::haxe.lang.Runtime.toInt(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(_v, "content", 427265337, true), "exp", 5049501, true))) ));
@@ -716,7 +716,7 @@ public class HxSobriquet : global::haxe.lang.HxObject {
             // values.
             this.InheritOut(2, null);
             int index = default(int);
-            global::haxe.root.Array temp_array = ((global::haxe.root.Array) (global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(_v, "content", 427265337, true), "knights", 372344390, true)) );
+            global::Array temp_array = ((global::Array) (global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(_v, "content", 427265337, true), "knights", 372344390, true)) );
             global::HxRoleUser.instance().refreshPurse(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(_v, "content", 427265337, true), "purse", 1250808991, true));
             {
                 int _g = 0;
@@ -841,9 +841,9 @@ public class HxSobriquet : global::haxe.lang.HxObject {
     /// </summary>
     public virtual void DinitNickname(object _v) {
         if (global::haxe.lang.Runtime.eq(global::haxe.lang.Runtime.getField(_v, "code", 1103409453, true), 0)) {
-            global::haxe.root.Array temp_array = ((global::haxe.root.Array) (global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(_v, "content", 427265337, true), "knights", 372344390, true)) );
+            global::Array temp_array = ((global::Array) (global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(_v, "content", 427265337, true), "knights", 372344390, true)) );
             this.currentKnightId = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(_v, "content", 427265337, true), "knightId", 1428411080, true));
-            global::haxe.root.Array<object> ids = new global::haxe.root.Array<object>(new object[]{});
+            global::Array<object> ids = new global::Array<object>(new object[]{});
             {
                 int _g = 0;
                 int _g1 = ((int) (global::haxe.lang.Runtime.getField_f(temp_array, "length", 520590566, true)) );
@@ -861,10 +861,10 @@ public class HxSobriquet : global::haxe.lang.HxObject {
             
             this.knights = temp_array;
             // Configs are loaded by id list. The callback type is LOAD_Knightsample.
-            HxDataManager.instance().loadKnightByIds(new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<object>(new object[]{}), new global::haxe.root.Array<int>(new int[]{16379}), new global::haxe.root.Array<double>(new double[]{((double) (HxDataManager.LOAD_Knightsample) )})), ids);
+            HxDataManager.instance().loadKnightByIds(new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{}), new global::Array<object>(new object[]{}), new global::Array<int>(new int[]{16379}), new global::Array<double>(new double[]{((double) (HxDataManager.LOAD_Knightsample) )})), ids);
             if ( ! ( this.isInitGame ) ) {
                 HxPeopleProperty.instance().ClosePanel();
-                global::HxCreate.Create(new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{3955238}), new global::haxe.root.Array<object>(new object[]{((object) (this) )}), new global::haxe.root.Array<int>(new int[]{1570215671}), new global::haxe.root.Array<double>(new double[]{((double) (global::HxWinIds.WIN_Sobriquet) )})), default(global::haxe.lang.Null<bool>));
+                global::HxCreate.Create(new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{3955238}), new global::Array<object>(new object[]{((object) (this) )}), new global::Array<int>(new int[]{1570215671}), new global::Array<double>(new double[]{((double) (global::HxWinIds.WIN_Sobriquet) )})), default(global::haxe.lang.Null<bool>));
             }
             
         }
@@ -955,7 +955,7 @@ public class HxSobriquet : global::haxe.lang.HxObject {
         object passObj = default(object);
         object acceptObj = default(object);
         object temp_object = null;
-        object temp_object_ = new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{1147769504, 1284830122, 1285227957, 2102273409, 2102671244}), new global::haxe.root.Array<object>(new object[]{((object) (string.Empty) ), ((object) (string.Empty) ), ((object) (string.Empty) ), ((object) (string.Empty) ), ((object) (string.Empty) )}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))
+        object temp_object_ = new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{1147769504, 1284830122, 1285227957, 2102273409, 2102671244}), new global::Array<object>(new object[]{((object) (string.Empty) ), ((object) (string.Empty) ), ((object) (string.Empty) ), ((object) (string.Empty) ), ((object) (string.Empty) )}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))
         ;
         {
             int _g = 0;
@@ -1047,7 +1047,7 @@ public class HxSobriquet : global::haxe.lang.HxObject {
                         this.passId = string.Empty;
                         this.acceptId = string.Empty;
                         this.isUserGold = 0;
-                        global::haxe.root.Array<object> arr = new global::haxe.root.Array<object>(new object[]{});
+                        global::Array<object> arr = new global::Array<object>(new object[]{});
                         object temp = default(object);
                         {
                             int _g = 0;
@@ -1057,10 +1057,10 @@ public class HxSobriquet : global::haxe.lang.HxObject {
                                 // Only titles with State above 0, meaning open or current, are
                                 // offered for transfer.
                                 if ((global::haxe.lang.Runtime.compare(global::haxe.lang.Runtime.getField(this.knightInfo[i], "State", 389604849, true), 0) > 0)) {
-                                    temp = ((object) (new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<object>(new object[]{}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{})) ) );
+                                    temp = ((object) (new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{}), new global::Array<object>(new object[]{}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{})) ) );
                                     global::haxe.lang.Runtime.setField(temp, "Id", 16379, global::haxe.lang.Runtime.getField(this.knightInfo[i], "Id", 16379, true));
                                     global::haxe.lang.Runtime.setField(temp, "Name", 869834347, global::haxe.lang.Runtime.getField(this.knightInfo[i], "Name", 869834347, true));
-                                    global::haxe.lang.Runtime.callField(arr, "push", 1247875546, new global::haxe.root.Array<object>(new object[]{temp}));
+                                    global::haxe.lang.Runtime.callField(arr, "push", 1247875546, new global::Array<object>(new object[]{temp}));
                                 }
                                 
                             }
@@ -1189,17 +1189,17 @@ public class HxSobriquet : global::haxe.lang.HxObject {
     public virtual void upgradeOut(int mark, object param) {
         switch (mark) {
         case 1:{
-            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::haxe.root.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::haxe.root.Array<object>(new object[]{((object) ("HxUpgrade") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Init") )}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))}));
+            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{((object) ("HxUpgrade") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Init") )}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
             break;
         }
         
         case 2:{
-            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::haxe.root.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::haxe.root.Array<object>(new object[]{((object) ("HxUpgrade") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Show") )}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))}));
+            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{((object) ("HxUpgrade") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Show") )}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
             break;
         }
         
         case 3:{
-            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::haxe.root.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::haxe.root.Array<object>(new object[]{((object) ("HxUpgrade") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Hide") )}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))}));
+            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{((object) ("HxUpgrade") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Hide") )}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
             break;
         }
         
@@ -1217,27 +1217,27 @@ public class HxSobriquet : global::haxe.lang.HxObject {
     public virtual void InheritOut(int mark, object param) {
         switch (mark) {
         case 1:{
-            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::haxe.root.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::haxe.root.Array<object>(new object[]{((object) ("HxInherit") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Show") )}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))}));
+            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{((object) ("HxInherit") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Show") )}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
             break;
         }
         
         case 2:{
-            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::haxe.root.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::haxe.root.Array<object>(new object[]{((object) ("HxInherit") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Hide") )}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))}));
+            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{((object) ("HxInherit") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Hide") )}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
             break;
         }
         
         case 3:{
-            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::haxe.root.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::haxe.root.Array<object>(new object[]{((object) ("HxInherit") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("ShowChange") )}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))}));
+            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{((object) ("HxInherit") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("ShowChange") )}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
             break;
         }
         
         case 4:{
-            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::haxe.root.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::haxe.root.Array<object>(new object[]{((object) ("HxInherit") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Init") )}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))}));
+            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{((object) ("HxInherit") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Init") )}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
             break;
         }
         
         case 5:{
-            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::haxe.root.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::haxe.root.Array<object>(new object[]{((object) ("HxInherit") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Exp") )}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))}));
+            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{((object) ("HxInherit") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Exp") )}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
             break;
         }
         
@@ -1255,22 +1255,22 @@ public class HxSobriquet : global::haxe.lang.HxObject {
     public virtual void nickNameOut(int mark, object param) {
         switch (mark) {
         case 1:{
-            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::haxe.root.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::haxe.root.Array<object>(new object[]{((object) ("HxSobriquet") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Init") )}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))}));
+            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{((object) ("HxSobriquet") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Init") )}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
             break;
         }
         
         case 2:{
-            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::haxe.root.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::haxe.root.Array<object>(new object[]{((object) ("HxSobriquet") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Show") )}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))}));
+            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{((object) ("HxSobriquet") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Show") )}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
             break;
         }
         
         case 3:{
-            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::haxe.root.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::haxe.root.Array<object>(new object[]{((object) ("HxSobriquet") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Hide") )}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))}));
+            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{((object) ("HxSobriquet") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Hide") )}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
             break;
         }
         
         case 4:{
-            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::haxe.root.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::haxe.root.Array<object>(new object[]{((object) ("HxSobriquet") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Inherit") )}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))}));
+            global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{((object) ("HxSobriquet") ), ((object) ("Sobriquet") ), ((object) ("click") ), ((object) (param) ), ((object) ("Inherit") )}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
             break;
         }
         
@@ -1286,9 +1286,9 @@ public class HxSobriquet : global::haxe.lang.HxObject {
     /// index-aligned.
     /// </summary>
     public virtual void init() {
-        this.knights = ((global::haxe.root.Array) (new global::haxe.root.Array<object>(new object[]{})) );
-        this.knightInfo = ((global::haxe.root.Array) (new global::haxe.root.Array<object>(new object[]{})) );
-        this.knightAttrsArr = ((global::haxe.root.Array) (new global::haxe.root.Array<object>(new object[]{})) );
+        this.knights = ((global::Array) (new global::Array<object>(new object[]{})) );
+        this.knightInfo = ((global::Array) (new global::Array<object>(new object[]{})) );
+        this.knightAttrsArr = ((global::Array) (new global::Array<object>(new object[]{})) );
     }
     
     
@@ -1344,7 +1344,7 @@ public class HxSobriquet : global::haxe.lang.HxObject {
         
         case 372344390:
         {
-            this.knights = ((global::haxe.root.Array) (@value) );
+            this.knights = ((global::Array) (@value) );
             return this.knights;
         }
         
@@ -1393,14 +1393,14 @@ public class HxSobriquet : global::haxe.lang.HxObject {
         
         case 1138492571:
         {
-            this.knightInfo = ((global::haxe.root.Array) (@value) );
+            this.knightInfo = ((global::Array) (@value) );
             return this.knightInfo;
         }
         
         
         case 178204684:
         {
-            this.knightAttrsArr = ((global::haxe.root.Array) (@value) );
+            this.knightAttrsArr = ((global::Array) (@value) );
             return this.knightAttrsArr;
         }
         
@@ -1665,7 +1665,7 @@ public class HxSobriquet : global::haxe.lang.HxObject {
     /// Dynamic calls. Arguments are converted from dynargs in declaration order, and methods with
     /// results return them directly.
     /// </summary>
-    public override object __hx_invokeField(string @field, int hash, global::haxe.root.Array dynargs) {
+    public override object __hx_invokeField(string @field, int hash, global::Array dynargs) {
         switch (hash) {
         case 612624596:
         {
@@ -1794,7 +1794,7 @@ public class HxSobriquet : global::haxe.lang.HxObject {
         
         case 1316815289:
         {
-            this.DataReady(((global::haxe.root.Array) (dynargs[0]) ));
+            this.DataReady(((global::Array) (dynargs[0]) ));
             break;
         }
         
@@ -1827,7 +1827,7 @@ public class HxSobriquet : global::haxe.lang.HxObject {
         
         case 193627685:
         {
-            return this.getCondition(((global::haxe.root.Array) (dynargs[0]) ), ((global::haxe.root.Array) (dynargs[1]) ), ((bool) (global::haxe.lang.Runtime.toBool(dynargs[2])) ));
+            return this.getCondition(((global::Array) (dynargs[0]) ), ((global::Array) (dynargs[1]) ), ((bool) (global::haxe.lang.Runtime.toBool(dynargs[2])) ));
         }
         
         
@@ -1848,7 +1848,7 @@ public class HxSobriquet : global::haxe.lang.HxObject {
     }
     
     
-    public override void __hx_getFields(global::haxe.root.Array<object> baseArr) {
+    public override void __hx_getFields(global::Array<object> baseArr) {
         baseArr.push("root");
         baseArr.push("knights");
         baseArr.push("currentKnightId");
@@ -1873,7 +1873,7 @@ public class HxSobriquet : global::haxe.lang.HxObject {
     }
     
     
-    public static new object __hx_create(global::haxe.root.Array arr) {
+    public static new object __hx_create(global::Array arr) {
         return new global::HxSobriquet();
     }
     

@@ -275,7 +275,7 @@ public class HxSoul : HxObject
 	{
 		unchecked
 		{
-			global::HxLoading.Release(((int) (global::HxLoading.Soul) ), ((global::haxe.lang.Null<bool>) (default(global::haxe.lang.Null<bool>)) ));
+			global::HxLoading.Release(global::HxLoading.Soul, ((global::haxe.lang.Null<bool>) (default(global::haxe.lang.Null<bool>)) ));
 			// Code 0 means the switch succeeded. The hero model and user info are updated to the
 			// spirit in SoulId.
 			if (global::haxe.lang.Runtime.eq(global::haxe.lang.Runtime.getField(_v, "code", 1103409453, true), ((object) (((int) (0) )) )))
@@ -308,7 +308,7 @@ public class HxSoul : HxObject
 	{
 		unchecked
 		{
-			global::HxLoading.Release(((int) (global::HxLoading.Soul) ), ((global::haxe.lang.Null<bool>) (default(global::haxe.lang.Null<bool>)) ));
+			global::HxLoading.Release(global::HxLoading.Soul, ((global::haxe.lang.Null<bool>) (default(global::haxe.lang.Null<bool>)) ));
 			if (global::haxe.lang.Runtime.eq(global::haxe.lang.Runtime.getField(_v, "code", 1103409453, true), ((object) (((int) (0) )) )))
 			{
 				this.BtnShow = ((bool) (global::haxe.lang.Runtime.eq(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(_v, "content", 427265337, true), "isShow", 1773771271, true), ((object) (((int) (1) )) ))) );
@@ -342,7 +342,7 @@ public class HxSoul : HxObject
 	{
 		unchecked
 		{
-			global::HxLoading.Register(((int) (global::HxLoading.Soul) ), ((global::haxe.lang.Null<bool>) (default(global::haxe.lang.Null<bool>)) ));
+			global::HxLoading.Register(global::HxLoading.Soul, ((global::haxe.lang.Null<bool>) (default(global::haxe.lang.Null<bool>)) ));
 			global::HxMessage message = new global::HxMessage();
 			message.code = global::HxMessageCode.U_SOULCHANGE;
 			message.serverData = global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("{\"id\":\"", id), "\"}");
@@ -357,7 +357,7 @@ public class HxSoul : HxObject
 	{
 		unchecked
 		{
-			global::HxLoading.Register(((int) (global::HxLoading.Soul) ), ((global::haxe.lang.Null<bool>) (default(global::haxe.lang.Null<bool>)) ));
+			global::HxLoading.Register(global::HxLoading.Soul, ((global::haxe.lang.Null<bool>) (default(global::haxe.lang.Null<bool>)) ));
 			global::HxMessage message = new global::HxMessage();
 			message.code = global::HxMessageCode.U_SOUL;
 			message.serverData = global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("{\"id\":\"", id), "\"}");
@@ -373,7 +373,7 @@ public class HxSoul : HxObject
 	{
 		unchecked
 		{
-			global::HxLoading.Release(((int) (global::HxLoading.Soul) ), ((global::haxe.lang.Null<bool>) (default(global::haxe.lang.Null<bool>)) ));
+			global::HxLoading.Release(global::HxLoading.Soul, ((global::haxe.lang.Null<bool>) (default(global::haxe.lang.Null<bool>)) ));
 			this.SoulOut(((global::haxe.lang.Null<int>) (new global::haxe.lang.Null<int>(1, true)) ), this.getHerosample());
 			this.SoulOut(((global::haxe.lang.Null<int>) (new global::haxe.lang.Null<int>(3, true)) ), default(object));
 		}
@@ -389,7 +389,7 @@ public class HxSoul : HxObject
 		{
 			this.RoleHero = global::Hx_Hero_HeroManager.instance().getRoleHero();
 			this.SoulId = global::haxe.lang.Runtime.toString(this.RoleHero.hmodel.getSoulId());
-			global::HxLoading.Register(((int) (global::HxLoading.Soul) ), ((global::haxe.lang.Null<bool>) (default(global::haxe.lang.Null<bool>)) ));
+			global::HxLoading.Register(global::HxLoading.Soul, ((global::haxe.lang.Null<bool>) (default(global::haxe.lang.Null<bool>)) ));
 			object panelParams = new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{3955238}), new global::Array<object>(new object[]{((object) (this) )}), new global::Array<int>(new int[]{1570215671}), new global::Array<double>(new double[]{global::HxWinIds.WIN_Soul}));
 			global::HxCreate.Create(panelParams, default(global::haxe.lang.Null<bool>));
 		}

@@ -103,7 +103,7 @@ public class HxSweep : haxe.lang.HxObject
 	{
 		// Runs once the UI has been created. It registers the sweep loader first and then starts
 		// the cooldown display, so the cooldown can depend on the view existing.
-		HxLoading.Register(((int) (HxLoading.Sweep) ), default(haxe.lang.Null<bool>));
+		HxLoading.Register(HxLoading.Sweep, default(haxe.lang.Null<bool>));
 		this.sweepControl.initSweepCD();
 	}
 	

@@ -806,7 +806,7 @@ public class HxTaskList : global::haxe.lang.HxObject
 										{
 											if (this.mainMenu.backpackOpen)
 											{
-												global::HxLoading.Register(((int) (global::HxLoading.Bag) ), default(global::haxe.lang.Null<bool>));
+												global::HxLoading.Register(global::HxLoading.Bag, default(global::haxe.lang.Null<bool>));
 												global::HxBagControl.instance().DO_OpenBag(null);
 											}
 											else
@@ -855,7 +855,7 @@ public class HxTaskList : global::haxe.lang.HxObject
 												{
 													if (this.mainMenu.strengthOpen)
 													{
-														global::HxLoading.Register(((int) (global::HxLoading.Strengthen) ), default(global::haxe.lang.Null<bool>));
+														global::HxLoading.Register(global::HxLoading.Strengthen, default(global::haxe.lang.Null<bool>));
 														global::HxStrengthen.instance().MenuOpen();
 													}
 													else
@@ -1110,7 +1110,7 @@ public class HxTaskList : global::haxe.lang.HxObject
 		
 		if (( hasComplete && ! this.isSetFlash ))
 		{
-			if (global::HxMainMenu.CheckOpen(((int) (global::HxMainMenu.TYPE_EVERYDAY) ), default(global::haxe.lang.Null<int>)))
+			if (global::HxMainMenu.CheckOpen(global::HxMainMenu.TYPE_EVERYDAY, default(global::haxe.lang.Null<int>)))
 			{
 				this.isSetFlash = true;
 				global::HxMainMenu.instance().MenuButtonFlash(((int) (global::HxWinIds.WIN_Daily) ), true);
@@ -1210,7 +1210,7 @@ public class HxTaskList : global::haxe.lang.HxObject
 	/// </summary>
 	public virtual  void DfinishTask(object msg)
 	{
-		global::HxLoading.Release(((int) (global::HxLoading.FinishTask) ), default(global::haxe.lang.Null<bool>));
+		global::HxLoading.Release(global::HxLoading.FinishTask, default(global::haxe.lang.Null<bool>));
 		if (( global::haxe.lang.Runtime.eq(global::haxe.lang.Runtime.getField(msg, "code", ((int) (1103409453) ), true), ((object) (-1) )) ))
 		{
 			global::HxMessageManager.Notice(global::HxTEXT.OneString(((int) (37) )), null);
@@ -1353,9 +1353,9 @@ public class HxTaskList : global::haxe.lang.HxObject
 	public virtual  void finishTask(string _taskid)
 	{
 		// Released in DfinishTask, on success and on every error code.
-		global::HxLoading.Register(((int) (global::HxLoading.FinishTask) ), default(global::haxe.lang.Null<bool>));
+		global::HxLoading.Register(global::HxLoading.FinishTask, default(global::haxe.lang.Null<bool>));
 		global::HxMessage message = new global::HxMessage();
-		message.code = ((int) (global::HxMessageCode.U_FINISH_QUEST_REQUEST) );
+		message.code = global::HxMessageCode.U_FINISH_QUEST_REQUEST;
 		message.serverData = global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("{\"taskId\":\"", _taskid), "\"}");
 		global::HxMessageManager.instance().sendMessage(message.gcontent());
 	}
@@ -1376,7 +1376,7 @@ public class HxTaskList : global::haxe.lang.HxObject
 		this.completeTask = new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{  }), new global::Array<object>(new object[]{  }), new global::Array<int>(new int[]{  }), new global::Array<double>(new double[]{  }));
 		this.isInit = _v;
 		global::HxMessage message = new global::HxMessage();
-		message.code = ((int) (global::HxMessageCode.U_QUEST_PANEL_INIT) );
+		message.code = global::HxMessageCode.U_QUEST_PANEL_INIT;
 		global::HxMessageManager.instance().sendMessage(message.gcontent());
 	}
 	

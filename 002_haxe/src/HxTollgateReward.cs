@@ -45,7 +45,7 @@ public class HxTollgateReward : HxObject
 	}
 	
 	
-	public static object __hx_create(global::haxe.root.Array arr)
+	public static object __hx_create(global::Array arr)
 	{
 		return new global::HxTollgateReward();
 	}
@@ -53,9 +53,9 @@ public class HxTollgateReward : HxObject
 	
 	public   int index;
 	
-	public   global::haxe.root.Array itemArr;
+	public   global::Array itemArr;
 	
-	public   global::haxe.root.Array heroArr;
+	public   global::Array heroArr;
 	
 	public   string currentTollgateId;
 	
@@ -74,7 +74,7 @@ public class HxTollgateReward : HxObject
 		{
 			// The reward manager has to hold the loaded rewards before initTollgateReward runs,
 			// because that method reads them back through getGateItemReward.
-			global::HxRewardManager.instance().setGateReward(((global::haxe.root.Array) (global::haxe.lang.Runtime.getField(_v, "EventParam", 811699763, true)) ));
+			global::HxRewardManager.instance().setGateReward(((global::Array) (global::haxe.lang.Runtime.getField(_v, "EventParam", 811699763, true)) ));
 			// Init must reach the view before Show, so the panel is filled with rows before it is
 			// displayed.
 			this.rewardOut(1, this.initTollgateReward());
@@ -88,48 +88,48 @@ public class HxTollgateReward : HxObject
 	/// Row position doubles as difficulty: 0 is easy, 1 is normal and 2 is hard. Rows past index 2
 	/// get no Receive or CurrentGate.
 	/// </summary>
-	public   virtual global::haxe.root.Array initTollgateReward()
+	public   virtual global::Array initTollgateReward()
 	{
 		// heroArr must have at least as many entries as itemArr whenever it is non-empty, because
 		// heroes are indexed by the item row below.
 		this.heroArr = global::Hx_Hero_HeroManager.instance().getHerosByTollgate();
-		global::haxe.root.Array<object> raw = global::HxRewardManager.instance().getGateItemReward();
-		this.itemArr = new global::haxe.root.Array<object>(new object[]{});
+		global::Array<object> raw = global::HxRewardManager.instance().getGateItemReward();
+		this.itemArr = new global::Array<object>(new object[]{});
 		{
 			int _g = 0;
 			int _g1 = raw.length;
 			while (_g < _g1)
 			{
 				int i1 = _g++;
-				global::haxe.lang.Runtime.callField(this.itemArr, "push", 1247875546, new global::haxe.root.Array<object>(new object[]{global::Hx_Goods_GoodsParser.GetGoods(global::haxe.lang.Runtime.toString(raw[i1]))}));
+				global::haxe.lang.Runtime.callField(this.itemArr, "push", 1247875546, new global::Array<object>(new object[]{global::Hx_Goods_GoodsParser.GetGoods(global::haxe.lang.Runtime.toString(raw[i1]))}));
 			}
 		}
 		// Items are sorted ascending by proto.level, then by proto.quality. Row order, and so the
 		// difficulty each row stands for, comes from this sort and not from the order the server
 		// sent.
-		this.itemArr = global::HxArraySort.sortArrayByKeys(this.itemArr, new global::haxe.root.Array<object>(new object[]{"proto.level", "proto.quality"}), new global::haxe.root.Array<int>(new int[]{((int) (global::HxArraySort.NUMERIC) ) | ((int) (global::HxArraySort.ASC) ), ((int) (global::HxArraySort.NUMERIC) ) | ((int) (global::HxArraySort.ASC) )}));
+		this.itemArr = global::HxArraySort.sortArrayByKeys(this.itemArr, new global::Array<object>(new object[]{"proto.level", "proto.quality"}), new global::Array<int>(new int[]{((int) (global::HxArraySort.NUMERIC) ) | ((int) (global::HxArraySort.ASC) ), ((int) (global::HxArraySort.NUMERIC) ) | ((int) (global::HxArraySort.ASC) )}));
 		// Pass-reward status is read once here, and its easy, normal and hard fields fill Receive
 		// for rows 0, 1 and 2.
 		object red = this.currentTollgate.getPassRewardStatus();
-		global::haxe.root.Array<object> r = new global::haxe.root.Array<object>(new object[]{});
+		global::Array<object> r = new global::Array<object>(new object[]{});
 		{
 			int _g = 0;
 			int _g1 = ((int) (global::haxe.lang.Runtime.getField_f(this.itemArr, "length", 520590566, true)) );
 			while (_g < _g1)
 			{
 				int i1 = _g++;
-				object obj = new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<object>(new object[]{}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}));
+				object obj = new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{}), new global::Array<object>(new object[]{}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}));
 				global::haxe.lang.Runtime.setField(obj, "TotalGate", 49056719, this.currentTollgate.getPointCount());
 				// With no heroes, every row gets a null Head instead of indexing an empty array.
 				if (global::haxe.lang.Runtime.compare(((object) (((int) (global::haxe.lang.Runtime.getField_f(this.heroArr, "length", 520590566, true)) )) ), ((object) (0) )) > 0)
 				{
-					global::haxe.lang.Runtime.setField(obj, "Head", 803493184, global::haxe.lang.Runtime.callField(this.heroArr[i1], "getHeroPoint", 305749632, default(global::haxe.root.Array)));
+					global::haxe.lang.Runtime.setField(obj, "Head", 803493184, global::haxe.lang.Runtime.callField(this.heroArr[i1], "getHeroPoint", 305749632, default(global::Array)));
 				}
 				else
 				{
 					global::haxe.lang.Runtime.setField(obj, "Head", 803493184, default(object));
 				}
-				global::haxe.lang.Runtime.setField(obj, "Equip", 95438480, global::haxe.lang.Runtime.callField(this.itemArr[i1], "getPoint", 644269018, default(global::haxe.root.Array)));
+				global::haxe.lang.Runtime.setField(obj, "Equip", 95438480, global::haxe.lang.Runtime.callField(this.itemArr[i1], "getPoint", 644269018, default(global::Array)));
 				// The switch keys on the row index. Receive and CurrentGate for a row come from
 				// the difficulty at that position.
 				int _g2 = i1;
@@ -161,7 +161,7 @@ public class HxTollgateReward : HxObject
 					
 				}
 				
-				global::haxe.lang.Runtime.callField(r, "push", 1247875546, new global::haxe.root.Array<object>(new object[]{obj}));
+				global::haxe.lang.Runtime.callField(r, "push", 1247875546, new global::Array<object>(new object[]{obj}));
 			}
 		}
 		return r;
@@ -177,7 +177,7 @@ public class HxTollgateReward : HxObject
 	{
 		this.currentTollgateId = global::HxTollgateManager.instance().getCurrentTollgate();
 		this.currentTollgate = global::HxTollgateManager.instance().getTollgateByGateId(this.currentTollgateId);
-		global::HxDataManager.instance().loadRewardsByIds(new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{858745901}), new global::haxe.root.Array<object>(new object[]{"TollgateReward"}), new global::haxe.root.Array<int>(new int[]{16379}), new global::haxe.root.Array<double>(new double[]{global::HxDataManager.LOAD_RewardByIds})), this.currentTollgate.getRewardArr());
+		global::HxDataManager.instance().loadRewardsByIds(new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{858745901}), new global::Array<object>(new object[]{"TollgateReward"}), new global::Array<int>(new int[]{16379}), new global::Array<double>(new double[]{global::HxDataManager.LOAD_RewardByIds})), this.currentTollgate.getRewardArr());
 	}
 	
 	
@@ -193,12 +193,12 @@ public class HxTollgateReward : HxObject
 		if (global::haxe.lang.Runtime.compare(global::haxe.lang.Runtime.getField(msg, "code", 1103409453, true), ((object) (0) )) < 0)
 		{
 			this.rewardOut(4, false);
-			global::HxMessageManager.Notice(global::HxTEXT.OneString(84), default(global::haxe.root.Array));
+			global::HxMessageManager.Notice(global::HxTEXT.OneString(84), default(global::Array));
 			return;
 		}
 		global::HxRewardsResult result = new global::HxRewardsResult();
 		result.setRewards(global::haxe.lang.Runtime.getField(msg, "content", 427265337, true));
-		global::HxMessageManager.Notice(global::HxTEXT.OneString(85), default(global::haxe.root.Array));
+		global::HxMessageManager.Notice(global::HxTEXT.OneString(85), default(global::Array));
 		this.rewardOut(4, true);
 		// Rewards are applied only after the view is told the claim succeeded.
 		result.Deal(default(global::haxe.lang.Null<int>));
@@ -231,7 +231,7 @@ public class HxTollgateReward : HxObject
 	/// </summary>
 	public   virtual void MenuOpen()
 	{
-		object _v = new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{3955238}), new global::haxe.root.Array<object>(new object[]{((global::HxTollgateReward) (this) )}), new global::haxe.root.Array<int>(new int[]{1570215671}), new global::haxe.root.Array<double>(new double[]{global::HxWinIds.WIN_GameLevelsReward}));
+		object _v = new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{3955238}), new global::Array<object>(new object[]{((global::HxTollgateReward) (this) )}), new global::Array<int>(new int[]{1570215671}), new global::Array<double>(new double[]{global::HxWinIds.WIN_GameLevelsReward}));
 		global::HxCreate.Create(_v, default(global::haxe.lang.Null<bool>));
 	}
 	
@@ -289,7 +289,7 @@ public class HxTollgateReward : HxObject
 					{
 						int itemIndex = global::haxe.lang.Runtime.toInt(global::haxe.lang.Runtime.getField(_v, "EventParam", 811699763, true));
 						// EventParam is used to index itemArr without a bounds check.
-						global::HxDes.CreateTips(this.itemArr[itemIndex], default(global::haxe.lang.Null<int>), default(global::haxe.root.Array));
+						global::HxDes.CreateTips(this.itemArr[itemIndex], default(global::haxe.lang.Null<int>), default(global::Array));
 					}
 					else
 					{
@@ -358,28 +358,28 @@ public class HxTollgateReward : HxObject
 		{
 			case 1:
 			{
-				global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::haxe.root.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::haxe.root.Array<object>(new object[]{"HxGameLevelsReward", "GameLevels", "click", param, "Init"}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))}));
+				global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{"HxGameLevelsReward", "GameLevels", "click", param, "Init"}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
 				break;
 			}
 			
 			
 			case 2:
 			{
-				global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::haxe.root.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::haxe.root.Array<object>(new object[]{"HxGameLevelsReward", "GameLevels", "click", param, "Show"}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))}));
+				global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{"HxGameLevelsReward", "GameLevels", "click", param, "Show"}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
 				break;
 			}
 			
 			
 			case 3:
 			{
-				global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::haxe.root.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::haxe.root.Array<object>(new object[]{"HxGameLevelsReward", "GameLevels", "click", param, "Hide"}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))}));
+				global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{"HxGameLevelsReward", "GameLevels", "click", param, "Hide"}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
 				break;
 			}
 			
 			
 			case 4:
 			{
-				global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::haxe.root.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::haxe.root.Array<object>(new object[]{"HxGameLevelsReward", "GameLevels", "click", param, "ReciveReward"}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))}));
+				global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{"HxGameLevelsReward", "GameLevels", "click", param, "ReciveReward"}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
 				break;
 			}
 			
@@ -459,14 +459,14 @@ public class HxTollgateReward : HxObject
 			
 			case 872560263:
 			{
-				this.heroArr = ((global::haxe.root.Array) (value) );
+				this.heroArr = ((global::Array) (value) );
 				return value;
 			}
 			
 			
 			case 1600790286:
 			{
-				this.itemArr = ((global::haxe.root.Array) (value) );
+				this.itemArr = ((global::Array) (value) );
 				return value;
 			}
 			
@@ -630,7 +630,7 @@ public class HxTollgateReward : HxObject
 	}
 	
 	
-	public override  object __hx_invokeField(string field, int hash, global::haxe.root.Array dynargs)
+	public override  object __hx_invokeField(string field, int hash, global::Array dynargs)
 	{
 		switch (hash)
 		{
@@ -723,7 +723,7 @@ public class HxTollgateReward : HxObject
 	}
 	
 	
-	public override  void __hx_getFields(global::haxe.root.Array<object> baseArr)
+	public override  void __hx_getFields(global::Array<object> baseArr)
 	{
 		baseArr.push("root");
 		baseArr.push("currentTollgate");

@@ -150,7 +150,7 @@ public class HxTollgateType : HxObject
 	}
 	
 	
-	public static object __hx_create(global::haxe.root.Array arr)
+	public static object __hx_create(global::Array arr)
 	{
 		return new global::HxTollgateType();
 	}

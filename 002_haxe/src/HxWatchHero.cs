@@ -78,7 +78,7 @@ public class HxWatchHero : HxObject
 	}
 	
 	
-	public static object __hx_create(global::haxe.root.Array arr)
+	public static object __hx_create(global::Array arr)
 	{
 		return new global::HxWatchHero();
 	}
@@ -176,21 +176,21 @@ public class HxWatchHero : HxObject
 		{
 			case 1:
 			{
-				global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::haxe.root.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::haxe.root.Array<object>(new object[]{"HxGameContainerAccept", "GameContainer", "click", param, "Init"}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))}));
+				global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{"HxGameContainerAccept", "GameContainer", "click", param, "Init"}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
 				break;
 			}
 			
 			
 			case 3:
 			{
-				global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::haxe.root.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::haxe.root.Array<object>(new object[]{"HxGameContainer", "GameContainer", "click", param, "Show"}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))}));
+				global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{"HxGameContainer", "GameContainer", "click", param, "Show"}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
 				break;
 			}
 			
 			
 			case 4:
 			{
-				global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::haxe.root.Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::haxe.root.Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::haxe.root.Array<object>(new object[]{"HxGameContainer", "GameContainer", "click", param, "Hide"}), new global::haxe.root.Array<int>(new int[]{}), new global::haxe.root.Array<double>(new double[]{}))}));
+				global::haxe.lang.Runtime.callField(this.root, "event_out", 55820969, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{"HxGameContainer", "GameContainer", "click", param, "Hide"}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
 				// Only the Hide path clears State. Showing with mark 3 does not set it.
 				global::HxWatchHero.State = false;
 				break;
@@ -318,7 +318,7 @@ public class HxWatchHero : HxObject
 	}
 	
 	
-	public override  object __hx_invokeField(string field, int hash, global::haxe.root.Array dynargs)
+	public override  object __hx_invokeField(string field, int hash, global::Array dynargs)
 	{
 		switch (hash)
 		{
@@ -361,7 +361,7 @@ public class HxWatchHero : HxObject
 	}
 	
 	
-	public override  void __hx_getFields(global::haxe.root.Array<object> baseArr)
+	public override  void __hx_getFields(global::Array<object> baseArr)
 	{
 		baseArr.push("root");
 		{

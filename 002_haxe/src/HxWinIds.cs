@@ -96,7 +96,7 @@ public class HxWinIds : HxObject
 	}
 	
 	
-	public static object __hx_create(global::haxe.root.Array arr)
+	public static object __hx_create(global::Array arr)
 	{
 		return new global::HxWinIds();
 	}

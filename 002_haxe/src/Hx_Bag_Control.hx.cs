@@ -807,7 +807,7 @@ public class HxBagControl : haxe.lang.HxObject
 			
 			global::HxLoading.Register(global::HxLoading.Bag, global::haxe.lang.Null<object>.ofDynamic<bool>(((object) (false) )));
 			global::HxMessage a = new global::HxMessage();
-			a.code = ((int) (global::HxMessageCode.U_UN_WEAR_EQU) );
+			a.code = global::HxMessageCode.U_UN_WEAR_EQU;
 			// The request body is built by string concatenation with no escaping. HeroId and
 			// EquipId must not contain quote or backslash characters.
 			a.serverData = ( ( ( ( ( ( ( "{ \"heroid\":\"" + global::Std.@string(global::haxe.lang.Runtime.getField(_v, "HeroId", 1020878485, true)) )  + "\",\"equipid\":\"" )  + global::Std.@string(global::haxe.lang.Runtime.getField(_v, "EquipId", 121326219, true)) )  + "\"}" ) ) ) );
@@ -822,7 +822,7 @@ public class HxBagControl : haxe.lang.HxObject
 		{
 			global::HxLoading.Register(global::HxLoading.Bag, global::haxe.lang.Null<object>.ofDynamic<bool>(((object) (false) )));
 			global::HxMessage a = new global::HxMessage();
-			a.code = ((int) (global::HxMessageCode.U_DRUG_USE_COMMAND) );
+			a.code = global::HxMessageCode.U_DRUG_USE_COMMAND;
 			// The drug request sends the item Id under the key sampleId. The plain-item request
 			// below sends it under id.
 			a.serverData = ( ( ( ( ( ( "{ \"sampleId\":\"" + global::Std.@string(global::haxe.lang.Runtime.getField(_v, "Id", 16379, true)) )  + "\",\"count\":\"" )  + global::Std.@string(global::haxe.lang.Runtime.getField(_v, "Nums", 870828941, true)) )  + "\"}" ) ) );
@@ -837,7 +837,7 @@ public class HxBagControl : haxe.lang.HxObject
 		{
 			global::HxLoading.Register(global::HxLoading.Bag, default(global::haxe.lang.Null<bool>));
 			global::HxMessage a = new global::HxMessage();
-			a.code = ((int) (global::HxMessageCode.U_USE_GOODS) );
+			a.code = global::HxMessageCode.U_USE_GOODS;
 			a.serverData = ( ( ( ( ( ( "{ \"id\":\"" + global::Std.@string(global::haxe.lang.Runtime.getField(_v, "Id", 16379, true)) )  + "\",\"count\":\"" )  + global::Std.@string(global::haxe.lang.Runtime.getField(_v, "Nums", 870828941, true)) )  + "\"}" ) ) );
 			global::HxMessageManager.instance().sendMessage(a.gcontent());
 			global::HxNewGuide.instance().listenerGuide(global::HxGuideCondition.ACT_USE_GOODS, ((object) (global::haxe.lang.Runtime.getField(_v, "Id", 16379, true)) ));
@@ -877,7 +877,7 @@ public class HxBagControl : haxe.lang.HxObject
 			// object.
 			this.wearingEquip = global::haxe.lang.Runtime.getField(_v, "Equip", 95438480, true);
 			global::HxMessage a = new global::HxMessage();
-			a.code = ((int) (global::HxMessageCode.U_WEAR_EQUIP) );
+			a.code = global::HxMessageCode.U_WEAR_EQUIP;
 			a.serverData = ( ( ( ( ( ( "{ \"heroid\":\"" + global::Std.@string(global::haxe.lang.Runtime.getField(_v, "HeroId", 1020878485, true)) )  + "\",\"equipid\":\"" )  + global::Std.@string(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(_v, "Equip", 95438480, true), "id", 23515, true)) )  + "\"}" ) ) );
 			global::HxMessageManager.instance().sendMessage(a.gcontent());
 		}
@@ -919,7 +919,7 @@ public class HxBagControl : haxe.lang.HxObject
 			
 			global::HxLoading.Register(global::HxLoading.Bag, global::haxe.lang.Null<object>.ofDynamic<bool>(((object) (false) )));
 			global::HxMessage d = new global::HxMessage();
-			d.code = ((int) (global::HxMessageCode.U_SELL_GOOD) );
+			d.code = global::HxMessageCode.U_SELL_GOOD;
 			// getArrayStr renders the ids as a JSON array value, so ids has no surrounding quotes
 			// here.
 			d.serverData = ( ( "{ \"ids\":" + global::HxMessage.getArrayStr(this.Sellarr) )  + "}" );
@@ -956,7 +956,7 @@ public class HxBagControl : haxe.lang.HxObject
 			
 			global::HxLoading.Register(global::HxLoading.Bag, global::haxe.lang.Null<object>.ofDynamic<bool>(((object) (false) )));
 			global::HxMessage a = new global::HxMessage();
-			a.code = ((int) (global::HxMessageCode.U_COMBINE_GOODS) );
+			a.code = global::HxMessageCode.U_COMBINE_GOODS;
 			a.serverData = ( ( ( ( ( ( ( ( "{ \"id\":\"" + global::Std.@string(global::haxe.lang.Runtime.getField(_v, "ItemId", 1033774062, true)) )  + "\"," )  + " \"num\":\"" )  + global::Std.@string(global::haxe.lang.Runtime.getField(_v, "Nums", 870828941, true)) )  + "\"," )  + "\"goldMode\":" )  + global::Std.@string(((object) (false) )) )  + "}" );
 			global::HxMessageManager.instance().sendMessage(a.gcontent());
 		}
@@ -1926,7 +1926,7 @@ public class HxBagControl : haxe.lang.HxObject
 				this.createGoods(unLateMap);
 			}
 			
-			global::Array ClassArr = new global::Array<object>(new object[]{"proto.itemIndex", "strenthLevel"});
+			global::Array<object> ClassArr = new global::Array<object>(new object[]{"proto.itemIndex", "strenthLevel"});
 			global::Array<int> arg_desc_index = new global::Array<int>(new int[]{( global::HxArraySort.NUMERIC | global::HxArraySort.DESC ), ( global::HxArraySort.NUMERIC | global::HxArraySort.DESC ), ( global::HxArraySort.NUMERIC | global::HxArraySort.DESC )});
 			int tempCur = global::HxCreate.getCurWinId();
 			if ((  ( ( tempCur == global::HxWinIds.WIN_Bag ) || ( tempCur == global::HxWinIds.WIN_TattooPack ) ) || ( tempCur == global::HxWinIds.WIN_Bag_Reel ) )) 
@@ -2055,7 +2055,7 @@ public class HxBagControl : haxe.lang.HxObject
 		unchecked
 		{
 			global::HxMessage _message = new global::HxMessage();
-			_message.code = ((int) (global::HxMessageCode.U_REFRESH_BAG_REQUEST) );
+			_message.code = global::HxMessageCode.U_REFRESH_BAG_REQUEST;
 			// Sent with the flag fixed at "1". The reply is handled outside this class.
 			_message.serverData = "{\"flag\": \"1\"}";
 			global::HxMessageManager.instance().sendMessage(_message.gcontent());
@@ -2071,7 +2071,7 @@ public class HxBagControl : haxe.lang.HxObject
 			// DataReady releases it.
 			global::HxLoading.Register(global::HxLoading.Bag, global::haxe.lang.Null<object>.ofDynamic<bool>(((object) (false) )));
 			global::HxMessage _message = new global::HxMessage();
-			_message.code = ((int) (global::HxMessageCode.U_GET_HERO_EQU) );
+			_message.code = global::HxMessageCode.U_GET_HERO_EQU;
 			global::HxMessageManager.instance().sendMessage(_message.gcontent());
 		}
 	}

@@ -204,7 +204,7 @@ public class Hx_Hero_HeroManager : global::haxe.lang.HxObject {
 			global::HxStore.getShopInfo(default(global::haxe.lang.Null<int>));
 			global::HxTollgateManager.instance().initAllTollgate();
 			global::HxTaskList.instance().initTask(true);
-			global::HxDiscountShop.instance().initDiscountShop(((double) (1) ));
+			global::HxDiscountShop.instance().initDiscountShop(1);
 			global::HxLimitActivity.instance().getLimitAct(new global::haxe.lang.Null<bool>(true, true));
 			global::HxGemPanel.instance().MainLoad();
 			global::HxMainMenu.instance().SendCodePropsInit();
@@ -393,9 +393,9 @@ public class Hx_Hero_HeroManager : global::haxe.lang.HxObject {
 			// The third argument is 1 here and 0 in the next call. updateArr and addArr are both
 			// taken from arr checked against the current m_all_heros. The merge loop then looks
 			// each entry of updateArr up by id, and creatHero appends addArr as new heroes.
-			global::Array updateArr = global::HxJadeUtils.sieveOut(arr, this.m_all_heros, new global::haxe.lang.Null<int>(1, true), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>));
+			global::Array updateArr = global::HxJadeUtils.sieveOut(arr, this.m_all_heros, new global::haxe.lang.Null<int>(1, true), default(string), default(string));
 			
-			global::Array addArr = global::HxJadeUtils.sieveOut(arr, this.m_all_heros, new global::haxe.lang.Null<int>(0, true), default(global::haxe.lang.Null<int>), default(global::haxe.lang.Null<int>));
+			global::Array addArr = global::HxJadeUtils.sieveOut(arr, this.m_all_heros, new global::haxe.lang.Null<int>(0, true), default(string), default(string));
 			
 			// With an empty update list the legend flag is left alone, so the cached legend totals
 			// stay valid unless heroes were added.
