@@ -1,7 +1,7 @@
 using System;
 using haxe.lang;
 
-public class HxMaze : haxe.lang.HxObject
+public partial class HxMaze : haxe.lang.HxObject
 {
 	public    HxMaze()
 	{
