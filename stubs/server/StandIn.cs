@@ -71,8 +71,8 @@ public class StandIn
 
 	/// <summary>
 	/// The ServerData for a socket request: the data file's entry with its placeholders filled in
-	/// ($userId, $nickname, $sex, $level, $now, $req.field), or {"code":0,"content":{}} for a code
-	/// without an entry.
+	/// ($userId, $nickname, $sex, $level, $now, $req.field; {"$sex":{"0":female,"1":male}} picks by
+	/// the role's sex), or {"code":0,"content":{}} for a code without an entry.
 	/// </summary>
 	internal JsonNode Reply(string code, JsonNode request, Memory.Role role)
 	{
@@ -82,6 +82,8 @@ public class StandIn
 
 	JsonNode Fill(JsonNode node, JsonNode request, Memory.Role role)
 	{
+		if (node is JsonObject sw && sw.Count == 1 && sw["$sex"] is JsonObject bySex)
+			return Fill(bySex[role.Sex == 0 ? "0" : "1"]?.DeepClone(), request, role);
 		if (node is JsonObject o)
 			foreach (string key in o.Select(p => p.Key).ToList())
 			{
