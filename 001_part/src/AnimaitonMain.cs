@@ -6,7 +6,6 @@ using UnityScript.Lang;
 using Boo.Lang.Runtime;
 using haxe.root;
 using haxe.lang;
-using Array = UnityScript.Lang.Array;
 [System.Serializable]
 public class AnimaitonMain : MonoBehaviour
 {

@@ -22,6 +22,7 @@ public class Battle_Array_Hero_Unequip_Page_Show : MonoBehaviour {
 	
 	public virtual void Awake() {
 		NotificationCenter.DefaultCenter().AddObserver( this, "battle_array_hero_unequip_page_show");
+		NotificationCenter.DefaultCenter().AddObserver( this, "battle_array_hero_unequip_page_hide");
 		PageShowPos = PageShowPosObj.transform.position;
 		PageHidePos = new Vector3(-1000,-1000,-1000);
 	}
@@ -64,6 +65,12 @@ public class Battle_Array_Hero_Unequip_Page_Show : MonoBehaviour {
 		else if (_dra_type == "Right_To_Left")  {
 			NotificationCenter.DefaultCenter().PostNotification(this,"right_to_left_send_equip_info",HeroId);
 		}
+	}
+
+	// The close button: the page goes without finishing the drag.
+	public virtual void battle_array_hero_unequip_page_hide() {
+		set_page_visible(false);
+		ClickLayer.NowClickLayer = ParentLayer;
 	}
 
 	public virtual void set_page_visible(bool _visible) {

@@ -14,7 +14,7 @@ public class Before_Battle_Prepare_Enemy_Info_Show_Hide : Enemy_Hero_Info_Show_H
 		NotificationCenter.DefaultCenter().AddObserver(this, "before_battle_prepare_enemy_info_return");
 	}
 	
-	public override void Start()
+	public virtual void Start()
 	{
 		this.init();
 	}
@@ -33,7 +33,7 @@ public class Before_Battle_Prepare_Enemy_Info_Show_Hide : Enemy_Hero_Info_Show_H
 		this.page_show();
 	}
 	
-	public override void on_release()
+	public virtual void on_release()
 	{
 		this.page_hide();
 	}

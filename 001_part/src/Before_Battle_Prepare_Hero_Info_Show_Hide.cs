@@ -15,7 +15,7 @@ public class Before_Battle_Prepare_Hero_Info_Show_Hide : Hero_Info_Show_Hide
 		NotificationCenter.DefaultCenter().AddObserver(this, "before_battle_prepare_hero_info_show");
 	}
 	
-	public override void Start()
+	public virtual void Start()
 	{
 		this.init();
 	}
@@ -31,7 +31,7 @@ public class Before_Battle_Prepare_Hero_Info_Show_Hide : Hero_Info_Show_Hide
 		this.page_show();
 	}
 	
-	public override void on_release()
+	public virtual void on_release()
 	{
 		this.page_hide();
 	}

@@ -42,7 +42,7 @@ public class Chat_Menu_Btn : MonoBehaviour
             page_pos.x = -1000;
             ChatPageObj.transform.position = page_pos;
         }
-        WIN_ID WinId = Und3WindowId.Get_WIN_id();
+        WIN_ID WinId = (WIN_ID)Und3WindowId.Get_WIN_id();
         // Type 3 restores the click layer for the current window. Windows 12, 18, 11, 6 and 46 use
         // layer 1, and the rest use 0.
         if (this.MsgType == 3)

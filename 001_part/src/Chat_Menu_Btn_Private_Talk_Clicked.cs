@@ -8,7 +8,7 @@ public class Chat_Menu_Btn_Private_Talk_Clicked : MonoBehaviour
     public virtual void on_release()
     {
         GameObject TongMainPage = null;
-        WIN_ID WinId = Und3WindowId.Get_WIN_id();
+        WIN_ID WinId = (WIN_ID)Und3WindowId.Get_WIN_id();
         // Windows 1 and 46 need nothing moved. Windows 11, 12 and 6 slide Tong_Main_Page out to
         // x=2000, which throws if that object does not exist.
         switch ((int)WinId)

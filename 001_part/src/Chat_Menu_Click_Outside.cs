@@ -10,7 +10,7 @@ public class Chat_Menu_Click_Outside : MonoBehaviour
         // Hides the menu. Window 46 keeps click layer 1, and every other window returns to layer
         // 0.
         this.transform.parent.position = new Vector3(-1000, -1000, -1000);
-        WIN_ID WinId = Und3WindowId.Get_WIN_id();
+        WIN_ID WinId = (WIN_ID)Und3WindowId.Get_WIN_id();
         if ((int)WinId == 46)
         {
             ClickLayer.NowClickLayer = 1;

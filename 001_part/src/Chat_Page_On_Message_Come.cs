@@ -176,7 +176,7 @@ public class Chat_Page_On_Message_Come : MonoBehaviour
         }
         // Records the return window as the chat page's id. The target then resets to the main
         // page, so the next opening starts fresh.
-        Und3WindowId.SetId(WIN_ID.UI_CHAT_PAGE, this.CloseReturnWindowId);
+        Und3WindowId.SetId((int)WIN_ID.UI_CHAT_PAGE, (int)this.CloseReturnWindowId);
         this.CloseReturnWindowId = WIN_ID.UI_MAIN_PAGE_1;
     }
     

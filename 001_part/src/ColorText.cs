@@ -183,6 +183,33 @@ public partial class ColorText
 		return _height + _ling_height;
 	}
 
+	// A tag is "<k:value>" (c colour RRGGBB, s character size, l link or "null") or "<n>"
+	// (new line); _p moves to its '>' so that print goes on after it. Any other character is plain text.
+	private Tag is_tag_format(char c)
+	{
+		int end = c == '<' ? myString.IndexOf('>', _p) : -1;
+		if (end < 0)
+		{
+			if (!_current_text_mesh) create_text();
+			return Tag.None;
+		}
+		string tag = myString.Substring(_p + 1, end - _p - 1);
+		_p = end;
+		if (tag == "n")
+		{
+			new_line();
+			return Tag.CreateNewLine;
+		}
+		string value = tag.Length > 2 && tag[1] == ':' ? tag.Substring(2) : null;
+		switch (value == null ? ' ' : tag[0])
+		{
+			case 'c': NowColor = HexColorTools.HexToRGB(value); return Tag.Create;
+			case 's': Size = float.Parse(value, System.Globalization.CultureInfo.InvariantCulture); return Tag.Create;
+			case 'l': Link = value; return Tag.Create;
+		}
+		return Tag.Skip;
+	}
+
 	private void align_text()
 	{
 		ColorText colorText = this;

@@ -238,6 +238,27 @@ public partial class Color_Text_Bmp {
     public virtual double get_total_height () {
         return _height + _ling_height;
     }
+
+    // A tag is "<k:value>" (c colour RRGGBB, s character size, l link or "null", b picture "Type:Value") or "<n>"
+    // (new line); _p moves to its '>' so that print goes on after it. Any other character is plain text.
+    private Tag is_tag_format (char c) {
+        var _end = c == '<' ? myString.IndexOf ('>', _p) : -1;
+        if (_end < 0) return Tag.None;
+        var _tag = myString.Substring (_p + 1, _end - _p - 1);
+        _p = _end;
+        if (_tag == "n") {
+            new_line ();
+            return Tag.CreateNewLine;
+        }
+        var _value = _tag.Length > 2 && _tag[1] == ':' ? _tag.Substring (2) : null;
+        switch (_value == null ? ' ' : _tag[0]) {
+            case 'c': NowColor = HexColorTools.HexToRGB (_value); return Tag.Create;
+            case 's': Size = float.Parse (_value, System.Globalization.CultureInfo.InvariantCulture); return Tag.Create;
+            case 'l': Link = _value; return Tag.Create;
+            case 'b': BmpName = _value; return Tag.Bmp;
+        }
+        return Tag.Skip;
+    }
 }
 
 [System.Serializable]

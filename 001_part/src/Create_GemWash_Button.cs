@@ -6,7 +6,7 @@ public class Create_GemWash_Button : UnityEngine.MonoBehaviour
 {
 	public UnityEngine.Transform m_gemWash;
 
-	public override void on_release ()
+	public virtual void on_release ()
 	{
 		var td = new haxe.lang.DynamicObject ();
 		Reflect.setField (td, "EventType", "click");
@@ -17,7 +17,7 @@ public class Create_GemWash_Button : UnityEngine.MonoBehaviour
 		NotificationCenter.DefaultCenter ().PostNotification (this, "main_on_event", td);
 	}
 
-	public override void Main ()
+	public virtual void Main ()
 	{
 	}
 }

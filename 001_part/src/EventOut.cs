@@ -18,7 +18,7 @@ public class EventOut : MonoBehaviour
     public virtual void Start() => NotificationCenter.DefaultCenter().AddObserver(this, "on_event_out");
 
     /// <summary>
-    /// Every branch but the first two forwards the whole event object, not one of its fields. That
+    /// Every branch but the first two and Player_Detail_Info forwards the whole event object, not its EventParam. That
     /// lets observers read any field they need from it.
     /// </summary>
     public virtual void on_event_out(Notification e)
@@ -195,7 +195,7 @@ public class EventOut : MonoBehaviour
             if (RuntimeServices.EqualityOperator(obj8, "HxBattle_Array"))
                 NotificationCenter.DefaultCenter().PostNotification(this, "battle_array_on_msg_come", dynamicObject);
         }
-        else if (RuntimeServices.EqualityOperator(Reflect.field(dynamicObject, "EventNode"), "Strengthen"))
+        else if (RuntimeServices.EqualityOperator(Reflect.field(dynamicObject, "EventNode"), "Strengthen") || RuntimeServices.EqualityOperator(Reflect.field(dynamicObject, "EventNode"), "HxStrengthen"))
         {
             object obj9 = Reflect.field(dynamicObject, "EventFrom");
             switch (obj9)
@@ -460,7 +460,7 @@ public class EventOut : MonoBehaviour
         else if (RuntimeServices.EqualityOperator(Reflect.field(dynamicObject, "EventNode"), "Main_Scence_Init"))
             NotificationCenter.DefaultCenter().PostNotification(this, "main_scence_on_init_msg_come", dynamicObject);
         else if (RuntimeServices.EqualityOperator(Reflect.field(dynamicObject, "EventNode"), "Player_Detail_Info"))
-            NotificationCenter.DefaultCenter().PostNotification(this, "player_detail_info_page_on_msg_come", dynamicObject);
+            NotificationCenter.DefaultCenter().PostNotification(this, "player_detail_info_page_init_msg_come", Reflect.field(dynamicObject, "EventParam"));
         else if (RuntimeServices.EqualityOperator(Reflect.field(dynamicObject, "EventNode"), "SelectWarCamp"))
         {
             object obj29 = Reflect.field(dynamicObject, "EventFrom");
@@ -617,7 +617,7 @@ public class EventOut : MonoBehaviour
             else if (RuntimeServices.EqualityOperator(obj42, "HxGemSell"))
                 NotificationCenter.DefaultCenter().PostNotification(this, "On_HxGemSell", dynamicObject);
             else if (RuntimeServices.EqualityOperator(obj42, "HxGemWash"))
-                NotificationCenter.DefaultCenter().PostNotification(this, "On_HxGemWash", dynamicObject);
+                NotificationCenter.DefaultCenter().PostNotification(this, "On_HxGemWashInit", dynamicObject);
         }
         else if (RuntimeServices.EqualityOperator(Reflect.field(dynamicObject, "EventNode"), "GemSuccinct"))
         {

@@ -13,7 +13,7 @@ public partial class Gather_Hero_Battle_Array_Enemy_Info_Show_Hide : Enemy_Hero_
 				NotificationCenter.DefaultCenter().AddObserver(this, "gather_hero_battle_array_enemy_info_return");
 		}
 
-		public override void Start()
+		public virtual void Start()
 		{
 			((Enemy_Hero_Info_Show_Hide)this).init();
 		}
@@ -37,7 +37,7 @@ public partial class Gather_Hero_Battle_Array_Enemy_Info_Show_Hide : Enemy_Hero_
 		/// <summary>
 		/// Releasing only hides the page and does not clear the data already set.
 		/// </summary>
-		public override void on_release()
+		public virtual void on_release()
 		{
 				((Enemy_Hero_Info_Show_Hide)this).page_hide();
 		}

@@ -14,7 +14,7 @@ public partial class Gather_Hero_Battle_Array_Hero_Info_Show_Hide : Hero_Info_Sh
 				NotificationCenter.DefaultCenter().AddObserver(this, "gather_hero_battle_array_hero_info_show");
 		}
 
-		public override void Start()
+		public virtual void Start()
 		{
 				((Hero_Info_Show_Hide)this).init();
 		}
@@ -35,7 +35,7 @@ public partial class Gather_Hero_Battle_Array_Hero_Info_Show_Hide : Hero_Info_Sh
 				((Hero_Info_Show_Hide)this).page_show();
 		}
 
-		public override void on_release()
+		public virtual void on_release()
 		{
 				((Hero_Info_Show_Hide)this).page_hide();
 		}

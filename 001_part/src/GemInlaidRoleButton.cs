@@ -6,7 +6,7 @@ public class GemInlaidRoleButton : UnityEngine.MonoBehaviour
 {
 	int m_roleID = 0;
 
-	public override void on_release ()
+	public virtual void on_release ()
 	{
 		// Clearing the equipped-gem view and the gem bar before posting lets the hub rebuild them
 		// for the newly chosen hero; either may already be absent, hence the null checks.
@@ -26,11 +26,11 @@ public class GemInlaidRoleButton : UnityEngine.MonoBehaviour
 		NotificationCenter.DefaultCenter ().PostNotification (this, "main_on_event", td);
 	}
 
-	public override void setRoleID(int ID){
+	public virtual void setRoleID(int ID){
 		m_roleID = ID;
 	}
 
-	public override void Main ()
+	public virtual void Main ()
 	{
 	}
 }

@@ -7,7 +7,7 @@ public class GemInlaidSellGemButton : UnityEngine.MonoBehaviour
 	private bool m_nowbuttonState = false;
 	public UnityEngine.Transform m_sellText;
 
-	public override void on_release ()
+	public virtual void on_release ()
 	{
 		var td = new haxe.lang.DynamicObject ();
 		Reflect.setField (td, "EventType", "click");
@@ -28,7 +28,7 @@ public class GemInlaidSellGemButton : UnityEngine.MonoBehaviour
 						text.text = "出售";
 	}
 
-	public override void Main ()
+	public virtual void Main ()
 	{
 	}
 }

@@ -7,7 +7,7 @@ public class GemInlaid_Show_Hide : UnityEngine.MonoBehaviour
 
 	private GemInlaidAccept GemInlaidInitJs;
 	
-	public override void Awake ()
+	public virtual void Awake ()
 	{
 		// Notifications named On_HxGemInlaidShowHide are dispatched to the method of the same name
 		// below.
@@ -15,7 +15,7 @@ public class GemInlaid_Show_Hide : UnityEngine.MonoBehaviour
 		this.GemInlaidInitJs = (GemInlaidAccept)this.transform.GetComponent ("GemInlaidAccept");
 	}
 	
-	public override void On_HxGemInlaidShowHide (Notification e)
+	public virtual void On_HxGemInlaidShowHide (Notification e)
 	{
 		object thingsName = Reflect.field (e.data, "EventThingsName");
 
@@ -48,7 +48,7 @@ public class GemInlaid_Show_Hide : UnityEngine.MonoBehaviour
 		}	
 	}
 
-	public override void Main ()
+	public virtual void Main ()
 	{
 	}
 }

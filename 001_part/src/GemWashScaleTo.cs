@@ -16,13 +16,13 @@ public class GemWashScaleTo : UnityEngine.MonoBehaviour
 	private bool m_isRun;
 
 
-	public override void Awake ()
+	public virtual void Awake ()
 	{
 		this.m_isRun = false;
 		this.m_nowTime =(float)0;
 	}
 
-	public override void Update ()
+	public virtual void Update ()
 	{
 		if (this.m_isRun == true) {
 
@@ -48,7 +48,7 @@ public class GemWashScaleTo : UnityEngine.MonoBehaviour
 		}
 	}
 
-	public override void receiveBroadCastMessageUP (float length)
+	public virtual void receiveBroadCastMessageUP (float length)
 	{
 		if(this.transform.name == "GemWash_Top_CoverUp"){
 			// Argument order is (time, scaleToY): the duration is fixed at 10 and the broadcast
@@ -58,7 +58,7 @@ public class GemWashScaleTo : UnityEngine.MonoBehaviour
 		}
 	}
 
-	public override void receiveBroadCastMessageDown (float length)
+	public virtual void receiveBroadCastMessageDown (float length)
 	{
 		if(this.transform.name=="GemWash_Top_CoverDown")
 		{
@@ -67,7 +67,7 @@ public class GemWashScaleTo : UnityEngine.MonoBehaviour
 		}
 	}
 
-	public override void actionWithScaleTo (float time, float scaleToY)
+	public virtual void actionWithScaleTo (float time, float scaleToY)
 	{
 		this.m_time = time;
 		this.m_scaleTo = scaleToY;
@@ -76,32 +76,32 @@ public class GemWashScaleTo : UnityEngine.MonoBehaviour
 		this.m_oldScaleY = this.transform.localScale.y;
 	}
 
-	public override void runActionScale ()
+	public virtual void runActionScale ()
 	{
 		this.m_isRun = true;
 	}
 
-	public override void pauseScaleTo ()
+	public virtual void pauseScaleTo ()
 	{
 		this.m_isRun = false;
 	}
 
-	public override void resumeScaleTo ()
+	public virtual void resumeScaleTo ()
 	{
 		this.m_isRun = true;
 	}
 
-	public override void stopScaleTo ()
+	public virtual void stopScaleTo ()
 	{
 		this.m_isRun = false;
 		this.m_nowTime =0;
 	}
 	
-	public override void actionWithScaleTo (float time, UnityEngine.Vector2 scaleTo, UnityEngine.Vector2 anchor)
+	public virtual void actionWithScaleTo (float time, UnityEngine.Vector2 scaleTo, UnityEngine.Vector2 anchor)
 	{
 	}
 
-	public override void Main ()
+	public virtual void Main ()
 	{
 	}
 	

@@ -6,7 +6,7 @@ public class GemWash_Click_Event : UnityEngine.MonoBehaviour
 {
 	public string EventThingsName;
 	
-	public override void on_release ()
+	public virtual void on_release ()
 	{
 		var td = new haxe.lang.DynamicObject ();
 		Reflect.setField (td, "EventType", "click");
@@ -23,7 +23,7 @@ public class GemWash_Click_Event : UnityEngine.MonoBehaviour
 			NotificationCenter.DefaultCenter ().PostNotification (this, "main_on_event", td);
 	}
 
-	public override void Main ()
+	public virtual void Main ()
 	{
 	}
 	

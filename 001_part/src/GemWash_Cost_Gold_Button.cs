@@ -9,7 +9,7 @@ public class GemWash_Cost_Gold_Button : UnityEngine.MonoBehaviour
 	private bool m_isCostGold;
 	private GemWash_Succinct_Button GemWashButtonJs;
 	
-	public override void Awake ()
+	public virtual void Awake ()
 	{
 		this.m_isCostGold = false;
 		this.GemWashButtonJs = (GemWash_Succinct_Button)this.GemWashButton.GetComponent ("GemWash_Succinct_Button");
@@ -17,7 +17,7 @@ public class GemWash_Cost_Gold_Button : UnityEngine.MonoBehaviour
 		this.GemWashButtonJs.isUseGold = false;
 	}
 	
-	public override void on_release ()
+	public virtual void on_release ()
 	{
 		// Checking moves the OK mark to this button's height; unchecking drops it by 10 from
 		// wherever it is, so the two branches are not exact inverses.
@@ -40,7 +40,7 @@ public class GemWash_Cost_Gold_Button : UnityEngine.MonoBehaviour
 		}
 	}
 
-	public override void Main ()
+	public virtual void Main ()
 	{
 	}
 }

@@ -8,29 +8,29 @@ public class GemWash_Down_Gem_Button : UnityEngine.MonoBehaviour
 	private string m_gemNum;
 	private int m_gemID;
 
-	public override void Start ()
+	public virtual void Start ()
 	{
 	}
 
 	/// <summary>
 	/// These setters only store values; nothing in this class reads them.
 	/// </summary>
-	public override void setGemID (int ID)
+	public virtual void setGemID (int ID)
 	{
 		this.m_gemID = ID;
 	}
 
-	public override void setGemColourID (int colourID)
+	public virtual void setGemColourID (int colourID)
 	{
 		this.m_gemColourID = colourID;
 	}
 
-	public override void setGemNum (string gemID)
+	public virtual void setGemNum (string gemID)
 	{
 		this.m_gemNum = gemID;
 	}
 
-	public override void Main ()
+	public virtual void Main ()
 	{
 	}
 }

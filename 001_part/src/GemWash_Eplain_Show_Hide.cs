@@ -5,12 +5,12 @@ using UnityEngine;
 public class GemWash_Eplain_Show_Hide : UnityEngine.MonoBehaviour
 {
 	
-	public override void Awake ()
+	public virtual void Awake ()
 	{
 		NotificationCenter.DefaultCenter ().AddObserver (this, "GemWashExplain");
 	}
 	
-	public override void GemWashExplain (Notification e)
+	public virtual void GemWashExplain (Notification e)
 	{
 		object thingsName = Reflect.field (e.data, "EventThingsName");
 		
@@ -29,7 +29,7 @@ public class GemWash_Eplain_Show_Hide : UnityEngine.MonoBehaviour
 		
 	}
 
-	public override void Main ()
+	public virtual void Main ()
 	{
 	}
 }

@@ -14,12 +14,12 @@ public class GemWash_Gem_Select : UnityEngine.MonoBehaviour
 		this._index = -1;
 	}
 
-	public override void setIndex (int num)
+	public virtual void setIndex (int num)
 	{
 		this._index = num;
 	}
 
-	public override void on_release ()
+	public virtual void on_release ()
 	{
 		if (selectBar) {
 			UnityEngine.Vector3 select = this.selectBar.transform.position;
@@ -67,7 +67,7 @@ public class GemWash_Gem_Select : UnityEngine.MonoBehaviour
 		
 	}
 
-	public override void Main ()
+	public virtual void Main ()
 	{
 	}
 	

@@ -6,7 +6,7 @@ public class Gem_Destiny_Btn : UnityEngine.MonoBehaviour
 {
 	public UnityEngine.Transform timing_T;
 
-	public override void on_release ()
+	public virtual void on_release ()
 	{
 		// The timing prefab is spawned before the event is posted, so it exists when the hub
 		// handles the show.
@@ -21,7 +21,7 @@ public class Gem_Destiny_Btn : UnityEngine.MonoBehaviour
 		NotificationCenter.DefaultCenter ().PostNotification (this, "main_on_event", td);
 	}
 
-	public override void Main ()
+	public virtual void Main ()
 	{
 	}
 }

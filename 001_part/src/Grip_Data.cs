@@ -4,7 +4,6 @@ using haxe.lang;
 using UnityEngine;
 using UnityScript;
 using UnityScript.Lang;
-using Array = UnityScript.Lang.Array;
 
 /// <summary>
 /// Controller for the servant-capture panel. It sends "46_x" requests, routes the matching replies
@@ -57,7 +56,7 @@ public class Grip_Data : MonoBehaviour
 	
 	private string identity;
 	
-	private global::UnityScript.Lang.Array myServantInfo = new Array();
+	private global::UnityScript.Lang.Array myServantInfo = new UnityScript.Lang.Array();
 	
 	private object tempMyservant;
 	
@@ -65,7 +64,7 @@ public class Grip_Data : MonoBehaviour
 	/// Remaining seconds for each servant, in the same order as myServantInfo. getMyServantInfo
 	/// rebuilds it, and refreshServantEndTime lowers each entry by one.
 	/// </summary>
-	private global::UnityScript.Lang.Array servantEndTime = new Array();
+	private global::UnityScript.Lang.Array servantEndTime = new UnityScript.Lang.Array();
 	
 	/// <summary>
 	/// Default tab is 3. refreshData recomputes it from identity.
@@ -986,8 +985,8 @@ public class Grip_Data : MonoBehaviour
 	/// </summary>
 	public virtual global::UnityScript.Lang.Array getMyServantInfo(object _param)
 	{
-		servantEndTime = new Array();
-		global::UnityScript.Lang.Array tempInfo = new Array();
+		servantEndTime = new UnityScript.Lang.Array();
+		global::UnityScript.Lang.Array tempInfo = new UnityScript.Lang.Array();
 		object tempObj = _param;
 		object tempObj0 = tempObj is Array ? tempObj : RuntimeServices.Coerce(tempObj, typeof(Array));
 		int tempLength = HxArray.getLength(((Array)tempObj0));
@@ -1051,7 +1050,7 @@ public class Grip_Data : MonoBehaviour
 	/// </summary>
 	public virtual global::UnityScript.Lang.Array refreshServantEndTime()
 	{
-		global::UnityScript.Lang.Array tempList = new Array();
+		global::UnityScript.Lang.Array tempList = new UnityScript.Lang.Array();
 		string servantEndTimeStr = null;
 		int tempNum = default(int);
 		for (int i = 0; i < servantEndTime.length; i++)

@@ -13,7 +13,7 @@ using UnityEngine;
 public class Grip_ShowCloseWin : UnityEngine.MonoBehaviour
 {
     public Grip_ShowCloseWin(){}
-    public override void Awake()
+    public virtual void Awake()
     {
         NotificationCenter.DefaultCenter().AddObserver(this, "on_HxGripShowClose");
     }
@@ -45,5 +45,5 @@ public class Grip_ShowCloseWin : UnityEngine.MonoBehaviour
         yield break;
     }
     
-    public override void  Main(){}
+    public virtual void  Main(){}
 }

@@ -7,8 +7,7 @@ public class GroupBuyHero_CloseWin : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Posts "on_HxGroupBuyHeroShowClose", a different name from the "on_GroupBuyHeroShowClose"
-	/// that GroupBuyHero_ShowCloseWin observes.
+	/// Posts "on_GroupBuyHeroShowClose", which GroupBuyHero_ShowCloseWin observes.
 	/// </summary>
 	public virtual void on_release()
 	{
@@ -18,6 +17,6 @@ public class GroupBuyHero_CloseWin : MonoBehaviour
 		Reflect.setField(data, "EventFrom", "UIGroupBuy");
 		Reflect.setField(data, "EventParam", null);
 		Reflect.setField(data, "EventThingsName", "Hide");
-		NotificationCenter.DefaultCenter().PostNotification(((object)this), "on_HxGroupBuyHeroShowClose", ((object)data));
+		NotificationCenter.DefaultCenter().PostNotification(((object)this), "on_GroupBuyHeroShowClose", ((object)data));
 	}
 }

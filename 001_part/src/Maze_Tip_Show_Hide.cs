@@ -2,7 +2,6 @@ using System;
 using Boo.Lang;
 using Boo.Lang.Runtime;
 using UnityEngine;
-using Hx;
 using haxe.lang;
 
 /// <summary>
@@ -155,11 +154,11 @@ public class Maze_Tip_Show_Hide : MonoBehaviour
   {
     if (clickLayerNum == 1)
     {
-    Hx.ClickLayer.NowClickLayer = 1;
+    ClickLayer.NowClickLayer = 1;
     }
     else
     {
-    Hx.ClickLayer.NowClickLayer = 2;
+    ClickLayer.NowClickLayer = 2;
     }
 
     animation.Play("Windows_Hide");
@@ -173,7 +172,7 @@ public class Maze_Tip_Show_Hide : MonoBehaviour
 
     colorTextMain.change_text(p);
     // Layer 3 puts the tip above the maze screens while it is open.
-    Hx.ClickLayer.NowClickLayer = 3;
+    ClickLayer.NowClickLayer = 3;
     animation.Play("Windows_Show");
   }
 

@@ -2,7 +2,6 @@ using System;
 using Boo.Lang;
 using Boo.Lang.Runtime;
 using UnityEngine;
-using Hx;
 using haxe.lang;
 
 [Serializable]
@@ -14,7 +13,7 @@ public class MoneyTree_Hide : MonoBehaviour
   /// </summary>
   public virtual void on_release()
   {
-    Hx.ClickLayer.NowClickLayer = 0;
+    ClickLayer.NowClickLayer = 0;
     DynamicObject dynamicObject = new DynamicObject();
 
     Reflect.setField(dynamicObject, "EventType", "click");

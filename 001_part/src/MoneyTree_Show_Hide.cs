@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Boo.Lang;
 using Boo.Lang.Runtime;
 using UnityEngine;
-using Hx;
 using haxe.lang;
 
 /// <summary>
@@ -29,14 +28,14 @@ public class MoneyTree_Show_Hide : MonoBehaviour
     if (RuntimeServices.EqualityOperator(eventThingsName,
           "Show"))
     {
-    Hx.ClickLayer.NowClickLayer = 1;
+    ClickLayer.NowClickLayer = 1;
       animation.Play("Windows_Show");
     }
     else
       if (RuntimeServices.EqualityOperator(eventThingsName,
             "Hide"))
     {
-    Hx.ClickLayer.NowClickLayer = 0;
+    ClickLayer.NowClickLayer = 0;
       animation.Play("Windows_Hide");
       // Waits for exactly one play of the hide clip. The parent is destroyed only after the
       // animation has finished.

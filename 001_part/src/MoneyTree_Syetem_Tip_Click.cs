@@ -2,7 +2,6 @@ using System;
 using Boo.Lang;
 using Boo.Lang.Runtime;
 using UnityEngine;
-using Hx;
 using haxe.lang;
 
 /// <summary>
@@ -34,7 +33,7 @@ public class MoneyTree_Syetem_Tip_Click : MonoBehaviour
     if ((EventThingsName == "Sure"))
     {
     // Confirming returns input to layer 1, which is the money tree panel.
-    Hx.ClickLayer.NowClickLayer = 1;
+    ClickLayer.NowClickLayer = 1;
       BlackShop_Gold_Sales_Hook_Btn blackShop_Gold_Sales_Hook_Btn =
           (BlackShop_Gold_Sales_Hook_Btn)MoneyTree_System_Tip_hook_bg_T
           .GetComponent("BlackShop_Gold_Sales_Hook_Btn");

@@ -2,7 +2,6 @@ using System;
 using Boo.Lang;
 using Boo.Lang.Runtime;
 using UnityEngine;
-using Hx;
 using haxe.lang;
 
 /// <summary>
@@ -43,14 +42,14 @@ public class MoneyTree_System_Tip_Show_Close : MonoBehaviour
       string p2 = (string)p;
       colorTextMain.change_text(p2);
     // Layer 2 sits above the money tree panel's layer 1. Hiding returns to 1.
-    Hx.ClickLayer.NowClickLayer = 2;
+    ClickLayer.NowClickLayer = 2;
       animation.Play("Windows_Show");
     }
     else
       if (RuntimeServices.EqualityOperator(eventThingsName,
             "Hide"))
     {
-    Hx.ClickLayer.NowClickLayer = 1;
+    ClickLayer.NowClickLayer = 1;
       animation.Play("Windows_Hide");
     }
   }

@@ -11,5 +11,5 @@ public class MyServant : UnityEngine.MonoBehaviour
 {
     public DynamicObject myServantObj;
     public MyServant(){}
-    public override void  Main(){}
+    public virtual void  Main(){}
 }

@@ -27,7 +27,7 @@ public class MyServant_Button : UnityEngine.MonoBehaviour
         ev = new DynamicObject();
     }
     
-    public override void Awake()
+    public virtual void Awake()
     {
         NotificationCenter.DefaultCenter().AddObserver(this, "on_MyServant_ExplainInit");
     }
@@ -36,7 +36,7 @@ public class MyServant_Button : UnityEngine.MonoBehaviour
     /// Runs when a count reply arrives after a squeeze click. It wraps the servant and count so the
     /// dialog can price the squeeze.
     /// </summary>
-    public override void  on_MyServant_ExplainInit( Notification e)
+    public virtual void  on_MyServant_ExplainInit( Notification e)
     {
         myServant = (MyServant) ((MyServant) gameObject.transform.parent.GetComponent("MyServant"));
         int count = RuntimeServices.UnboxInt32(e.data);
@@ -48,7 +48,7 @@ public class MyServant_Button : UnityEngine.MonoBehaviour
         NotificationCenter.DefaultCenter().PostNotification(this, "on_MyServant_ExplainShowClose",ev);
     }
     
-    public override void  on_release()
+    public virtual void  on_release()
     {
         myServant = (MyServant) ((MyServant) gameObject.transform.parent.GetComponent("MyServant"));
         Reflect.setField(ev, "EventType","click");
@@ -93,5 +93,5 @@ public class MyServant_Button : UnityEngine.MonoBehaviour
         }
     }
     
-    public override void  Main(){}
+    public virtual void  Main(){}
 }

@@ -16,7 +16,7 @@ public class MyServant_Explain : UnityEngine.MonoBehaviour
     public string WinName;
     public string PlayerName;
     public MyServant_Explain(){}
-    public override void Awake()
+    public virtual void Awake()
     {
         NotificationCenter.DefaultCenter().AddObserver(this, "on_MyServant_ExplainShowClose");
     }
@@ -105,5 +105,5 @@ public class MyServant_Explain : UnityEngine.MonoBehaviour
         }
     }
     
-    public override void  Main(){}
+    public virtual void  Main(){}
 }

@@ -14,7 +14,7 @@ public class MyServant_Explain_Button : UnityEngine.MonoBehaviour
     private string WinName;
     private DynamicObject Info;
     public MyServant_Explain_Button(){}
-    public override void  on_release()
+    public virtual void  on_release()
     {
         MyServant_Explain myServant_Explain = (MyServant_Explain) ((MyServant_Explain) ((UnityEngine.Component) this.transform.parent).GetComponent("MyServant_Explain"));
         WinName = myServant_Explain.WinName;
@@ -73,5 +73,5 @@ public class MyServant_Explain_Button : UnityEngine.MonoBehaviour
         }
     }
     
-    public override void  Main(){}
+    public virtual void  Main(){}
 }

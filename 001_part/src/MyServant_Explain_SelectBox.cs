@@ -11,7 +11,7 @@ using UnityEngine;
 public class MyServant_Explain_SelectBox : UnityEngine.MonoBehaviour
 {
     public MyServant_Explain_SelectBox(){}
-    public override void  on_release()
+    public virtual void  on_release()
     {
         Transform tick = this.transform.parent.Find("MyServant_Explain_Tick");
         if (((MeshRenderer) ((UnityEngine.Component) tick).GetComponent(typeof(MeshRenderer))).renderer.enabled)
@@ -24,5 +24,5 @@ public class MyServant_Explain_SelectBox : UnityEngine.MonoBehaviour
         }
     }
     
-    public override void  Main(){}
+    public virtual void  Main(){}
 }

@@ -80,7 +80,7 @@ public class Qualification_Upgrade_Button_Upgrade : MonoBehaviour
         {
             // Raises the click layer to 3 so the prompt window takes input. SystemPromt_Button
             // raises it to 4 while shown and drops it back to 3.
-            UI.ClickLayer.NowClickLayer = 3;
+            ClickLayer.NowClickLayer = 3;
             GameObject gameObject2 = (GameObject)UnityEngine.Object.Instantiate(SystemPromptWin);
             // The window must be instantiated first. Find only sees active objects, so this text
             // object has to exist already.

@@ -1,7 +1,6 @@
 using System;
 using Boo.Lang.Runtime;
 using haxe.lang;
-using UI;
 using UnityEngine;
 
 [Serializable]

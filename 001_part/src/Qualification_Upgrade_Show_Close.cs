@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using Boo.Lang.Runtime;
-using UI;
 using UnityEngine;
 
 [Serializable]

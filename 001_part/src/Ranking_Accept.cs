@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using Boo.Lang.Runtime;
 using haxe.lang;
-using UI;
 using UnityEngine;
 
 [Serializable]
@@ -53,12 +52,12 @@ public class Ranking_Accept : MonoBehaviour
         else if (RuntimeServices.EqualityOperator(eventThingsName, "Show"))
         {
             // Show takes clicks at layer 1, and Hide returns them to layer 0.
-            UI.ClickLayer.NowClickLayer = 1;
+            ClickLayer.NowClickLayer = 1;
             animation.Play("Windows_Show");
         }
         else if (RuntimeServices.EqualityOperator(eventThingsName, "Hide"))
         {
-            UI.ClickLayer.NowClickLayer = 0;
+            ClickLayer.NowClickLayer = 0;
             animation.Play("Windows_Hide");
             yield return new WaitForSeconds(animation["Windows_Hide"].clip.length);
             // Row texts are cleared only after the hide clip has finished, so the animation does

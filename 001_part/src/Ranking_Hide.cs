@@ -1,7 +1,6 @@
 using System;
 using Boo.Lang.Runtime;
 using haxe.lang;
-using UI;
 using UnityEngine;
 
 [Serializable]
@@ -14,7 +13,7 @@ public class Ranking_Hide : MonoBehaviour
     public virtual void on_release()
     {
         // Returns clicks to layer 0 right away, before the hide animation runs.
-        UI.ClickLayer.NowClickLayer = 0;
+        ClickLayer.NowClickLayer = 0;
         DynamicObject dynamicObject = new DynamicObject();
         Reflect.setField(dynamicObject, "EventType", "click");
         Reflect.setField(dynamicObject, "EventNode", "Ranking");

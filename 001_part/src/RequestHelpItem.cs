@@ -11,5 +11,5 @@ public class RequestHelpItem : UnityEngine.MonoBehaviour
 {
     public int playerId;
     public RequestHelpItem(){}
-    public override void  Main(){}
+    public virtual void  Main(){}
 }

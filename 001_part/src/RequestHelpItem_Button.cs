@@ -10,7 +10,7 @@ using UnityEngine;
 public class RequestHelpItem_Button : UnityEngine.MonoBehaviour
 {
     public RequestHelpItem_Button(){}
-    public override void  on_release()
+    public virtual void  on_release()
     {
         int tabIndex = 1;
         // The parent must carry a RequestHelpItem.
@@ -27,5 +27,5 @@ public class RequestHelpItem_Button : UnityEngine.MonoBehaviour
         NotificationCenter.DefaultCenter().PostNotification(this, "send_Click_Event",obj);
     }
     
-    public override void  Main(){}
+    public virtual void  Main(){}
 }

@@ -54,7 +54,7 @@ public class ResourceBox : MonoBehaviour
             // Unload(false) keeps textures already loaded from the old bundle.
             ResourceBox._bundle.Unload(false);
         }
-        this.StartCoroutine_Auto(this.load_bundle(RuntimeServices.op_Addition(RuntimeServices.op_Addition("http://z1.assets.example/yy/www/", PackageName), ".unity3d"), 1));
+        this.StartCoroutine_Auto(this.load_bundle(RuntimeServices.op_Addition(RuntimeServices.op_Addition(SHUserInfo.ASSET_LINK, PackageName), ".unity3d"), 1));
     }
     public virtual void request(string _pic_name, The_2D_Tile_Sprite_MeshUV _own)
     {

@@ -12,12 +12,12 @@ public class SearchServants : UnityEngine.MonoBehaviour
     public Transform SearchServants_PlayerInfo;
     private TextMesh nameText;
     public SearchServants(){}
-    public override void Awake()
+    public virtual void Awake()
     {
         NotificationCenter.DefaultCenter().AddObserver(this, "on_SearchServants_Info");
     }
     
-    public override void  on_SearchServants_Info( Notification e)
+    public virtual void  on_SearchServants_Info( Notification e)
     {
         // Moves the panel to x = 0 so it is in view. Presumably it is placed off screen until the
         // first result.
@@ -47,5 +47,5 @@ public class SearchServants : UnityEngine.MonoBehaviour
             buttonText.text = "抓仆";
     }
     
-    public override void  Main(){}
+    public virtual void  Main(){}
 }

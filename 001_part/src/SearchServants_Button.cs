@@ -15,7 +15,7 @@ public class SearchServants_Button : UnityEngine.MonoBehaviour
     private TextMesh nameTextMesh;
     private string EventParam;
     public SearchServants_Button(){}
-    public override void  on_release()
+    public virtual void  on_release()
     {
         DynamicObject data = new DynamicObject();
         Reflect.setField(data, "EventType","click");
@@ -80,7 +80,7 @@ public class SearchServants_Button : UnityEngine.MonoBehaviour
     /// <summary>
     /// Sends the text to the shared notice popup through on_event_out.
     /// </summary>
-    public override void  showNoticeMsg( string _str)
+    public virtual void  showNoticeMsg( string _str)
     {
         DynamicObject ev = new DynamicObject();
         Reflect.setField(ev, "EventType","click");
@@ -91,5 +91,5 @@ public class SearchServants_Button : UnityEngine.MonoBehaviour
         NotificationCenter.DefaultCenter().PostNotification(this, "on_event_out",ev);
     }
     
-    public override void  Main(){}
+    public virtual void  Main(){}
 }

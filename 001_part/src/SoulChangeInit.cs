@@ -8,15 +8,14 @@ public class SoulChangeInit : UnityEngine.MonoBehaviour
     public UnityEngine.Transform TipColorFontObj;
 
     /// <summary>
-    /// The observer is registered under On_HxSoulChangeInit, while the handler below responds only
-    /// to EventThingsName "Init".
+    /// The handler below responds only to EventThingsName "Init".
     /// </summary>
     public virtual void Awake()
     {
         NotificationCenter.DefaultCenter().AddObserver(this, "On_HxSoulChangeInit");
     }
 
-    public virtual void On_HxSoulChangeShowHide(Notification e)
+    public virtual void On_HxSoulChangeInit(Notification e)
     {
         object EventThingsName = global::Reflect.field(e.data, "EventThingsName");
         if (RuntimeServices.EqualityOperator(EventThingsName, "Init"))

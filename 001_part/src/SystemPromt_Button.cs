@@ -1,6 +1,5 @@
 using System;
 using haxe.lang;
-using UI;
 using UnityEngine;
 
 [Serializable]

@@ -30,14 +30,14 @@ public class TianMing_OnClick : MonoBehaviour
 		// 0..cur_value, e.g. 3 of 5 goes to 4, 5 of 5 stays 5.
 		if(value_ < cur_value) {
 			value_ ++;
-			num.GetComponent(typeof(TextMesh)).text = value_.ToString();
+			((TextMesh)num.GetComponent(typeof(TextMesh))).text = value_.ToString();
 		}
 	}else if( ButtonName == "Minus" ){
 		TextMesh num=(TextMesh)ShowText.GetComponent(typeof(TextMesh));
 		int value_ = int.Parse(num.text);
 		if(value_ > 0) { 
 			value_  = value_ - 1;                                     
-			num.GetComponent(typeof(TextMesh)).text = value_.ToString(); 
+			((TextMesh)num.GetComponent(typeof(TextMesh))).text = value_.ToString(); 
 		}
 			
 	}else if( ButtonName == "Upgrade" ){

@@ -63,7 +63,7 @@ public class Tong_Page_On_Message_Come2 : MonoBehaviour
 
 	private int CurrentChapter;
 
-	public override void Awake()
+	public virtual void Awake()
 	{
 		MapInfoArr = new ArrayList();
 	}
@@ -71,7 +71,7 @@ public class Tong_Page_On_Message_Come2 : MonoBehaviour
 	/// <summary>
 	/// Dispatches on EventThingsName; names not listed here are ignored.
 	/// </summary>
-	public override void tong_page_on_message_come2(haxe.lang.DynamicObject _data)
+	public virtual void tong_page_on_message_come2(haxe.lang.DynamicObject _data)
 	{
 		object thingsName = Reflect.field(_data, "EventThingsName");
 		if (RuntimeServices.EqualityOperator(thingsName, "Init"))
@@ -273,7 +273,7 @@ public class Tong_Page_On_Message_Come2 : MonoBehaviour
 		MapInfoArr.Add(newMap);
 	}
 
-	public override void Main()
+	public virtual void Main()
 	{
 	}
 }

@@ -29,7 +29,7 @@ public class Tong_Weiming_Active : MonoBehaviour
 	/// Only a completed stage that is not yet active posts the activation request; otherwise a tip
 	/// explains why it is refused.
 	/// </summary>
-	public override void on_release()
+	public virtual void on_release()
 	{
 		if (!ChapterIsComplete)
 		{
@@ -54,7 +54,7 @@ public class Tong_Weiming_Active : MonoBehaviour
 	/// <summary>
 	/// The flag tile follows is_active alone; completion only decides what a click does.
 	/// </summary>
-	public override void set_weiming_state(string chapter_id, bool is_active, bool chapter_complete)
+	public virtual void set_weiming_state(string chapter_id, bool is_active, bool chapter_complete)
 	{
 		ChapterIsComplete = chapter_complete;
 		ChapterId = chapter_id;
@@ -69,7 +69,7 @@ public class Tong_Weiming_Active : MonoBehaviour
 		}
 	}
 
-	public override void Main()
+	public virtual void Main()
 	{
 	}
 }

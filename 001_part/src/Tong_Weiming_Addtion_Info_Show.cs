@@ -23,7 +23,7 @@ public class Tong_Weiming_Addtion_Info_Show : MonoBehaviour
 
 	public GameObject BackObj;
 
-	public override void Awake()
+	public virtual void Awake()
 	{
 		BackObjOrginScale = BackObj.transform.localScale;
 		InfoTextMesh = (ColorTextMain)InfoText.GetComponent("ColorTextMain");
@@ -35,7 +35,7 @@ public class Tong_Weiming_Addtion_Info_Show : MonoBehaviour
 	/// Only stores the position; the popup moves when the text arrives in
 	/// tong_weiming_chapter_info_init.
 	/// </summary>
-	public override void tong_weiming_chapter_info_show(Notification e)
+	public virtual void tong_weiming_chapter_info_show(Notification e)
 	{
 		WeimingShowPos = ((Vector3)e.data);
 	}
@@ -45,7 +45,7 @@ public class Tong_Weiming_Addtion_Info_Show : MonoBehaviour
 		transform.position = WeimingShowPos;
 	}
 
-	public override void tong_weiming_chapter_info_init(Notification e)
+	public virtual void tong_weiming_chapter_info_init(Notification e)
 	{
 		Tong_Weiming_Addtion_Info_Show self = this;
 		object data = e.data;
@@ -62,7 +62,7 @@ public class Tong_Weiming_Addtion_Info_Show : MonoBehaviour
 		self.tong_weiming_chapter_info_really_show();
 	}
 
-	public override void Main()
+	public virtual void Main()
 	{
 	}
 }

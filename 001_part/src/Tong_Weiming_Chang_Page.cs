@@ -17,7 +17,7 @@ public class Tong_Weiming_Chang_Page : MonoBehaviour
 
 	private int MaxChapterNum;
 
-	public override void Awake()
+	public virtual void Awake()
 	{
 		NotificationCenter.DefaultCenter().AddObserver(this, "tong_set_weiming_now_chapter");
 	}
@@ -26,7 +26,7 @@ public class Tong_Weiming_Chang_Page : MonoBehaviour
 	/// The request is not sent at either end of the range, 1 to MaxChapterNum; the new chapter
 	/// takes effect only when the page init echoes it back.
 	/// </summary>
-	public override void on_release()
+	public virtual void on_release()
 	{
 		int chapter = NowChapterNum;
 		if (IsLeftBtn)
@@ -57,13 +57,13 @@ public class Tong_Weiming_Chang_Page : MonoBehaviour
 	/// <summary>
 	/// Set by the page after every init; until then it stays 0.
 	/// </summary>
-	public override void tong_set_weiming_now_chapter(Notification e)
+	public virtual void tong_set_weiming_now_chapter(Notification e)
 	{
 		int arg = RuntimeServices.UnboxInt32(e.data);
 		NowChapterNum = arg;
 	}
 
-	public override void Main()
+	public virtual void Main()
 	{
 	}
 }

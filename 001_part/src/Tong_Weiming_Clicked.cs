@@ -20,7 +20,7 @@ public class Tong_Weiming_Clicked : MonoBehaviour
 	/// The position is posted before the info request so the popup already knows where to appear
 	/// when the text arrives.
 	/// </summary>
-	public override void on_release()
+	public virtual void on_release()
 	{
 		NotificationCenter.DefaultCenter().PostNotification(this, "tong_weiming_chapter_info_show", InfoBoxShowPos.transform.position);
 		// Changes the click layer while the popup is open; the shield sets it back to 1.
@@ -34,12 +34,12 @@ public class Tong_Weiming_Clicked : MonoBehaviour
 		NotificationCenter.DefaultCenter().PostNotification(this, "main_on_event", param);
 	}
 
-	public override void set_weiming_state(string chapter_id)
+	public virtual void set_weiming_state(string chapter_id)
 	{
 		ChapterId = chapter_id;
 	}
 
-	public override void Main()
+	public virtual void Main()
 	{
 	}
 }

@@ -13,12 +13,12 @@ public class Tong_Weiming_Lock_Chapter_Clicked : MonoBehaviour
 	/// <summary>
 	/// Locked stages cannot be activated; this only shows a tip.
 	/// </summary>
-	public override void on_release()
+	public virtual void on_release()
 	{
 		NotificationCenter.DefaultCenter().PostNotification(this, "system_tip_show_text", "<s:0.042><c:ffff00>您需要先解锁该关卡才能激活帮会威名!");
 	}
 
-	public override void Main()
+	public virtual void Main()
 	{
 	}
 }

@@ -6,14 +6,14 @@ public class Weiming_Addtion_Shield_Clicked : MonoBehaviour
 {
 	public GameObject ParentObject;
 
-	public override void on_release()
+	public virtual void on_release()
 	{
 		// Moves the popup far off screen to hide it instead of disabling it.
 		ParentObject.transform.position = new Vector3((float)-1000, (float)-1000, (float)0);
 		ClickLayer.NowClickLayer = 1;
 	}
 
-	public override void Main()
+	public virtual void Main()
 	{
 	}
 }

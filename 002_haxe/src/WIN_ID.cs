@@ -66,4 +66,10 @@ public enum WIN_ID {
     WIN_DanSoul,
     WIN_Loyalty,
     WIN_END,
+    // Part 1's names for windows above, and its own save key for the servant search tip.
+    UI_MAIN_PAGE_1 = WIN_MainScence,
+    UI_CHAT_PAGE = WIN_ChatPage,
+    WIN_GRIP = WIN_Grip,
+    UISlave_Show = WIN_Grip,
+    SearchServant = WIN_END + 1,
 }
