@@ -2,7 +2,8 @@ using System;
 using haxe.lang;
 
 /// <summary>
-/// SHELL: the module is missing; members and shapes from its callers, bodies empty, until its own issue fills it in.
+/// Twelve animals module (written from its callers): the menu opens it, it loads the guess config
+/// (sh_guessnumsample) and then creates the window; the window's scripts talk to the server themselves (90_x).
 /// </summary>
 public class HxZodia : haxe.lang.HxObject
 {
@@ -37,16 +38,26 @@ public class HxZodia : haxe.lang.HxObject
 	{
 	}
 
-	public virtual   void event_in(object _v)
-	{
-	}
-
 	public virtual   void MenuOpen()
 	{
+		global::HxLoading.Register(global::HxLoading.Common, default(global::haxe.lang.Null<bool>));
+		global::HxDataManager.instance().loadGuessNumConfig(null);
 	}
 
+	/// <summary>
+	/// The config rows are loaded; the window reads the first one, so without rows it stays closed.
+	/// </summary>
 	public virtual   void DataReady(object _v)
 	{
+		global::HxLoading.Release(global::HxLoading.Common, default(global::haxe.lang.Null<bool>));
+		if (( ( _v == null ) || ( ((global::Array) (_v) ).length == 0 ) ))
+		{
+			global::HxMessageManager.Notice(global::HxTEXT.OneString(296), null);
+			return;
+		}
+
+		// No Own: once made, the window needs nothing more from here.
+		global::HxCreate.Create(new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{}), new global::Array<object>(new object[]{}), new global::Array<int>(new int[]{1570215671}), new global::Array<double>(new double[]{global::HxWinIds.WIN_Zodia})), default(global::haxe.lang.Null<bool>));
 	}
 
 }
