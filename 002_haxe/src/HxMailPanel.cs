@@ -217,15 +217,15 @@ public class HxMailPanel : haxe.lang.HxObject
 	{
 		if (( ( receiver == null ) || ( receiver == "" ) ))
 		{
-			global::HxMessageManager.Notice(global::HxTEXT.OneString(530), null);
+			global::HxMessageManager.Notice(global::HxTEXT.OneString(47), null);
 		}
 		else if (( ( content == null ) || ( content == "" ) ))
 		{
-			global::HxMessageManager.Notice(global::HxTEXT.OneString(531), null);
+			global::HxMessageManager.Notice(global::HxTEXT.OneString(48), null);
 		}
 		else if (( receiver == global::HxRoleUser.instance().nickName ))
 		{
-			global::HxMessageManager.Notice(global::HxTEXT.OneString(532), null);
+			global::HxMessageManager.Notice(global::HxTEXT.OneString(49), null);
 		}
 		else
 		{
@@ -542,7 +542,7 @@ public class HxMailPanel : haxe.lang.HxObject
 	public virtual   string senderText(object m)
 	{
 		string sender = Runtime.toString(Runtime.getField(m, "sender", 1803863989, true));
-		return ( ( sender == null ) || ( sender == "" ) ) ? (global::HxTEXT.OneString(524)) : (sender);
+		return ( ( sender == null ) || ( sender == "" ) ) ? (global::HxTEXT.OneString(42)) : (sender);
 	}
 
 	public virtual   void mailOut(string from, string thingsName, object param)

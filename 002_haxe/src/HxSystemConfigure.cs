@@ -299,7 +299,7 @@ public class HxSystemConfigure : haxe.lang.HxObject
 		object vip = global::HxCharge.instance().getVipObj();
 		int vipLevel = global::haxe.lang.Runtime.toInt(global::haxe.lang.Runtime.getField(vip, "VipLevel", 315161223, true));
 		// Below the top level, text 285 tells the gold still to charge (GOLD) for the next level (VIP).
-		string vipTip = ( ( vipLevel >= 10 ) ? (global::HxTEXT.OneString(286)) : (global::HxTEXT.OneString(285).Replace("GOLD", global::Std.@string(( global::haxe.lang.Runtime.toInt(global::haxe.lang.Runtime.getField(vip, "NextLevel", 997920625, true)) - global::haxe.lang.Runtime.toInt(global::haxe.lang.Runtime.getField(vip, "Current", 422888473, true)) ))).Replace("VIP", global::Std.@string(( vipLevel + 1 )))) );
+		string vipTip = ( ( vipLevel >= 10 ) ? (global::HxTEXT.OneString(40)) : (global::HxTEXT.OneString(39).Replace("GOLD", global::Std.@string(( global::haxe.lang.Runtime.toInt(global::haxe.lang.Runtime.getField(vip, "NextLevel", 997920625, true)) - global::haxe.lang.Runtime.toInt(global::haxe.lang.Runtime.getField(vip, "Current", 422888473, true)) ))).Replace("VIP", global::Std.@string(( vipLevel + 1 )))) );
 		object info = this.getUserInfo();
 		global::haxe.lang.Runtime.setField(info, "Exp", 3458173, user.getexp());
 		global::haxe.lang.Runtime.setField(info, "MaxExp", 1927244921, user.getLevelExp());
@@ -324,7 +324,7 @@ public class HxSystemConfigure : haxe.lang.HxObject
 		global::haxe.lang.Runtime.setField(info, "TimesLeft", 758394573, left);
 		if (( left == 0 ))
 		{
-			global::HxMessageManager.Notice(global::HxTEXT.OneString(284), null);
+			global::HxMessageManager.Notice(global::HxTEXT.OneString(38), null);
 		}
 
 		return info;
@@ -395,12 +395,12 @@ public class HxSystemConfigure : haxe.lang.HxObject
 
 		if (global::haxe.lang.Runtime.eq(_g, -1))
 		{
-			global::HxMessageManager.Notice(global::HxTEXT.OneString(283), null);
+			global::HxMessageManager.Notice(global::HxTEXT.OneString(37), null);
 			global::HxCharge.CallCharge();
 		}
 		else if (global::haxe.lang.Runtime.eq(_g, -2))
 		{
-			global::HxMessageManager.Notice(global::HxTEXT.OneString(284), null);
+			global::HxMessageManager.Notice(global::HxTEXT.OneString(38), null);
 		}
 		else
 		{
