@@ -24,7 +24,7 @@ public class Goals
 
 	public static Texture2D get_scence_texture_by_aniname(string pictureName)
 	{
-		return new Texture2D(1, 1);
+		return new Texture2D();
 	}
 
 	public static void release_resources()
