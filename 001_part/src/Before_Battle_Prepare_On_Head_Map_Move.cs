@@ -41,7 +41,7 @@ public class Before_Battle_Prepare_On_Head_Map_Move : MonoBehaviour
 		int num2 = -1;
 		// The slot arrays are indexed together, so LeftHeroTablePos, LeftHeroCenterPoint and
 		// LeftHeroPosition must have the same length and order.
-		for (int i = 0; i < ((Array) PageInfo.LeftHeroTablePos).Length; i++)
+		for (int i = 0; i < ((System.Array) PageInfo.LeftHeroTablePos).Length; i++)
 		{
 			// The source slot is matched by exact x and y equality, so the dragged object must
 			// still sit exactly on its slot position.

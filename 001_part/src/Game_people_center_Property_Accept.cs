@@ -55,9 +55,9 @@ public class Game_people_center_Property_Accept : MonoBehaviour {
 				while(i < 3){
 					_mesh_uv = ((The_2D_Tile_Sprite_MeshUV)(Start_T[i].GetComponent("The_2D_Tile_Sprite_MeshUV")));
 					int _star_num = (int)(RuntimeServices.UnboxInt32(Reflect.field(_v, "Star")));
-					Vector3 _temp = Start_T[i].localPosition;
-					_temp.y =  1.808122f;
-					Start_T[i].localPosition = _temp;
+					Vector3 _temp_pos = Start_T[i].localPosition;
+					_temp_pos.y =  1.808122f;
+					Start_T[i].localPosition = _temp_pos;
 					// Star i is filled when i < Star. For example, Star 2 fills stars 0 and 1 and
 					// leaves star 2 empty.
 					if (i < _star_num) {

@@ -35,6 +35,17 @@ namespace UnityScript.Lang
             InnerList.Add(value);
         }
 
+        public void push(object value)
+        {
+            InnerList.Add(value);
+        }
+
+        public void splice(int index, int deleteCount, params object[] items)
+        {
+            InnerList.RemoveRange(index, deleteCount);
+            InnerList.InsertRange(index, items);
+        }
+
         public static implicit operator Array(System.Array items)
         {
             if (items == null) return null;
