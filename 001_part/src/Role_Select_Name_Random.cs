@@ -75,8 +75,8 @@ public class Role_Select_Name_Random : MonoBehaviour {
 			string _str = (string)Reflect.field(_result_array,"value");
 			object _find_result = haxe.Json.parse(_str);
 
-			string firstname = (string)HxArray.getChildByIndex((UnityScript.Lang.Array)Boo.Lang.Runtime.RuntimeServices.Coerce(_find_result1, typeof(UnityScript.Lang.Array)), first_name_num);
-			string secondname = (string)HxArray.getChildByIndex((UnityScript.Lang.Array)Boo.Lang.Runtime.RuntimeServices.Coerce(_find_result, typeof(UnityScript.Lang.Array)), second_name_num);
+			string firstname = (string)HxArray.getChildByIndex(_find_result1, first_name_num);
+			string secondname = (string)HxArray.getChildByIndex(_find_result, second_name_num);
 			
 			return firstname + secondname;
 	}
