@@ -94,25 +94,31 @@ public class Game
 		return true;
 	}
 
-	/// <summary>A touch on the button: on_press, a frame, on_release, as GuiButton sends them when its click layer is the current one. Null when done, else why not.</summary>
+	/// <summary>
+	/// A touch on the button, as GuiButton passes it on: on_press, a frame, on_release, each only while the
+	/// button takes clicks (IsCanClick, and its click layer is the current one). Null when done, else why not.
+	/// </summary>
 	public string Click(string path)
 	{
 		GameObject go = GameObject.Find(path);
 		if (go == null)
 			return "no object " + path;
 		GuiButton b = go.GetComponent(typeof(GuiButton)) as GuiButton;
-		GuiButtonSimple s = go.GetComponent(typeof(GuiButtonSimple)) as GuiButtonSimple;
-		if (b == null && s == null)
+		if (b == null)
 			return "no button at " + path;
-		int layer = b != null ? b.MyClickLayer : s.MyClickLayer;
-		if (!(b != null ? b.IsCanClick : s.IsCanClick) || layer != ClickLayer.NowClickLayer)
-			return path + " does not take clicks now (its layer " + layer + ", the screen's " + ClickLayer.NowClickLayer + ")";
+		if (!Clickable(b))
+			return path + " takes no clicks now (its layer " + b.MyClickLayer + ", the screen's " + ClickLayer.NowClickLayer + ")";
 		go.SendMessage("on_press", null, SendMessageOptions.DontRequireReceiver);
 		Frame();
-		if (go != null)
+		if (Clickable(b))
 			go.SendMessage("on_release", null, SendMessageOptions.DontRequireReceiver);
 		Frame();
 		return null;
+	}
+
+	static bool Clickable(GuiButton b)
+	{
+		return b != null && b.gameObject.active && b.IsCanClick && b.MyClickLayer == ClickLayer.NowClickLayer;
 	}
 
 	/// <summary>Types into the open keyboard; false when none is open.</summary>
