@@ -1,5 +1,5 @@
 // Replaces the Haxe C# runtime's haxe.lang.Runtime: dynamic field access by name hash, with .NET reflection for
-// objects that are not Haxe objects, and Haxe's comparisons and conversions of dynamic values.
+// objects that are not Haxe objects (keys for dictionaries such as the UI's Hashtable events), and Haxe's comparisons and conversions of dynamic values.
 using System;
 using System.Globalization;
 using System.Reflection;
@@ -177,6 +177,11 @@ namespace haxe.lang {
 
 		// A field or property by name, or a method as a Closure.
 		internal static bool reflectGet(object obj, string field, int fieldHash, out object value) {
+			System.Collections.IDictionary dict = obj as System.Collections.IDictionary;
+			if (dict != null) {
+				value = dict[field];
+				return dict.Contains(field);
+			}
 			Type t = obj.GetType();
 			FieldInfo fi = t.GetField(field, MEMBERS);
 			if (fi != null) {
@@ -200,6 +205,11 @@ namespace haxe.lang {
 		}
 
 		internal static bool reflectSet(object obj, string field, object value) {
+			System.Collections.IDictionary dict = obj as System.Collections.IDictionary;
+			if (dict != null) {
+				dict[field] = value;
+				return true;
+			}
 			Type t = obj.GetType();
 			FieldInfo fi = t.GetField(field, MEMBERS);
 			if (fi != null) {
