@@ -14,6 +14,7 @@ public sealed class Play : IDisposable
 {
 	public readonly Game Game = new Game();
 	readonly List<string> served;
+	readonly string files = Path.Combine(Path.GetTempPath(), "game-tests", Guid.NewGuid().ToString("N"));
 
 	Play(int httpPort, List<string> serverLog)
 	{
@@ -21,7 +22,7 @@ public sealed class Play : IDisposable
 		Settings settings = Settings.Load(Path.Combine(AppContext.BaseDirectory, "settings.json"));
 		settings.Device["U3dGetMainUrl"] = "http://127.0.0.1:" + httpPort + "/?";
 		settings.DataPath = Path.Combine(Root(), "Assets");
-		settings.PersistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests", Guid.NewGuid().ToString("N"));
+		settings.PersistentDataPath = files;
 		Game.Boot(settings);
 		Shows("scene 1 loaded");
 		Until(() => GameObject.Find("Logo") == null, "the loading screen gone");
@@ -114,5 +115,6 @@ public sealed class Play : IDisposable
 	public void Dispose()
 	{
 		Game.Stop();
+		Directory.Delete(files, true);
 	}
 }
