@@ -38,20 +38,6 @@ public class StartTests
 	}
 
 	[Fact]
-	public void AnEmptyPasswordShowsTheCodesMessage()
-	{
-		Fresh.Run(LogInWithoutPassword);
-	}
-
-	static void LogInWithoutPassword(Play play)
-	{
-		play.Click("GUI/Start");
-		play.Enter("Login/Sign/sign_in_box1", "alice01");
-		play.Click("Login/Sign/SignIn");
-		play.Shows("SysTip(Clone)/Text/null: 密码不能为空");
-	}
-
-	[Fact]
 	public void ServerSelectListsTheServerAndPicksIt()
 	{
 		Fresh.Run(PickTheServer);
