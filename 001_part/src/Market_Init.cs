@@ -124,18 +124,18 @@ public class Market_Init : UnityEngine.MonoBehaviour {
                 return;
             } else {
                 IteamArr = Reflect.field(param, "GoodsList");
-                MarketThingsJs.Create_all_Ietm(HxArray.getLength(IteamArr as UnityScript.Lang.Array));
+                MarketThingsJs.Create_all_Ietm(HxArray.getLength(IteamArr));
             }
         } else {
             IteamArr = param;
-            MarketThingsJs.Create_Ietm(HxArray.getLength(IteamArr as UnityScript.Lang.Array));
+            MarketThingsJs.Create_Ietm(HxArray.getLength(IteamArr));
         }
-        double length = HxArray.getLength(IteamArr as UnityScript.Lang.Array);
+        double length = HxArray.getLength(IteamArr);
         // Pages hold 12 items each. For example, 25 items give ceil(25 / 12) = 3 pages, and 0
         // items give 0 pages.
         Set_page_num((int) System.Math.Ceiling(length / 12));
         for (int i = 0; i < length; i++) {
-            MarketThingsJs.Set_Item_Data(i, HxArray.getChildByIndex(IteamArr as UnityScript.Lang.Array, i) as haxe.lang.DynamicObject);
+            MarketThingsJs.Set_Item_Data(i, HxArray.getChildByIndex(IteamArr, i) as haxe.lang.DynamicObject);
         }
     }
     /// <summary>
