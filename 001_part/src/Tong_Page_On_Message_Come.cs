@@ -19,9 +19,9 @@ public class Tong_Page_On_Message_Come : MonoBehaviour
     /// </summary>
     public virtual IEnumerator on_tong_page_message_come (Notification e)
     {
-	object from = ((Hashtable)e.data)["EventFrom"];
+	object from = Reflect.field(e.data, "EventFrom");
 	if(object.Equals(from, "HxTongPanel")) {	
-		object type = ((Hashtable)e.data)["EventThingsName"];
+		object type = Reflect.field(e.data, "EventThingsName");
 		if(object.Equals(type, "Show")) {
 			ClickLayer.NowClickLayer = CurPageLayer;
 			this.animation.Play("Windows_Show");
