@@ -389,7 +389,7 @@ public class HxMailPanel : haxe.lang.HxObject
 
 		string sender = Runtime.toString(Runtime.getField(d, "sender", 1803863989, true));
 		bool isPrivate = Runtime.eq(Runtime.getField(d, "type", 1292432058, true), 2);
-		return new DynamicObject(new global::Array<int>(new int[]{3404210, 16379, 538524629, 582217193, 758940238, 937565914, 2031029764, 2045999370}), new global::Array<object>(new object[]{"<s:0.042><c:ffffff>" + global::Std.@string(Runtime.getField(d, "content", 427265337, true)), Runtime.toInt(Runtime.getField(d, "id", 23515, true)), this.senderText(d), Runtime.toString(Runtime.getField(d, "title", 272307608, true)), global::Std.@string(Runtime.getField(d, "time", 1291635725, true)), global::HxTEXT.OneString(( isPrivate ) ? (525) : (524)), rewards, ( isPrivate && ( sender != null ) && ( sender != "" ) )}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}));
+		return new DynamicObject(new global::Array<int>(new int[]{3404210, 16379, 538524629, 582217193, 758940238, 937565914, 2031029764, 2045999370}), new global::Array<object>(new object[]{"<s:0.042><c:ffffff>" + global::Std.@string(Runtime.getField(d, "content", 427265337, true)), Runtime.toInt(Runtime.getField(d, "id", 23515, true)), this.senderText(d), Runtime.toString(Runtime.getField(d, "title", 272307608, true)), global::Std.@string(Runtime.getField(d, "time", 1291635725, true)), global::HxTEXT.OneString(( isPrivate ) ? (717) : (716)), rewards, ( isPrivate && ( sender != null ) && ( sender != "" ) )}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}));
 	}
 
 	/// <summary>
@@ -400,7 +400,7 @@ public class HxMailPanel : haxe.lang.HxObject
 		object code = Runtime.getField(_v, "code", 1103409453, true);
 		if (!Runtime.eq(code, 0))
 		{
-			global::HxMessageManager.Notice(global::HxTEXT.OneString(( Runtime.eq(code, -2) ) ? (529) : (528)), null);
+			global::HxMessageManager.Notice(global::HxTEXT.OneString(( Runtime.eq(code, -2) ) ? (721) : (720)), null);
 			return ;
 		}
 
@@ -429,7 +429,7 @@ public class HxMailPanel : haxe.lang.HxObject
 	{
 		if (!Runtime.eq(Runtime.getField(_v, "code", 1103409453, true), 0))
 		{
-			global::HxMessageManager.Notice(global::HxTEXT.OneString(527), null);
+			global::HxMessageManager.Notice(global::HxTEXT.OneString(719), null);
 			return ;
 		}
 
@@ -449,7 +449,7 @@ public class HxMailPanel : haxe.lang.HxObject
 			}
 		}
 
-		global::HxMessageManager.Notice(global::HxTEXT.OneString(526), null);
+		global::HxMessageManager.Notice(global::HxTEXT.OneString(718), null);
 		this.listOut();
 		this.clearSelect();
 		this.flashUnread();
@@ -463,12 +463,12 @@ public class HxMailPanel : haxe.lang.HxObject
 		object code = Runtime.getField(_v, "code", 1103409453, true);
 		if (Runtime.eq(code, 0))
 		{
-			global::HxMessageManager.Notice(global::HxTEXT.OneString(533), null);
+			global::HxMessageManager.Notice(global::HxTEXT.OneString(722), null);
 			this.mailOut("HxMailWriteAccept", "Hide", null);
 		}
 		else
 		{
-			global::HxMessageManager.Notice(global::HxTEXT.OneString(( Runtime.eq(code, -1) ) ? (534) : (535)), null);
+			global::HxMessageManager.Notice(global::HxTEXT.OneString(( Runtime.eq(code, -1) ) ? (723) : (724)), null);
 		}
 	}
 
@@ -483,7 +483,7 @@ public class HxMailPanel : haxe.lang.HxObject
 			object m = this.mails[i];
 			if (this.inTab(m))
 			{
-				rows.push(new DynamicObject(new global::Array<int>(new int[]{538524629, 582217193, 936769581, 937565914, 1363282674, 1569317187, 2133727977}), new global::Array<object>(new object[]{this.senderText(m), Runtime.toString(Runtime.getField(m, "title", 272307608, true)), global::Std.@string(Runtime.getField(m, "time", 1291635725, true)), global::HxTEXT.OneString(( Runtime.eq(Runtime.getField(m, "type", 1292432058, true), 2) ) ? (525) : (524)), i, ( Runtime.eq(Runtime.getField(m, "status", 100394802, true), 1) ) ? ("Gray") : ("Yellow"), Runtime.toBool(Runtime.getField(m, "hasGoods", 609307356, true))}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{})));
+				rows.push(new DynamicObject(new global::Array<int>(new int[]{538524629, 582217193, 936769581, 937565914, 1363282674, 1569317187, 2133727977}), new global::Array<object>(new object[]{this.senderText(m), Runtime.toString(Runtime.getField(m, "title", 272307608, true)), global::Std.@string(Runtime.getField(m, "time", 1291635725, true)), global::HxTEXT.OneString(( Runtime.eq(Runtime.getField(m, "type", 1292432058, true), 2) ) ? (717) : (716)), i, ( Runtime.eq(Runtime.getField(m, "status", 100394802, true), 1) ) ? ("Gray") : ("Yellow"), Runtime.toBool(Runtime.getField(m, "hasGoods", 609307356, true))}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{})));
 			}
 		}
 
