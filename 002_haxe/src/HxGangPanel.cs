@@ -597,7 +597,7 @@ public class HxGangPanel : haxe.lang.HxObject {
 	/// </summary>
 	public virtual string getGangAddition() {
 		if (this.m_addition == null) {
-			return HxTEXT.OneString(556);
+			return HxTEXT.OneString(563);
 		}
 
 		string tips = "";
