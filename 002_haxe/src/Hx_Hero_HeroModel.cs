@@ -514,7 +514,13 @@ public class Hx_Hero_HeroModel : global::haxe.lang.HxObject
 			return a;
 		}
 		
-		object c = global::haxe.Json.parse(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(b, "soulAttr", 1540286660, true)));
+		// The row's text, or the object HxSoul.DataReady parsed it into.
+		object c = global::haxe.lang.Runtime.getField(b, "soulAttr", 1540286660, true);
+		if (( c is string ))
+		{
+			c = global::haxe.Json.parse(((string) (c) ));
+		}
+		
 		int d = 1;
 		while (( d <= 8 ))
 		{
