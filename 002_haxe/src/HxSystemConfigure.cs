@@ -139,7 +139,7 @@ public class HxSystemConfigure : haxe.lang.HxObject
 			}
 			else if (global::haxe.lang.Runtime.eq(_g, "InitHealth"))
 			{
-				this.eventOut("SettingPage", "HxPersonInfo", "InitHealth", this.getBuyInfo(user.gettodaybypvpTokenNum(), 287));
+				this.eventOut("SettingPage", "HxPersonInfo", "InitHealth", this.getBuyInfo(user.gettodaybypvpTokenNum(), 298));
 			}
 			else if (global::haxe.lang.Runtime.eq(_g, "BuyHealth"))
 			{
@@ -147,7 +147,7 @@ public class HxSystemConfigure : haxe.lang.HxObject
 			}
 			else if (global::haxe.lang.Runtime.eq(_g, "InitStamina"))
 			{
-				this.eventOut("SettingPage", "HxPersonInfo", "InitStamina", this.getBuyInfo(user.gettodaybypveTokenNum(), 288));
+				this.eventOut("SettingPage", "HxPersonInfo", "InitStamina", this.getBuyInfo(user.gettodaybypveTokenNum(), 299));
 			}
 			else if (global::haxe.lang.Runtime.eq(_g, "BuyStamina"))
 			{
@@ -298,7 +298,7 @@ public class HxSystemConfigure : haxe.lang.HxObject
 		global::Hx_Hero_Hero role = global::Hx_Hero_HeroManager.instance().getRoleHero();
 		object vip = global::HxCharge.instance().getVipObj();
 		int vipLevel = global::haxe.lang.Runtime.toInt(global::haxe.lang.Runtime.getField(vip, "VipLevel", 315161223, true));
-		// Below the top level, text 285 tells the gold still to charge (GOLD) for the next level (VIP).
+		// Below the top level, text 39 tells the gold still to charge (GOLD) for the next level (VIP).
 		string vipTip = ( ( vipLevel >= 10 ) ? (global::HxTEXT.OneString(40)) : (global::HxTEXT.OneString(39).Replace("GOLD", global::Std.@string(( global::haxe.lang.Runtime.toInt(global::haxe.lang.Runtime.getField(vip, "NextLevel", 997920625, true)) - global::haxe.lang.Runtime.toInt(global::haxe.lang.Runtime.getField(vip, "Current", 422888473, true)) ))).Replace("VIP", global::Std.@string(( vipLevel + 1 )))) );
 		object info = this.getUserInfo();
 		global::haxe.lang.Runtime.setField(info, "Exp", 3458173, user.getexp());
@@ -343,7 +343,7 @@ public class HxSystemConfigure : haxe.lang.HxObject
 
 		object content = global::haxe.lang.Runtime.getField(_v, "content", 427265337, true);
 		global::HxRoleUser.instance().sethpPack(global::haxe.lang.Runtime.toInt(global::haxe.lang.Runtime.getField(content, "remainHp", 351167380, true)));
-		this.bought(content, 282);
+		this.bought(content, 297);
 	}
 
 	/// <summary>
