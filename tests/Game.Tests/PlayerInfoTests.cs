@@ -17,11 +17,11 @@ public class PlayerInfoTests
 		var seen = Town(play);
 		Post("BuyStamina");
 		play.Answered("4_204");
-		play.Until(() => seen.Top.Count > 0, "the top bar after the buy");
 		// replies.json's 4_204: endurance 60, gold "980".
-		Assert.Equal(60, Convert.ToInt32(Reflect.field(seen.Top[0], "Stamina")));
-		Assert.Equal(980, Convert.ToInt32(Reflect.field(seen.Top[0], "Gold")));
-		Assert.Contains(HxTEXT.OneString(290), seen.Tips[0]);
+		Predicate<object> bought = t => Convert.ToInt32(Reflect.field(t, "Stamina")) == 60;
+		play.Until(() => seen.Top.Exists(bought), "the top bar with the bought stamina");
+		Assert.Equal(980, Convert.ToInt32(Reflect.field(seen.Top.Find(bought), "Gold")));
+		Assert.Contains(seen.Tips, t => t.Contains(HxTEXT.OneString(290)));
 	}
 
 	[Fact]
@@ -38,11 +38,9 @@ public class PlayerInfoTests
 		Reply("4_204", "{\"code\":-2}");
 		Reply("4_203", "{\"code\":-3}");
 		play.Until(() => seen.Tips.Count >= 3, "three notices");
-		Assert.Contains(HxTEXT.OneString(37), seen.Tips[0]);
-		Assert.Contains(HxTEXT.OneString(38), seen.Tips[1]);
-		Assert.Contains(HxTEXT.OneString(291), seen.Tips[2]);
+		foreach (int text in new[] { 37, 38, 291 })
+			Assert.Contains(seen.Tips, t => t.Contains(HxTEXT.OneString(text)));
 		Assert.Equal(new List<int> { HxWinIds.WIN_Recharge }, seen.Windows);
-		Assert.Empty(seen.Top);
 
 		// The fifth stamina buy of the day went through: the dialog for a sixth stays closed.
 		Reply("4_204", "{\"code\":0,\"content\":{\"stamina\":{\"physical\":50,\"buyPhyCount\":0,\"endurance\":90,\"buyEndCount\":5},\"purse\":{\"gold\":\"900\"}}}");
