@@ -10,16 +10,38 @@ public class Goals
 	public static double Delta;
 	public static double ServerDelta;
 
+	// A person: blank art, with the parts the scenes find (InfoPanel, its model, name and "2d people info" children).
 	public static Transform get_prefab_by_aniname(string aniName)
 	{
-		GameObject placeholder = new GameObject(aniName);
-		placeholder.active = false;
-		return placeholder.transform;
+		Transform people = Blank(aniName, null);
+		InfoPanel info = (InfoPanel)people.gameObject.AddComponent(typeof(InfoPanel));
+		info.Model3D = Blank("Model", people);
+		info.Model3D.gameObject.AddComponent(typeof(Animation));
+		info.Panel = Blank("2d people info", people);
+		Transform hpBar = Blank("Hp Bar", info.Panel);
+		Blank("BG", hpBar);
+		Blank("Blood", hpBar);
+		Blank("VB", info.Panel).gameObject.AddComponent(typeof(PeopleModleVB));
+		info.Name = Blank("Name", info.Panel);
+		ColorTextMain name = (ColorTextMain)info.Name.gameObject.AddComponent(typeof(ColorTextMain));
+		Transform font = Blank("Font", null);
+		font.gameObject.AddComponent(typeof(TextMesh));
+		font.gameObject.AddComponent(typeof(Renderer));
+		name.FontStylesList = name.LinkedFontStylesList = new Transform[] { font };
+		return people;
 	}
 
 	public static Transform get_prefab_battle_effect_by_aniname(string effectName)
 	{
-		return get_prefab_by_aniname(effectName);
+		return Blank(effectName, null);
+	}
+
+	static Transform Blank(string name, Transform parent)
+	{
+		GameObject placeholder = new GameObject(name);
+		placeholder.active = parent != null;
+		placeholder.transform.parent = parent;
+		return placeholder.transform;
 	}
 
 	public static Texture2D get_scence_texture_by_aniname(string pictureName)

@@ -140,7 +140,7 @@ public class HxGuessActivity : haxe.lang.HxObject
 				
 				// The question model load is requested before the Show check, so it runs even for
 				// replies that will not open the panel.
-				global::HxDataManager.instance().loadGuessModelByIds(new global::Array<object>(new object[]{this.currenQuestion}), default(global::haxe.lang.Null<bool>));
+				global::HxDataManager.instance().loadGuessModelByIds(new global::Array<object>(new object[]{this.currenQuestion}), new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{}), new global::Array<object>(new object[]{}), new global::Array<int>(new int[]{16379}), new global::Array<double>(new double[]{global::HxDataManager.LOAD_GuessSample_ID})));
 				// Reads "start" again from the reply instead of using this.start. The result is
 				// the same, since the field was just copied.
 				if (((bool) (global::haxe.lang.Runtime.getField(ret, "start", 67859554, true)) ))
