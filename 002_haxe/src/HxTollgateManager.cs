@@ -247,10 +247,10 @@ public class HxTollgateManager : haxe.lang.HxObject
 
                 // The first character and the last three are dropped. For the single-point
                 // example, "'1','2','3'," is 12 characters long, and substr(1, 9) gives
-                // "1','2','3". The leading quote and the trailing "'," are removed, so the caller
-                // receives the inner part of a quoted list.
+                // "1','2','3". The leading quote and the trailing "'," are removed, and the rest
+                // is split at "','" into the ids.
                 RewardIds = global::haxe.lang.StringExt.substr(RewardIds, 1, new global::haxe.lang.Null<int>(RewardIds.Length - 3, true));
-                global::HxDataManager.instance().loadRewardsByIds(new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{858745901}), new global::Array<object>(new object[]{"Charter"}), new global::Array<int>(new int[]{16379, 398598603, 794331336}), new global::Array<double>(new double[]{global::HxDataManager.LOAD_RewardByIds, Force, areaId})), new global::Array<object>(new object[]{RewardIds}));
+                global::HxDataManager.instance().loadRewardsByIds(new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{858745901}), new global::Array<object>(new object[]{"Charter"}), new global::Array<int>(new int[]{16379, 398598603, 794331336}), new global::Array<double>(new double[]{global::HxDataManager.LOAD_RewardByIds, Force, areaId})), global::haxe.lang.StringExt.split(RewardIds, "\',\'"));
             }
             else
             {
