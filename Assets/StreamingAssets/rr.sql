@@ -402,11 +402,11 @@ INSERT INTO sh_gemsample VALUES ('baoshi:103', 'Gem 3', 3, 'GEM', 'HEALTH', 300,
 INSERT INTO sh_gemsample VALUES ('baoshi:104', 'Gem 4', 4, 'GEM', 'SPEED', 400, 40, '{"X":192,"Y":0}', 'gem4', '{"1":"4|1","2":"8|2","3":"12|3","4":"16|4","5":"20|5","6":"24|6"}', '[24,24,24,24,24,24]', 'Gem text 4');
 
 CREATE TABLE sh_tattoosample (id TEXT, name TEXT, des TEXT, type INT, quality INT, level INT, exp INT, levelExp INT, nextLevelId TEXT, attributes TEXT, tattooPoint TEXT, sellCopper INT, resource TEXT, requireActivateIds TEXT);
-INSERT INTO sh_tattoosample VALUES ('ws:101', 'Tattoo 1', 'Tattoo text 1', 0, 2, 1, 0, 100, 'ws:102', '{"attack":5,"armor":0,"health":0,"speed":0,"accuracy":0,"miss":0,"crit":0,"ignore":0}', '{"X":64,"Y":0}', 10, 'tattoo1', '""');
-INSERT INTO sh_tattoosample VALUES ('ws:102', 'Tattoo 1', 'Tattoo text 2', 0, 2, 2, 100, 200, 'ws:103', '{"attack":10,"armor":0,"health":0,"speed":0,"accuracy":0,"miss":0,"crit":0,"ignore":0}', '{"X":128,"Y":0}', 20, 'tattoo2', '""');
-INSERT INTO sh_tattoosample VALUES ('ws:103', 'Tattoo 1', 'Tattoo text 3', 0, 2, 3, 300, 400, '', '{"attack":15,"armor":0,"health":0,"speed":0,"accuracy":0,"miss":0,"crit":0,"ignore":0}', '{"X":192,"Y":0}', 30, 'tattoo3', '""');
-INSERT INTO sh_tattoosample VALUES ('ws:201', 'Tattoo 2', 'Tattoo text 4', 0, 3, 1, 0, 100, '', '{"attack":0,"armor":5,"health":0,"speed":0,"accuracy":0,"miss":0,"crit":0,"ignore":0}', '{"X":256,"Y":0}', 40, 'tattoo4', '""');
-INSERT INTO sh_tattoosample VALUES ('ws:shanbiB1', 'Tattoo 3', 'Tattoo text 5', 0, 3, 1, 0, 100, '', '{"attack":0,"armor":0,"health":0,"speed":0,"accuracy":0,"miss":5,"crit":0,"ignore":0}', '{"X":320,"Y":0}', 50, 'tattoo5', '""');
+INSERT INTO sh_tattoosample VALUES ('ws:101', 'Tattoo 1', 'Tattoo text 1', 1, 2, 1, 0, 100, 'ws:102', '{"attack":5,"armor":0,"health":0,"speed":0,"accuracy":0,"miss":0,"crit":0,"ignore":0}', '{"X":64,"Y":0}', 10, 'tattoo1', '""');
+INSERT INTO sh_tattoosample VALUES ('ws:102', 'Tattoo 1', 'Tattoo text 2', 1, 2, 2, 100, 200, 'ws:103', '{"attack":10,"armor":0,"health":0,"speed":0,"accuracy":0,"miss":0,"crit":0,"ignore":0}', '{"X":128,"Y":0}', 20, 'tattoo2', '""');
+INSERT INTO sh_tattoosample VALUES ('ws:103', 'Tattoo 1', 'Tattoo text 3', 1, 2, 3, 300, 400, '', '{"attack":15,"armor":0,"health":0,"speed":0,"accuracy":0,"miss":0,"crit":0,"ignore":0}', '{"X":192,"Y":0}', 30, 'tattoo3', '""');
+INSERT INTO sh_tattoosample VALUES ('ws:201', 'Tattoo 2', 'Tattoo text 4', 1, 3, 1, 0, 100, '', '{"attack":0,"armor":5,"health":0,"speed":0,"accuracy":0,"miss":0,"crit":0,"ignore":0}', '{"X":256,"Y":0}', 40, 'tattoo4', '""');
+INSERT INTO sh_tattoosample VALUES ('ws:shanbiB1', 'Tattoo 3', 'Tattoo text 5', 1, 3, 1, 0, 100, '', '{"attack":0,"armor":0,"health":0,"speed":0,"accuracy":0,"miss":5,"crit":0,"ignore":0}', '{"X":320,"Y":0}', 50, 'tattoo5', '""');
 INSERT INTO sh_tattoosample VALUES ('ws:301', 'Tattoo 4', 'Tattoo text 6', 111, 4, 1, 0, 100, '', '{"attack":0,"armor":0,"health":5,"speed":0,"accuracy":0,"miss":0,"crit":0,"ignore":0}', '{"X":384,"Y":0}', 60, 'tattoo6', '["ws:101","ws:201"]');
 
 CREATE TABLE sh_roulettesample (id TEXT, items TEXT);

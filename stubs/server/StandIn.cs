@@ -71,8 +71,9 @@ public class StandIn
 
 	/// <summary>
 	/// The ServerData for a socket request: the data file's entry with its placeholders filled in
-	/// ($userId, $nickname, $sex, $level, $now, $req.field; {"$sex":{"0":female,"1":male}} picks by
-	/// the role's sex), or {"code":0,"content":{}} for a code without an entry.
+	/// ($userId, $userIdText: the id as a string, $nickname, $sex, $level, $now, $req.field;
+	/// {"$sex":{"0":female,"1":male}} picks by the role's sex), or {"code":0,"content":{}} for a
+	/// code without an entry.
 	/// </summary>
 	internal JsonNode Reply(string code, JsonNode request, Memory.Role role)
 	{
@@ -103,6 +104,7 @@ public class StandIn
 			switch (s)
 			{
 				case "$userId": return role.UserId;
+				case "$userIdText": return role.UserId.ToString();
 				case "$nickname": return role.Nickname;
 				case "$sex": return role.Sex;
 				case "$level": return role.Level;
