@@ -19,7 +19,8 @@ public class StandIn
 	public Action<string> Log;
 
 	internal readonly Memory Memory = new Memory();
-	internal JsonObject Replies;
+	/// <summary>The data file's entries by code (a test may change one).</summary>
+	public JsonObject Replies;
 	HttpSide http;
 	SocketSide socket;
 
