@@ -265,7 +265,7 @@ public class HxChat : haxe.lang.HxObject
 		}
 		else
 		{
-			global::HxMessageManager.Notice(global::HxTEXT.OneString(( Runtime.eq(code, -1) ) ? (298) : (( Runtime.eq(code, -2) ) ? (299) : (( Runtime.eq(code, -3) ) ? (300) : (297)))), null);
+			global::HxMessageManager.Notice(global::HxTEXT.OneString(( Runtime.eq(code, -1) ) ? (301) : (( Runtime.eq(code, -2) ) ? (308) : (( Runtime.eq(code, -3) ) ? (309) : (368)))), null);
 		}
 	}
 

@@ -35,7 +35,7 @@ public class CoreTests
 		foreach (string data in new[] { "{\"code\":-500,\"log_id\":7}", "{\"code\":-400}", "{\"code\":-200}", "{\"code\":-1}" })
 			SocketIn("php_return|{\"Code\":\"7_1\",\"ServerData\":" + data + "}");
 		play.Until(() => seen.Notices.Count >= 4, "four notices");
-		string[] texts = { HxTEXT.OneString(595) + "7", HxTEXT.OneString(596), HxTEXT.OneString(594), HxTEXT.OneString(290) };
+		string[] texts = { HxTEXT.OneString(595) + "7", HxTEXT.OneString(596), HxTEXT.OneString(594), HxTEXT.OneString(301) };
 		for (int i = 0; i < texts.Length; i++)
 			Assert.EndsWith(texts[i], seen.Notices[i]);
 		SocketIn("php_return|{\"Code\":\"7_1\",\"ServerData\":{");
