@@ -418,7 +418,7 @@ public class HxMainMenu : haxe.lang.HxObject{
 				global::haxe.lang.Runtime.callField(((object) (this.TimeArr) ), "splice", 1067353468, ((global::Array) (new global::Array<object>(new object[]{i, 1})) ));
 				// splice returns the removed elements. Element [0] is the drug buff whose sampleId
 				// the server is told has expired.
-				this.SendCodeTimeOut(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(((global::Array) (global::haxe.lang.Runtime.callField(((object) (this.ObjArr) ), "splice", 1067353468, ((global::Array) (new global::Array<object>(new object[]{i, 1})) ))) )[0], "sampleId", 1287814821, true)));
+				this.SendCodeTimeOut(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(((global::Array) (global::haxe.lang.Runtime.callField(((object) (this.ObjArr) ), "splice", 1067353468, ((global::Array) (new global::Array<object>(new object[]{i, 1})) ))) )[0], "SampleId", 645151429, true)));
 			}
 			
 			i--;

@@ -334,6 +334,8 @@ INSERT INTO sh_itemsample VALUES ('it:1004', 'Item 12', 3, 201, 12, 1, 0, 'Item 
 INSERT INTO sh_itemsample VALUES ('it:1005', 'Item 13', 1, 905, 13, 1, 0, 'Item text 13', '', '', 130, 65, 26, '{"X":320,"Y":64}', 1.0);
 INSERT INTO sh_itemsample VALUES ('it:skip', 'Item 14', 1, 905, 14, 1, 0, 'Item text 14', '', '', 140, 70, 28, '{"X":384,"Y":64}', 1.0);
 INSERT INTO sh_itemsample VALUES ('it:juanzhou1', 'Item 15', 4, 904, 15, 1, 1, 'Item text 15', '', '', 150, 75, 30, '{"X":448,"Y":64}', 1.0);
+INSERT INTO sh_itemsample VALUES ('it:juanzhou2', 'Item 51', 4, 904, 51, 1, 1, 'Item text 51', '', '', 150, 75, 30, '{"X":192,"Y":384}', 1.0);
+INSERT INTO sh_itemsample VALUES ('it:juanzhou3', 'Item 52', 4, 904, 52, 1, 1, 'Item text 52', '', '', 150, 75, 30, '{"X":256,"Y":384}', 1.0);
 INSERT INTO sh_itemsample VALUES ('it:lvsexingjieshisuipian', 'Item 16', 1, 902, 16, 1, 1, 'Item text 16', '', '', 160, 80, 32, '{"X":0,"Y":128}', 1.0);
 INSERT INTO sh_itemsample VALUES ('it:lvsexingjieshi', 'Item 17', 1, 101, 17, 1, 1, 'Item text 17', '', '', 170, 85, 34, '{"X":64,"Y":128}', 1.0);
 INSERT INTO sh_itemsample VALUES ('it:lvsezizhidan', 'Item 18', 1, 102, 18, 1, 0, 'Item text 18', '', '', 180, 90, 36, '{"X":128,"Y":128}', 1.0);
@@ -386,6 +388,8 @@ INSERT INTO sh_equipsample VALUES ('it:eq206', 10, 6, 60, 48, 300, 18, 20, 10, 5
 
 CREATE TABLE sh_suitcompose (id TEXT, ownerSuit TEXT, srcCount INT, srcSampleId TEXT, descSampleId TEXT, consumeMaterial TEXT, consumeScrollSampleId TEXT);
 INSERT INTO sh_suitcompose VALUES ('sc:1', 'suit:1', 1, 'it:eq101', 'it:eq201', 'it:taozhuangcailiao:3', 'it:juanzhou1');
+INSERT INTO sh_suitcompose VALUES ('sc:7', 'suit:1', 1, 'it:eq101', 'it:eq201', 'it:taozhuangcailiao:3', 'it:juanzhou2');
+INSERT INTO sh_suitcompose VALUES ('sc:8', 'suit:1', 1, 'it:eq101', 'it:eq201', 'it:taozhuangcailiao:3', 'it:juanzhou3');
 INSERT INTO sh_suitcompose VALUES ('sc:2', 'suit:1', 1, 'it:eq102', 'it:eq202', 'it:taozhuangcailiao:3', 'it:juanzhou1');
 INSERT INTO sh_suitcompose VALUES ('sc:3', 'suit:1', 1, 'it:eq103', 'it:eq203', 'it:taozhuangcailiao:3', 'it:juanzhou1');
 INSERT INTO sh_suitcompose VALUES ('sc:4', 'suit:1', 1, 'it:eq104', 'it:eq204', 'it:taozhuangcailiao:3', 'it:juanzhou1');
