@@ -100,6 +100,7 @@ public class BagTests
 		play.Until(() => seen.Said(697), "the wear notice");
 		Assert.Equal("b3", Reflect.field(seen.Slot(1), "Id"));
 		Assert.Null(seen.Good("b3"));
+		play.Game.Frame();
 		seen.Clear();
 		Post("Bag", "UIBagFrameCenter", "Center_Drag", P("Id", "b3", "Index", 1));
 		play.Answered("5_202");
