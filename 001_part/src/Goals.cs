@@ -10,13 +10,14 @@ public class Goals
 	public static double Delta;
 	public static double ServerDelta;
 
-	// A person: blank art, with the parts the scenes find (InfoPanel, its model, name and "2d people info" children).
+	// A person: blank art, with the parts the scenes find (InfoPanel, its model with the tween the fight moves it by, name and "2d people info" children).
 	public static Transform get_prefab_by_aniname(string aniName)
 	{
 		Transform people = Blank(aniName, null);
 		InfoPanel info = (InfoPanel)people.gameObject.AddComponent(typeof(InfoPanel));
 		info.Model3D = Blank("Model", people);
 		info.Model3D.gameObject.AddComponent(typeof(Animation));
+		info.Model3D.gameObject.AddComponent(typeof(UnityTween));
 		info.Panel = Blank("2d people info", people);
 		Transform hpBar = Blank("Hp Bar", info.Panel);
 		Blank("BG", hpBar);

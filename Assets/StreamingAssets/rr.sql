@@ -73,8 +73,8 @@ INSERT INTO sh_activityconfig VALUES ('huodong:11', 'Activity 11', 'Time 11', '1
 INSERT INTO sh_activityconfig VALUES ('huodong:13', 'Activity 13', 'Time 13', '12:00', '13:00', '{"X":320,"Y":0}', 'Reward 13', 'Tip 13');
 
 CREATE TABLE sh_guidconfig (id TEXT, actEvent INT, referParams TEXT, backAct INT, backParams TEXT, backId TEXT, nextNodeId TEXT, enterType INT, content TEXT, contentX REAL, contentY REAL, effUrl TEXT, align TEXT, circle TEXT, fingerX REAL, fingerY REAL, fingerDir INT, clickAreaX INT, clickAreaY INT, clickAreaW INT, clickAreaH INT);
-INSERT INTO sh_guidconfig VALUES ('guidTask:1', 1, 'tasktrunk:10', 0, '', '', 'guidTask:2', 1, 'Guide 1', 0.0, 0.0, '', 'Center', 'true', 0.5, -1.2, 1, 0, 0, 100, 100);
-INSERT INTO sh_guidconfig VALUES ('guidTask:2', 20, '2', 0, '', '', '', 0, 'Guide 2', 0.0, 0.0, '', 'Center', 'false', -1.0, -1.5, 2, 0, 0, 100, 100);
+INSERT INTO sh_guidconfig VALUES ('guidTask:1', 2, '36_1', 0, '', '', 'guidTask:2', 1, 'Guide 1', 0.0, 0.0, '', 'Center', 'true', 0.5, -1.2, 1, 0, 0, 100, 100);
+INSERT INTO sh_guidconfig VALUES ('guidTask:2', 2, '38_1', 0, '', '', '', 0, 'Guide 2', 0.0, 0.0, '', 'Center', 'false', -1.0, -1.5, 2, 0, 0, 100, 100);
 
 CREATE TABLE sh_soulsample (id TEXT, skill TEXT, soulAttr TEXT, condistions TEXT);
 INSERT INTO sh_soulsample VALUES ('XUANWU', 'S201', '{"attack":5,"armor":5,"health":5,"speed":5,"accuracy":0,"miss":0,"crit":0,"ignore":0}', '[{"type":"LEVEL","complete":10},{"type":"ROLE_QUALITY","complete":1}]');
@@ -491,11 +491,11 @@ INSERT INTO sh_mopupconfig VALUES ('mu:5', 'jiedian:203', 'NORMAL', 'it:eq105', 
 INSERT INTO sh_mopupconfig VALUES ('mu:6', 'jiedian:203', 'HARD', 'it:eq104', 4, 6, 5, '10%', 1, 2);
 
 CREATE TABLE sh_storyconfig (id TEXT, conditionType INT, conditionParams TEXT, enterType INT, nextId TEXT, side TEXT, content TEXT, npcName TEXT, page INT, x INT, y INT, w INT, h INT, standAvatar TEXT);
-INSERT INTO sh_storyconfig VALUES ('story:1', 6, 'jiedian:101', 0, 'story:2', '1', 'Line 1 for xxx', 'Npc 1', 1, 0, 0, 128, 128, '["npc1"]');
+INSERT INTO sh_storyconfig VALUES ('story:1', 6, 'jiedian:101', 0, 'story:2', '1', 'Line 1 for xxx', 'Npc 1', 1, 0, 0, 128, 128, '[{"name":"role","model":"hero101_stand","coordinate":"369,421"},{"name":"Npc 1","model":"npc1_stand","coordinate":"623,421"}]');
 INSERT INTO sh_storyconfig VALUES ('story:2', 0, '', 1, 'story:3', '2', 'Line 2 for xxx', '', 0, 0, 0, 0, 0, '""');
-INSERT INTO sh_storyconfig VALUES ('story:3', 6, 'jiedian:102', 0, 'story:4', '1', 'Line 3 for xxx', 'Npc 1', 1, 0, 0, 128, 128, '["npc1"]');
+INSERT INTO sh_storyconfig VALUES ('story:3', 6, 'jiedian:102', 0, 'story:4', '1', 'Line 3 for xxx', 'Npc 1', 1, 0, 0, 128, 128, '[{"name":"role","model":"hero101_stand","coordinate":"369,421"},{"name":"Npc 1","model":"npc1_stand","coordinate":"623,421"}]');
 INSERT INTO sh_storyconfig VALUES ('story:4', 0, '', 1, 'story:5', '2', 'Line 4 for xxx', '', 0, 0, 0, 0, 0, '""');
-INSERT INTO sh_storyconfig VALUES ('story:5', 6, 'jiedian:201', 0, 'story:6', '1', 'Line 5 for xxx', 'Npc 2', 0, 0, 0, 0, 0, '["npc1"]');
+INSERT INTO sh_storyconfig VALUES ('story:5', 6, 'jiedian:201', 0, 'story:6', '1', 'Line 5 for xxx', 'Npc 2', 0, 0, 0, 0, 0, '[{"name":"role","model":"hero101_stand","coordinate":"369,421"},{"name":"Npc 2","model":"npc1_stand","coordinate":"623,421"}]');
 INSERT INTO sh_storyconfig VALUES ('story:6', 0, '', 1, 'story:6', '2', 'Line 6 for xxx', '', 0, 0, 0, 0, 0, '""');
 INSERT INTO sh_storyconfig VALUES ('story:101', 7, 'hero201', 1, 'story:101', '1', 'Line 7 for xxx', 'Npc 3', 1, 0, 0, 128, 128, '""');
 INSERT INTO sh_storyconfig VALUES ('story:102', 7, 'hero202', 1, 'story:102', '1', 'Line 8 for xxx', 'Npc 4', 1, 0, 0, 128, 128, '""');

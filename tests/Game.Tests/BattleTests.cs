@@ -1,0 +1,27 @@
+using haxe.lang;
+using Xunit;
+using static StageTests;
+
+/// <summary>Job 28: a stage's fight report played out in the fight view, skipped (4_9) to its win panel.</summary>
+public class BattleTests
+{
+	[Fact]
+	public void TheSkipButtonPlaysTheFightOutToTheWinPanel()
+	{
+		Fresh.Run(Skip);
+	}
+
+	static void Skip(Play play)
+	{
+		Seen seen = Town(play);
+		ToFight(play, seen);
+		play.Click("Fight/ModleAll/SkipViewBattle(Clone)");
+		play.Answered("4_9");
+		seen.Wait(play, "system_tip_show_text", Notice(HxTEXT.OneString(370)));
+		object win = seen.Wait(play, "on_event_out", Things("ShowWin"));
+		Assert.Equal(new[] { 10, 50 }, new[] { Runtime.toInt(Field(win, "EventParam", "Currency", 0)), Runtime.toInt(Field(win, "EventParam", "Currency", 1)) });
+		NotificationCenter.DefaultCenter().PostNotification(null, "on_AniFight_WinFailWindows_close", null);
+		seen.Wait(play, "on_event_out", Things("Hide"));
+		Assert.NotEqual(801, ClickLayer.NowClickLayer);
+	}
+}
