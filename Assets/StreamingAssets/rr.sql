@@ -41,6 +41,7 @@ INSERT INTO sh_menu VALUES (38, 'Menu 38', 640, 256, 128, 128, 1.0, 1.0);
 INSERT INTO sh_menu VALUES (39, 'Menu 39', 768, 256, 128, 128, 1.0, 1.0);
 INSERT INTO sh_menu VALUES (40, 'Menu 40', 896, 256, 128, 128, 1.0, 1.0);
 INSERT INTO sh_menu VALUES (44, 'Menu 44', 0, 384, 128, 128, 1.0, 1.0);
+INSERT INTO sh_menu VALUES (53, 'Menu 53', 128, 384, 128, 128, 1.0, 1.0);
 
 CREATE TABLE sh_post (id INT, content TEXT);
 INSERT INTO sh_post VALUES (1, 'Post 1');
