@@ -288,9 +288,7 @@ public class HxBossControl : haxe.lang.HxObject {
                 rewardsResult.Deal(default(global::haxe.lang.Null<int>));
             } else {
                 object _g = global::haxe.lang.Runtime.getField(_v, "code", 1103409453, true);
-                // This compares the code with the string "-5", while the other handlers compare
-                // codes with integers.
-                if (global::haxe.lang.Runtime.eq(_g, "-5")) {
+                if (global::haxe.lang.Runtime.eq(_g, ((object) (-5) ))) {
                     global::HxMessageManager.Notice(global::HxTEXT.OneString(523), default(object));
                 }
             }
