@@ -137,7 +137,7 @@ public class PvpTests
 	}
 
 	[Fact]
-	public void ABuffRaisesItsPriceAndAttackAndARefusedJoinGivesItsNotice()
+	public void AChosenCampIsToldABuffRaisesItsPriceAndAttackAndARefusedJoinGivesItsNotice()
 	{
 		Fresh.Run(CampWarRules);
 	}
@@ -154,6 +154,10 @@ public class PvpTests
 		Assert.Equal("20%", Reflect.field(info, "AttAdd"));
 		SocketIn("php_return", "14_2", "{\"code\":-7}");
 		Assert.EndsWith(HxTEXT.OneString(315), seen.Notice(play));
+		Post("SelectWarCamp", "UISelectWarCamp", "Choose", 2);
+		play.Answered("14_1");
+		Assert.EndsWith(HxTEXT.OneString(627), seen.Notice(play));
+		Assert.Equal(2, HxRoleUser.instance().side);
 	}
 
 	[Fact]
