@@ -8,7 +8,7 @@ using Xunit;
 public class PvpTests
 {
 	[Fact]
-	public void TheFireFightingButtonShowsThePlayersPanel()
+	public void TheFireFightingButtonShowsTheLadderWithThePlayersOwnRow()
 	{
 		Fresh.Run(FireFighting);
 	}
@@ -18,13 +18,15 @@ public class PvpTests
 		Watcher seen = Town(play);
 		play.Click("Game/V/Game_menu_v_FireFighting");
 		play.Answered("12_1");
-		object player = seen.Next(play, "on_PlayerInit_info", "PlayerInit");
-		Assert.Equal("00:00:00", Reflect.field(player, "CoolingTime"));
+		Array ladder = (Array)seen.Next(play, "on_FightInit_info", "FightInit");
+		Assert.Equal(2, ladder.length);
+		Assert.Equal("Yellow", Reflect.field(ladder[0], "ShowColor"));
+		Assert.Equal("5", Reflect.field(seen.Next(play, "on_PlayerInit_info", "PlayerInit"), "CurrentRank"));
 		seen.Next(play, "on_HxFireFightingShowClose", "Show");
 	}
 
 	[Fact]
-	public void APushedReportTakesItsTextByTypeAndResultAndARefusedChallengeGivesItsNotice()
+	public void TheRankGivesTheGesteTimesAPushedReportItsTextAndARefusedChallengeItsNotice()
 	{
 		Fresh.Run(FireFightingRules);
 	}
@@ -33,7 +35,7 @@ public class PvpTests
 	{
 		Watcher seen = Town(play);
 		play.Click("Game/V/Game_menu_v_FireFighting");
-		seen.Next(play, "on_HxFireFightingShowClose", "Show");
+		Assert.Equal(1.6, Reflect.field(seen.Next(play, "on_PlayerInit_info", "PlayerInit"), "GesteTimes"));
 		Post("FireFighting", "UIFireFighting", "FightReport", null);
 		Assert.Equal(0, ((Array)seen.Next(play, "on_ReportInit_info", "ReportInit")).length);
 		SocketIn("recal_form_server", "12_-1", "{\"id\":2,\"playerId\":\"1002\",\"name\":\"player2\",\"time\":0,\"result\":\"SUCCESS\",\"type\":\"Defend\",\"copper\":100}");
@@ -44,7 +46,7 @@ public class PvpTests
 	}
 
 	[Fact]
-	public void TheRankingButtonShowsTheLevelList()
+	public void TheRankingButtonShowsTheLevelListAndThePlayersPlace()
 	{
 		Fresh.Run(Ranking);
 	}
@@ -57,6 +59,7 @@ public class PvpTests
 		object list = seen.Next(play, "on_HxRankingAccept", "Init");
 		Assert.Equal("Level", Reflect.field(list, "Select"));
 		Assert.Equal("Player 2", ((Array)((Array)Reflect.field(list, "RankingArray"))[1])[1]);
+		Assert.Equal(2, Reflect.field(list, "Rank"));
 		seen.Next(play, "on_HxRankingAccept", "Show");
 	}
 
@@ -260,6 +263,7 @@ public class PvpTests
 			return found;
 		}
 
+		void on_FightInit_info(Notification e) { events.Add(e); }
 		void on_PlayerInit_info(Notification e) { events.Add(e); }
 		void on_ReportInit_info(Notification e) { events.Add(e); }
 		void on_HxFireFightingShowClose(Notification e) { events.Add(e); }
