@@ -534,8 +534,8 @@ public class Hx_Hero_HeroModel : global::haxe.lang.HxObject
 	
 	/// <summary>
 	/// Keys 1 to 8 (HxHeroAttributeKey): the base value, plus equipment with its gems and
-	/// strengthening, worn tattoos, the worn soul and, for keys 1 to 4, the gather bonus of all
-	/// legend heroes. The base of keys 1 to 4 is the sh_growvalue row of the player's level times
+	/// strengthening, worn tattoos, the worn soul, the current title (HxSobriquet) and, for keys 1 to
+	/// 4, the gather bonus of all legend heroes. The base of keys 1 to 4 is the sh_growvalue row of the player's level times
 	/// the multiplier over 10; keys 5 to 8 take the prototype's "&lt;key&gt;Multi" as it is.
 	/// ATTR_COMBAT_POWER is HxConstant.calFightPower of the eight, scaled by the star.
 	/// </summary>
@@ -587,7 +587,7 @@ public class Hx_Hero_HeroModel : global::haxe.lang.HxObject
 			e++;
 		}
 		
-		return ( b + ((int) (global::haxe.lang.Runtime.toInt(((global::Array) (this.getAddtionAttributes()) )[type])) ) );
+		return ( b + ((int) (global::haxe.lang.Runtime.toInt(((global::Array) (this.getAddtionAttributes()) )[type])) ) + global::HxSobriquet.sobriAddAttrArr[type] );
 	}
 	
 	
