@@ -7,6 +7,30 @@ using Xunit;
 public class HeroJobsTests
 {
 	[Fact]
+	public void BuyingAChapterHeroOnTheGatherPageMakesItOwned()
+	{
+		Fresh.Run(Gather);
+	}
+
+	static void Gather(Play play)
+	{
+		var seen = Town(play);
+		play.Click("Game/V/Game_menu_v_GatherHero");
+		play.Until(() => seen.All("on_GatherHero_info", "Init").Count == 1, "the chapter's heroes");
+		// hero201 (gatherPoint chapter 1) is in 2_4's list, not bought: for sale (-1).
+		object hero = ((Array)Reflect.field(seen.Last("on_GatherHero_info", "Init"), "HeroInfo"))[0];
+		Assert.Equal("hero201", Reflect.field(hero, "SampleId"));
+		Assert.Equal(-1, Convert.ToInt32(Reflect.field(hero, "HeroStatus")));
+		// GatherHero_Button_HeroStatus, then the buy window's GatherBuyHero_Button_Comfirm.
+		Post("GatherHero", "UIGatherHero", "Buy", Param("SampleId", "hero201", "CurrentPage", "1"));
+		Post("GatherHero", "UIBuyWindow", "BuyWindow", Param("SampleId", "hero201", "UseGold", false));
+		play.Answered("13_1");
+		play.Until(() => seen.All("on_GatherHero_info", "Init").Count == 2, "the chapter again");
+		hero = ((Array)Reflect.field(seen.Last("on_GatherHero_info", "Init"), "HeroInfo"))[0];
+		Assert.Equal(0, Convert.ToInt32(Reflect.field(hero, "HeroStatus")));
+	}
+
+	[Fact]
 	public void BuyingAGroupBuyHeroTakesTheGoldAndListsTheOffersAgain()
 	{
 		Fresh.Run(GroupBuy);
@@ -108,12 +132,14 @@ public class HeroJobsTests
 	static void Failures(Play play)
 	{
 		var seen = Town(play);
-		// Group buy: not enough gold (-2); titles: activation refused (-1), upgrade without exp (-4).
+		// Group buy: not enough gold (-2); a strengthening fight refused (-6); titles: activation refused
+		// (-1), upgrade without exp (-4).
 		Reply("88_1", "{\"code\":-2}");
+		Reply("13_3", "{\"code\":-6}");
 		Reply("56_1", "{\"code\":-1}");
 		Reply("56_4", "{\"code\":-4}");
-		play.Until(() => seen.Tips.Count >= 3, "three notices");
-		foreach (int text in new[] { 295, 773, 812 })
+		play.Until(() => seen.Tips.Count >= 4, "four notices");
+		foreach (int text in new[] { 295, 513, 773, 812 })
 			Assert.Contains(seen.Tips, t => t.Contains(HxTEXT.OneString(text)));
 	}
 

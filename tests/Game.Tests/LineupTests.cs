@@ -44,7 +44,7 @@ public class LineupTests
 		play.Until(() => seen.Has("Init"), "the lineup's cells");
 		// Taking the role hero out, or dropping another hero on its cell: notice 577, nothing changes.
 		Post("RightToLeft", Param("DeleteHeroId", "h1"));
-		Post("LeftToRight", Param("HeroToEquipId", "h2", "EquipPos", 4));
+		Post("LeftToRight", Param("HeroToEquipId", "hero201", "EquipPos", 4));
 		play.Until(() => seen.Tips.FindAll(t => t.Contains(HxTEXT.OneString(577))).Count == 2, "two notices 577");
 		Assert.False(seen.Has("Update"));
 		// The server's answer to a save with too many heroes (-15): notice 576.
