@@ -408,6 +408,7 @@ INSERT INTO sh_tattoosample VALUES ('ws:103', 'Tattoo 1', 'Tattoo text 3', 1, 2,
 INSERT INTO sh_tattoosample VALUES ('ws:201', 'Tattoo 2', 'Tattoo text 4', 1, 3, 1, 0, 100, '', '{"attack":0,"armor":5,"health":0,"speed":0,"accuracy":0,"miss":0,"crit":0,"ignore":0}', '{"X":256,"Y":0}', 40, 'tattoo4', '""');
 INSERT INTO sh_tattoosample VALUES ('ws:shanbiB1', 'Tattoo 3', 'Tattoo text 5', 1, 3, 1, 0, 100, '', '{"attack":0,"armor":0,"health":0,"speed":0,"accuracy":0,"miss":5,"crit":0,"ignore":0}', '{"X":320,"Y":0}', 50, 'tattoo5', '""');
 INSERT INTO sh_tattoosample VALUES ('ws:301', 'Tattoo 4', 'Tattoo text 6', 111, 4, 1, 0, 100, '', '{"attack":0,"armor":0,"health":5,"speed":0,"accuracy":0,"miss":0,"crit":0,"ignore":0}', '{"X":384,"Y":0}', 60, 'tattoo6', '["ws:101","ws:201"]');
+INSERT INTO sh_tattoosample VALUES ('ws:302', 'Tattoo 4', 'Tattoo text 7', 1, 4, 1, 0, 100, '', '{"attack":0,"armor":0,"health":5,"speed":0,"accuracy":0,"miss":0,"crit":0,"ignore":0}', '{"X":448,"Y":0}', 70, 'tattoo7', '""');
 
 CREATE TABLE sh_roulettesample (id TEXT, items TEXT);
 INSERT INTO sh_roulettesample VALUES ('roulette:1', '[{"id":"ws:101"},{"id":"ws:201"},{"id":"shuangbei"},{"id":"ws:shanbiB1"}]');

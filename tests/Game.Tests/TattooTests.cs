@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -55,6 +56,33 @@ public class TattooTests
 		bag = (Array)Reflect.field(seen.Last("on_HxTattooFrameAccept", "TattooAllInit"), "Tattoos");
 		Assert.Equal(new object[] { "ws:201", "ws:301" }, Ids(bag, "SampleId"));
 		Assert.Contains(play.Served, l => l.Contains("{ \"heroId\":\"h1\",\"ind\":{\"exp\":0,\"sampleId\":\"ws:101\"}}"));
+	}
+
+	[Fact]
+	public void ActivatingATattooWithAnIngredientGivesItsWearableForm()
+	{
+		Fresh.Run(Activate);
+	}
+
+	static void Activate(Play play)
+	{
+		var seen = Turntable(play);
+		Post("Tattoo", "UITattooTurn", "WearTattoo", 14);
+		play.Until(() => seen.All("on_HxTattooFrameAccept", "TattooAllInit").Count > 0, "the bag's tattoos");
+		// A click on ws:301 (to activate, with ws:101 or ws:201) opens the activate panel; ws:101 dragged in.
+		Post("TattooPack", "UITattooFrameRight", "Right_Click", Param("Id", "ws:301", "Index", 2));
+		Post("TattooPack", "UITattooFrameRight", "Right_Drag", Param("Id", "ws:101", "Index", 0));
+		// Source, ingredient and result: the wearable "Tattoo 4" (ws:302), so the button is on.
+		play.Until(() => seen.All("on_HxTattooActivate", "Init").Exists(p => ((Array)Reflect.field(p, "Data")).length == 3), "the result");
+		Assert.True((bool)Reflect.field(seen.Last("on_HxTattooActivate", "Init"), "BtnStatus"));
+		// Tatoo_activate_click_event's "Activate".
+		Post("TattooPack", "UITattooActivate", "Activate", null);
+		play.Answered("10_10");
+		// ws:301 and ws:101 are spent; ws:302 joins ws:201.
+		play.Until(() => Ids((Array)Reflect.field(seen.Last("on_HxTattooFrameAccept", "TattooAllInit"), "Tattoos"), "SampleId").Length == 2, "the bag after the activation");
+		Assert.Equal(new object[] { "ws:201", "ws:302" }, Ids((Array)Reflect.field(seen.Last("on_HxTattooFrameAccept", "TattooAllInit"), "Tattoos"), "SampleId").OrderBy(i => i));
+		Assert.Contains(play.Served, l => l.Contains("{ \"raw\":{\"exp\":0,\"sampleId\":\"ws:101\"},\"source\":{\"exp\":0,\"sampleId\":\"ws:301\"}}"));
+		Assert.Contains(seen.Tips, t => t.Contains(HxTEXT.OneString(36)));
 	}
 
 	[Fact]
@@ -123,7 +151,7 @@ public class TattooTests
 		play.EnterTown();
 		play.Until(() => GameObject.Find("Logo") == null, "the loading screen destroyed");
 		var seen = new Watcher();
-		foreach (string name in new[] { "on_HxTattooTurnAccept", "on_HxTattooFrameAccept", "on_HxTattooShop", "on_HxTattooShopInfo", "top_info_main_role_info_come", "system_tip_show_text" })
+		foreach (string name in new[] { "on_HxTattooTurnAccept", "on_HxTattooFrameAccept", "on_HxTattooActivate", "on_HxTattooShop", "on_HxTattooShopInfo", "top_info_main_role_info_come", "system_tip_show_text" })
 			NotificationCenter.DefaultCenter().AddObserver(seen, name);
 		play.Click("Game/V/Game_menu_v_Tattoo");
 		play.Answered("10_3");
@@ -184,6 +212,7 @@ public class TattooTests
 		void Add(Notification e) { events.Add(new KeyValuePair<string, object>(e.name, e.data)); }
 		void on_HxTattooTurnAccept(Notification e) { Add(e); }
 		void on_HxTattooFrameAccept(Notification e) { Add(e); }
+		void on_HxTattooActivate(Notification e) { Add(e); }
 		void on_HxTattooShop(Notification e) { Add(e); }
 		void on_HxTattooShopInfo(Notification e) { Add(e); }
 		void top_info_main_role_info_come(Notification e) { Top.Add(e.data); }
