@@ -155,8 +155,8 @@ public class StageTests
 		Seen seen = Town(play);
 		Reply("11_2", -4);
 		seen.Wait(play, "system_tip_show_text", Notice(HxTEXT.OneString(345)));
-		Reply("11_3", -6);
-		seen.Wait(play, "system_tip_show_text", Notice(HxTEXT.OneString(176)));
+		Reply("11_3", -1);
+		seen.Wait(play, "system_tip_show_text", Notice(HxTEXT.OneString(171)));
 		Reply("11_4", -1);
 		Assert.Equal(false, Field(seen.Wait(play, "on_HxGameLevelsRewardt_Init", Things("ReciveReward")), "EventParam"));
 		seen.Wait(play, "system_tip_show_text", Notice(HxTEXT.OneString(84)));
@@ -182,12 +182,13 @@ public class StageTests
 		NotificationCenter.DefaultCenter().PostNotification(null, "main_on_event", e);
 	}
 
-	/// <summary>A line as the socket component posts it on its arrival: a reply with that code, or a push.</summary>
+	/// <summary>A reply of that code that carries an error code.</summary>
 	internal static void Reply(string code, int error)
 	{
 		In("php_return|{\"Code\":\"" + code + "\",\"ServerData\":{\"code\":" + error + ",\"content\":{}}}");
 	}
 
+	/// <summary>A line (a reply or a push) as the socket component posts it when it arrives.</summary>
 	internal static void In(string line)
 	{
 		NotificationCenter.DefaultCenter().PostNotification(null, "onSocketIn", line);
@@ -223,13 +224,15 @@ public class StageTests
 					NotificationCenter.DefaultCenter().AddObserver(this, m.Name);
 		}
 
-		/// <summary>Runs until a notification of that name (matching, when given) has come; its data. Earlier ones are dropped.</summary>
+		/// <summary>Runs until a notification of that name (matching, when given) has come; its data. It and the earlier ones of that name are dropped.</summary>
 		public object Wait(Play play, string name, Func<object, bool> match = null)
 		{
 			int at = -1;
 			play.Until(() => (at = all.FindIndex(e => e.name == name && (match == null || match(e.data)))) >= 0, name);
 			object data = all[at].data;
-			all.RemoveRange(0, at + 1);
+			for (; at >= 0; at--)
+				if (all[at].name == name)
+					all.RemoveAt(at);
 			return data;
 		}
 
