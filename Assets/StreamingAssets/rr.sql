@@ -13,7 +13,7 @@ INSERT INTO sh_configvalue VALUES ('item:equip_type_factor', '"1,1,1,1,1,1"');
 CREATE TABLE sh_opentaskconfig (id TEXT, content TEXT, des TEXT);
 INSERT INTO sh_opentaskconfig VALUES ('o1&tasktrunk:10', '["bag,7","user,2","lineup,4","map,21","tips,3"]', '["Menu 7","Menu 2","Menu 4","Menu 21","Menu 3"]');
 INSERT INTO sh_opentaskconfig VALUES ('o2&tasktrunk:20', '["fire,6","force,8","tattoo,14","rank,12","hang,9"]', '["Menu 6","Menu 8","Menu 14","Menu 12","Menu 9"]');
-INSERT INTO sh_opentaskconfig VALUES ('o3&tasktrunk:30', '["activity,29","mall,19","everyday,22","actionforest,5","moneytree,23","mopup,10","gang,11","gift,17","zaixian_gift,44","gem,32","buy_hero,40","suppress,39","chicken,38","zodiac,34"]', '["Menu 29","Menu 19","Menu 22","Menu 5","Menu 23","Menu 10","Menu 11","Menu 17","Menu 44","Menu 32","Menu 40","Menu 39","Menu 38","Menu 34"]');
+INSERT INTO sh_opentaskconfig VALUES ('o3&tasktrunk:30', '["activity,29","mall,19","everyday,22","actionforest,5","moneytree,23","mopup,10","gang,11","gift,17","zaixian_gift,44","gem,32","buy_hero,40","suppress,39","chicken,38","zodiac,34","signin,41"]', '["Menu 29","Menu 19","Menu 22","Menu 5","Menu 23","Menu 10","Menu 11","Menu 17","Menu 44","Menu 32","Menu 40","Menu 39","Menu 38","Menu 34","Menu 41"]');
 
 CREATE TABLE sh_menu (id INT, des TEXT, x INT, y INT, w INT, h INT, scalseX REAL, scalseY REAL);
 INSERT INTO sh_menu VALUES (2, 'Menu 2', 0, 0, 128, 128, 1.0, 1.0);
@@ -41,6 +41,8 @@ INSERT INTO sh_menu VALUES (38, 'Menu 38', 640, 256, 128, 128, 1.0, 1.0);
 INSERT INTO sh_menu VALUES (39, 'Menu 39', 768, 256, 128, 128, 1.0, 1.0);
 INSERT INTO sh_menu VALUES (40, 'Menu 40', 896, 256, 128, 128, 1.0, 1.0);
 INSERT INTO sh_menu VALUES (44, 'Menu 44', 0, 384, 128, 128, 1.0, 1.0);
+INSERT INTO sh_menu VALUES (41, 'Menu 41', 128, 384, 128, 128, 1.0, 1.0);
+INSERT INTO sh_menu VALUES (52, 'Menu 52', 256, 384, 128, 128, 1.0, 1.0);
 
 CREATE TABLE sh_post (id INT, content TEXT);
 INSERT INTO sh_post VALUES (1, 'Post 1');
