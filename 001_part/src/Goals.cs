@@ -1,8 +1,8 @@
 using UnityEngine;
 
 // The project's missing globals, written from their callers: the fight scene in play, the device class, the
-// server time offsets (copied here by SynServerTime) and the art loaders. No art ships, so each loader answers a
-// blank placeholder.
+// server time offsets (copied here by SynServerTime) and the art loaders. No art ships: the prefab loaders answer
+// blank placeholders, and no scene picture is built in (each comes from its asset bundle, through ResourceBox).
 public class Goals
 {
 	public static string NowFightScence = "Scence3DModle_Normal";
@@ -24,7 +24,7 @@ public class Goals
 
 	public static Texture2D get_scence_texture_by_aniname(string pictureName)
 	{
-		return new Texture2D();
+		return null;
 	}
 
 	public static void release_resources()
