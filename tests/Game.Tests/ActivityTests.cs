@@ -105,6 +105,46 @@ public class ActivityTests
 		Assert.True(seen.Tip(262) && seen.Tip(263));
 	}
 
+	[Fact]
+	public void TheQuizOpensFromTheActivityWindowAndTheShownAnswerIsSentByItsSlot()
+	{
+		Fresh.Run(Quiz);
+	}
+
+	static void Quiz(Play play)
+	{
+		Watcher seen = OpenActivities(play);
+		Post("Activity", "UIActivity", "Join", HxActivity.GUESS_ACTIVITY);
+		play.Answered("49_1");
+		play.Until(() => seen.Has("on_HxAnswerInfo", "Show"), "the quiz window");
+		object quiz = seen.Param("on_HxAnswerInfo", "Init");
+		Assert.Equal("Question 1", Reflect.field(quiz, "Question"));
+		string first = (string)Rows(Reflect.field(quiz, "Answers")).First();
+		Post("Answer", "UIAnswer", "SelectSure", 1);
+		play.Answered("49_2");
+		play.Until(() => seen.Tip(475), "the right answer's notice");
+		Assert.Contains(play.Served, l => l.Contains("\"answer\":" + first.Substring(first.Length - 1) + "}"));
+		Post("Activity", "UIActivity", "Join", HxActivity.GUESS_ACTIVITY);
+		Assert.True(seen.Tip(472));
+	}
+
+	[Fact]
+	public void APushThatEndsTheQuizKeepsItShutAndAWrongSlotGivesItsNotice()
+	{
+		Fresh.Run(QuizRules);
+	}
+
+	static void QuizRules(Play play)
+	{
+		Watcher seen = OpenActivities(play);
+		SocketIn("recal_form_server|{\"Code\":\"49_-1\",\"ServerData\":{\"start\":false,\"answered\":false}}");
+		Post("Activity", "UIActivity", "Join", HxActivity.GUESS_ACTIVITY);
+		Assert.True(seen.Tip(473));
+		Assert.NotEqual(HxWinIds.WIN_Answer, HxCreate.getCurWinId());
+		SocketIn("php_return|{\"Code\":\"49_2\",\"ServerData\":{\"code\":-2}}");
+		Assert.True(seen.Tip(477) && seen.Has("on_HxAnswerInfo", "Hide"));
+	}
+
 	static Watcher OpenActivities(Play play)
 	{
 		Watcher seen = Town(play);
