@@ -6,6 +6,7 @@ using System.Reflection;
 
 namespace haxe.lang {
 	public static class Runtime {
+		private static readonly string[] STRING_METHODS = { "toUpperCase", "toLowerCase", "charAt", "charCodeAt", "indexOf", "lastIndexOf", "split", "substr", "substring", "toString" };
 		private const BindingFlags MEMBERS = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
 		// The field-name hash the generated code's constants were made with.
@@ -20,7 +21,13 @@ namespace haxe.lang {
 			IHxObject hx = obj as IHxObject;
 			if (hx != null) return hx.__hx_getField(field, fieldHash, throwErrors, false, true);
 			string s = obj as string;
-			if (s != null) return field == "length" ? (object)s.Length : new Closure(s, field, fieldHash);
+			if (s != null) {
+				// As Haxe's String: its length and its methods; any other name is no field of it.
+				if (field == "length") return s.Length;
+				if (System.Array.IndexOf(STRING_METHODS, field) >= 0) return new Closure(s, field, fieldHash);
+				if (throwErrors) throw HaxeException.wrap("Field not found: " + field);
+				return null;
+			}
 			object value;
 			if (reflectGet(obj, field, fieldHash, out value)) return value;
 			if (throwErrors) throw HaxeException.wrap("Field not found: " + field);
