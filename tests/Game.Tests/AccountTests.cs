@@ -1,0 +1,231 @@
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+/// <summary>Job 3's account management against the account server stand-in: the login page's forgotten password and the settings page's binding and new password.</summary>
+public class AccountTests
+{
+	const string Page = "User_Account_Management_Page_";
+
+	[Fact]
+	public void TheSettingsPageBindsAnEmailAndChangesThePassword()
+	{
+		Fresh.Run(SignUp, BindAndChange, LogInWithTheNewPassword);
+	}
+
+	static void SignUp(Play play)
+	{
+		play.SignUp("alice01", "secret01");
+		play.Until(() => play.Served.Any(l => l.Contains("/user/signup/") && l.Contains("\"code\":0")), "signed up");
+	}
+
+	static void BindAndChange(Play play)
+	{
+		var seen = Bind(play);
+		var page = (Setting_Page_Management_Account_Btn)GameObject.Find("AccountManagement").GetComponent(typeof(Setting_Page_Management_Account_Btn));
+		Type(page.setpassward_T, "ChangePassward_OlePassward_bg", "secret01");
+		Type(page.setpassward_T, "ChangePassward_NewPassward_bg", "secret02");
+		Type(page.setpassward_T, "ChangePassward_SurePassward_bg", "secret02");
+		Release(page, "setpassward");
+		play.Until(() => seen.Tips.Contains("修改密码成功！"), "the password changed");
+	}
+
+	static void LogInWithTheNewPassword(Play play)
+	{
+		play.LogIn("alice01", "secret02");
+		play.Until(() => play.Served.Any(l => l.Contains("/user/login/") && l.Contains("\"code\":0")), "logged in");
+	}
+
+	[Fact]
+	public void AForgottenPasswordIsResetWithTheMailedCode()
+	{
+		Fresh.Run(SignUp, BindOnly, Reset, LogInWithTheNewPassword);
+	}
+
+	static void BindOnly(Play play)
+	{
+		Bind(play);
+	}
+
+	static void Reset(Play play)
+	{
+		var seen = Watch();
+		play.Click("GUI/Start");
+		play.Enter("Login/Sign/sign_in_box1", "alice01");
+		play.Click("Login/Sign/FindPassward");
+		play.Until(() => ShownPage() == "BingdingMail", "the mail's page for the bound account");
+		play.Enter("Login/BingdingMail/BingdingMail_mail_bg", "alice@mail.test");
+		play.Click("Login/BingdingMail/GetCodes");
+		play.Until(() => seen.Tips.Any(t => t.StartsWith("验证码已发邮箱")), "the code mailed");
+		string code = play.Served.Last(l => l.StartsWith("mail to alice@mail.test")).Split(' ').Last();
+		play.Enter("Login/BingdingMail/BingdingMail_code_bg", code);
+		play.Click("Login/BingdingMail/InputCodes");
+		play.Until(() => ShownPage() == "SetPassward", "the new password's page");
+		play.Shows("Login/SetPassward/SetPassward_username_txt: 你好，【alice01】");
+		play.Enter("Login/SetPassward/SetPassward_newPassward_bg", "secret02");
+		play.Enter("Login/SetPassward/SetPassward_sure_passward_bg", "secret02");
+		play.Click("Login/SetPassward/SetNewPassward");
+		play.Until(() => seen.Tips.Contains("修改密码成功！请用新密码重新登陆！") && ShownPage() == "Sign", "the password reset and the sign-in page back");
+	}
+
+	[Fact]
+	public void TheAccountServersRefusalsShowTheCodesOwnMessages()
+	{
+		Fresh.Run(SignUp, Refusals);
+	}
+
+	static void Refusals(Play play)
+	{
+		var seen = Watch();
+		play.Click("GUI/Start");
+		// A name of the wrong length is refused before any request; an unknown one by the server (-1018).
+		foreach (string name in new[] { "bob", "nobody01" })
+		{
+			play.Enter("Login/Sign/sign_in_box1", name);
+			play.Click("Login/Sign/FindPassward");
+		}
+		play.Until(() => seen.Tips.Count == 2, "two refusals");
+		Assert.Equal(new[] { "用户名位数不对", "用户名不存在" }, seen.Tips);
+		Assert.Single(play.Served.FindAll(l => l.Contains("/user/checktype/")));
+		// An account without a binding gets the page that says so; a mail bound to no account gets no code (-1059).
+		play.Enter("Login/Sign/sign_in_box1", "alice01");
+		play.Click("Login/Sign/FindPassward");
+		play.Until(() => ShownPage() == "NoBinding", "the page of an account without a binding");
+		play.Enter("Login/BingdingMail/BingdingMail_mail_bg", "alice@mail.test");
+		play.Click("Login/BingdingMail/GetCodes");
+		play.Until(() => seen.Tips.Count == 3, "the unbound mail's refusal");
+		Assert.Equal("邮箱未绑定", seen.Tips[2]);
+	}
+
+	[Fact]
+	public void TheSettingsPageRefusesAWrongOldPasswordAndABadNewOne()
+	{
+		Fresh.Run(SignUp, BadChanges);
+	}
+
+	static void BadChanges(Play play)
+	{
+		var seen = Town(play);
+		Setting_Page_Management_Account_Btn page = Management();
+		// Too short, then two that differ: refused before any request; then a wrong old password (-1015).
+		foreach (string[] words in new[] { new[] { "secret01", "abc", "abc" }, new[] { "secret01", "secret02", "secret03" }, new[] { "wrong001", "secret02", "secret02" } })
+		{
+			Type(page.setpassward_T, "ChangePassward_OlePassward_bg", words[0]);
+			Type(page.setpassward_T, "ChangePassward_NewPassward_bg", words[1]);
+			Type(page.setpassward_T, "ChangePassward_SurePassward_bg", words[2]);
+			Release(page, "setpassward");
+		}
+		play.Until(() => seen.Tips.Count == 4, "four refusals");
+		Assert.Equal(new[] { "新密码位数不对", "输入的两次密码不一致！", "修改密码失败！", "输入的密码错误" }, seen.Tips);
+		Assert.Single(play.Served.FindAll(l => l.Contains("/user/modify/")));
+	}
+
+	[Fact]
+	public void TheServerSelectSceneShowsTheServersNoticesALineEach()
+	{
+		Fresh.Run(Notices);
+	}
+
+	static void Notices(Play play)
+	{
+		play.Answered("1002_8");
+		play.Shows("GUI/Notice/Text/null: Local test server");
+		// replies.json's 1002_8 holds two notices: a text mesh each (the second after a new line).
+		var lines = (TextMesh[])GameObject.Find("GUI/Notice/Text").GetComponentsInChildren(typeof(TextMesh));
+		Assert.Equal(new[] { "Local test server", "Open all day" }, lines.Select(t => t.text));
+	}
+
+	/// <summary>Logs in as alice01, into the town, and binds her mail on the settings page's account management.</summary>
+	static Watcher Bind(Play play)
+	{
+		var seen = Town(play);
+		Setting_Page_Management_Account_Btn page = Management();
+		Release(page, "Management");
+		play.Shows("AccountManagement/Management/" + Page + "First_Text: 你好，【alice01】");
+		Type(page.bingdingmail_T, "Binding_Mail_bg", "alice@mail.test");
+		Type(page.bingdingmail_T, "Bingding_password_bg", "secret01");
+		Release(page, "bingding");
+		play.Until(() => seen.Tips.Contains("绑定成功!"), "the mail bound");
+		return seen;
+	}
+
+	static Watcher Town(Play play)
+	{
+		play.LogIn("alice01", "secret01");
+		play.Click("GUI/ChangeServer");
+		play.Click("ServerList(Clone)/Slip/ServerBtn(Clone)/Btn");
+		play.Shows("scene 2 loaded");
+		play.Click("CreateRole/Enter");
+		play.Shows("scene 3 loaded");
+		play.Until(() => GameObject.Find("Logo") == null, "the loading screen destroyed");
+		return Watch();
+	}
+
+	/// <summary>The settings page's account management script (its prefab is blank here), with the panels and keyboards it finds by name.</summary>
+	static Setting_Page_Management_Account_Btn Management()
+	{
+		var go = new GameObject("AccountManagement");
+		var page = (Setting_Page_Management_Account_Btn)go.AddComponent(typeof(Setting_Page_Management_Account_Btn));
+		page.management_T = Panel(go, "Management", "First_Text");
+		page.setpassward_T = Panel(go, "SetPassward", "ChangePassward_First_Text", "ChangePassward_OlePassward_bg", "ChangePassward_NewPassward_bg", "ChangePassward_SurePassward_bg");
+		page.bingdingmail_T = Panel(go, "BindingMail", "Binding_First_Text", "Bingding_PhoneNum_bg", "Binding_Mail_bg", "Bingding_password_bg");
+		return page;
+	}
+
+	static Transform Panel(GameObject page, string name, params string[] children)
+	{
+		var panel = new GameObject(name);
+		panel.transform.parent = page.transform;
+		foreach (string child in children)
+		{
+			var go = new GameObject(Page + child);
+			go.transform.parent = panel.transform;
+			go.AddComponent(typeof(TextMesh));
+			if (child.Contains("password") || child.Contains("Passward_bg"))
+				((Common_Input_KeyBoard)go.AddComponent(typeof(Common_Input_KeyBoard))).InputShowText = go;
+			else if (child.EndsWith("_bg"))
+				((Common_Show_KeyBoard)go.AddComponent(typeof(Common_Show_KeyBoard))).InputShowText = go;
+		}
+		return panel.transform;
+	}
+
+	/// <summary>What the keyboard leaves in the input box once typed.</summary>
+	static void Type(Transform panel, string child, string text)
+	{
+		Transform box = panel.FindChild(Page + child);
+		var input = (Common_Input_KeyBoard)box.GetComponent(typeof(Common_Input_KeyBoard));
+		if (input != null)
+			input.InputString = text;
+		else
+			((Common_Show_KeyBoard)box.GetComponent(typeof(Common_Show_KeyBoard))).InputString = text;
+	}
+
+	static void Release(Setting_Page_Management_Account_Btn page, string button)
+	{
+		page.btnName = button;
+		page.on_release();
+	}
+
+	/// <summary>The login window's one page that Login_sign_Account_Management shows (it moves the others aside).</summary>
+	static string ShownPage()
+	{
+		var pages = ((Login_sign_Account_Management)GameObject.Find("Login").GetComponent(typeof(Login_sign_Account_Management))).skipTrans;
+		Transform[] shown = pages.Where(t => t.localPosition.x == 0).ToArray();
+		return shown.Length == 1 ? shown[0].name : null;
+	}
+
+	static Watcher Watch()
+	{
+		var seen = new Watcher();
+		NotificationCenter.DefaultCenter().AddObserver(seen, "system_tip_show_text");
+		return seen;
+	}
+
+	class Watcher
+	{
+		public readonly List<string> Tips = new List<string>();
+
+		void system_tip_show_text(Notification e) { Tips.Add(((string)e.data).Replace("<s:0.042><c:ffff00>", "")); }
+	}
+}
