@@ -1,6 +1,6 @@
-using haxe.lang;
 using Xunit;
 using static StageTests;
+using static Town;
 
 /// <summary>Job 28: a stage's fight report played out in the fight view, skipped (4_9) to its win panel.</summary>
 public class BattleTests
@@ -13,14 +13,14 @@ public class BattleTests
 
 	static void Skip(Play play)
 	{
-		Seen seen = Town(play);
+		Seen seen = Open(play);
 		ToFight(play, seen);
 		play.Click("Fight/ModleAll/SkipViewBattle(Clone)");
 		play.Answered("4_9");
 		seen.Wait(play, "system_tip_show_text", Notice(HxTEXT.OneString(370)));
 		object win = seen.Wait(play, "on_event_out", Things("ShowWin"));
-		Assert.Equal(new[] { 10, 50 }, new[] { Runtime.toInt(Field(win, "EventParam", "Currency", 0)), Runtime.toInt(Field(win, "EventParam", "Currency", 1)) });
-		NotificationCenter.DefaultCenter().PostNotification(null, "on_AniFight_WinFailWindows_close", null);
+		Assert.Equal(new[] { 10, 50 }, new[] { Int(win, "EventParam", "Currency", 0), Int(win, "EventParam", "Currency", 1) });
+		Send("on_AniFight_WinFailWindows_close", null);
 		seen.Wait(play, "on_event_out", Things("Hide"));
 		Assert.NotEqual(801, ClickLayer.NowClickLayer);
 	}

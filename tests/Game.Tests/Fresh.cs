@@ -21,10 +21,18 @@ public sealed class Fresh : AssemblyLoadContext
 	/// <summary>Each body is a static method; it gets a booted play on the scene of server select.</summary>
 	public static void Run(params Action<Play>[] bodies)
 	{
+		Run(null, bodies);
+	}
+
+	/// <summary>Run, with the server stand-in set up first.</summary>
+	public static void Run(Action<Server.StandIn> setUp, params Action<Play>[] bodies)
+	{
 		var server = new Server.StandIn();
 		var log = new List<string>();
 		server.Log = line => { lock (log) log.Add(line); };
 		server.Start(0, 0);
+		setUp?.Invoke(server);
+		AppContext.SetData(typeof(Server.StandIn).FullName, server);
 		try
 		{
 			foreach (Action<Play> body in bodies)
@@ -37,6 +45,12 @@ public sealed class Fresh : AssemblyLoadContext
 		{
 			server.Stop();
 		}
+	}
+
+	/// <summary>The server stand-in of the run, for a play to push from or stop.</summary>
+	public static Server.StandIn StandIn
+	{
+		get { return (Server.StandIn)AppContext.GetData(typeof(Server.StandIn).FullName); }
 	}
 
 	internal static void Call(MethodInfo method, params object[] args)

@@ -1,7 +1,5 @@
-using System;
-using System.Collections.Generic;
-using UnityEngine;
 using Xunit;
+using static Town;
 
 /// <summary>Jobs 23, 24, 42, 61, 62: gathering heroes, group buy, viewing another player, titles and the soul window.</summary>
 public class HeroJobsTests
@@ -14,20 +12,20 @@ public class HeroJobsTests
 
 	static void Gather(Play play)
 	{
-		var seen = Town(play);
+		Seen seen = Town(play);
 		play.Click("Game/V/Game_menu_v_GatherHero");
-		play.Until(() => seen.All("on_GatherHero_info", "Init").Count == 1, "the chapter's heroes");
+		play.Until(() => seen.Params("on_GatherHero_info", "Init").Count == 1, "the chapter's heroes");
 		// hero201 (gatherPoint chapter 1) is in 2_4's list, not bought: for sale (-1).
-		object hero = ((Array)Reflect.field(seen.Last("on_GatherHero_info", "Init"), "HeroInfo"))[0];
+		object hero = Field(seen.Param("on_GatherHero_info", "Init"), "HeroInfo", 0);
 		Assert.Equal("hero201", Reflect.field(hero, "SampleId"));
-		Assert.Equal(-1, Convert.ToInt32(Reflect.field(hero, "HeroStatus")));
+		Assert.Equal(-1, Int(hero, "HeroStatus"));
 		// GatherHero_Button_HeroStatus, then the buy window's GatherBuyHero_Button_Comfirm.
-		Post("GatherHero", "UIGatherHero", "Buy", Param("SampleId", "hero201", "CurrentPage", "1"));
-		Post("GatherHero", "UIBuyWindow", "BuyWindow", Param("SampleId", "hero201", "UseGold", false));
+		Post("GatherHero", "UIGatherHero", "Buy", Obj("SampleId", "hero201", "CurrentPage", "1"));
+		Post("GatherHero", "UIBuyWindow", "BuyWindow", Obj("SampleId", "hero201", "UseGold", false));
 		play.Answered("13_1");
-		play.Until(() => seen.All("on_GatherHero_info", "Init").Count == 2, "the chapter again");
-		hero = ((Array)Reflect.field(seen.Last("on_GatherHero_info", "Init"), "HeroInfo"))[0];
-		Assert.Equal(0, Convert.ToInt32(Reflect.field(hero, "HeroStatus")));
+		play.Until(() => seen.Params("on_GatherHero_info", "Init").Count == 2, "the chapter again");
+		hero = Field(seen.Param("on_GatherHero_info", "Init"), "HeroInfo", 0);
+		Assert.Equal(0, Int(hero, "HeroStatus"));
 	}
 
 	[Fact]
@@ -38,19 +36,19 @@ public class HeroJobsTests
 
 	static void GroupBuy(Play play)
 	{
-		var seen = Town(play);
+		Seen seen = Town(play);
 		play.Click("Game/Up/Game_menu_up_Grouppurchase");
-		play.Until(() => seen.All("on_HxGroupBuyInit", "HeroInit").Count == 1, "the offered heroes");
+		play.Until(() => seen.Params("on_HxGroupBuyInit", "HeroInit").Count == 1, "the offered heroes");
 		// 88_5: hero201, wanted by one player of the three it needs.
-		object offer = ((Array)Reflect.field(seen.Last("on_HxGroupBuyInit", "HeroInit"), "HeroList"))[0];
+		object offer = Field(seen.Param("on_HxGroupBuyInit", "HeroInit"), "HeroList", 0);
 		Assert.Equal("hero201", Reflect.field(offer, "SampleId"));
 		Assert.Equal("1/3", Reflect.field(offer, "Progress"));
 		// GroupBuyHero_Button's buy.
-		Post("GroupBuy", "UIGroupBuy", "Buy", Param("SampleId", "hero201", "CurPage", 1));
+		Post("GroupBuy", "UIGroupBuy", "Buy", Obj("SampleId", "hero201", "CurPage", 1));
 		play.Answered("88_1");
-		play.Until(() => seen.All("on_HxGroupBuyInit", "HeroInit").Count == 2, "the offers again");
+		play.Until(() => seen.Params("on_HxGroupBuyInit", "HeroInit").Count == 2, "the offers again");
 		Assert.Contains(seen.Tips, t => t.Contains(HxTEXT.OneString(121)));
-		Assert.Equal(990, Convert.ToInt32(Reflect.field(seen.Top[seen.Top.Count - 1], "Gold")));
+		Assert.Equal(990, Int(seen.Param("top_info_main_role_info_come"), "Gold"));
 	}
 
 	[Fact]
@@ -61,12 +59,12 @@ public class HeroJobsTests
 
 	static void View(Play play)
 	{
-		var seen = Town(play);
+		Seen seen = Town(play);
 		// Game_Container_Down's "view equipment" on the popup of a player from the ranking (window 18).
-		Post("GameContainer", "UIGameContainer", "ViewEquip", Param("Name", "Player 2", "WindId", 18));
+		Post("GameContainer", "UIGameContainer", "ViewEquip", Obj("Name", "Player 2", "WindId", 18));
 		play.Answered("4_6");
-		play.Until(() => seen.All("on_HxCheckEquipAceept", "PropertyInit").Count > 0, "the other player's hero");
-		object hero = seen.Last("on_HxCheckEquipAceept", "PropertyInit");
+		play.Until(() => seen.Params("on_HxCheckEquipAceept", "PropertyInit").Count > 0, "the other player's hero");
+		object hero = seen.Param("on_HxCheckEquipAceept", "PropertyInit");
 		Assert.Equal("Player 2", Reflect.field(hero, "NickName"));
 		Assert.Equal(new[] { 30, 20, 300, 120 }, Ints(hero, "Attack", "Armor", "Health", "Strength"));
 		Assert.Contains(play.Served, l => l.Contains("\"Code\": \"4_6\"") && l.Contains("\"name\":\"Player 2\""));
@@ -80,24 +78,24 @@ public class HeroJobsTests
 
 	static void Title(Play play)
 	{
-		var seen = Town(play);
+		Seen seen = Town(play);
 		// The hero window's title list button (People_property_Title_List_Click_Event) for titles.
-		Post("Menu", "UIMenuNickName", "Show", null);
+		Post("Menu", "UIMenuNickName", "Show");
 		play.Answered("56_2");
-		play.Until(() => seen.All("on_HxSobriquet_Init", "Init").Count > 0, "the titles");
+		play.Until(() => seen.Params("on_HxSobriquet_Init", "Init").Count > 0, "the titles");
 		// kn:1 is open with 500 exp (level 2 from 400); kn:2 is closed, its level 20 still to reach.
-		var titles = (Array)seen.Last("on_HxSobriquet_Init", "Init");
+		var titles = (Array)seen.Param("on_HxSobriquet_Init", "Init");
 		Assert.Equal(new[] { 1, 2 }, Ints(titles[0], "State", "Level"));
 		Assert.Equal(new[] { 0, 1 }, Ints(titles[1], "State", "Level"));
 		Assert.Contains("【1/20】", (string)Reflect.field(titles[1], "Conditions"));
 		// Sobriquet_Button's "Active" for the chosen title.
-		seen.Top.Clear();
+		seen.Clear("top_info_main_role_info_come");
 		Post("Sobriquet", "UISobriquet", "Active", "kn:1");
 		play.Answered("56_1");
-		play.Until(() => seen.Top.Count > 0, "the top bar with the title's bonus");
-		Assert.Equal(2, Convert.ToInt32(Reflect.field(((Array)seen.Last("on_HxSobriquet_Init", "Init"))[0], "State")));
+		play.Until(() => seen.Has("top_info_main_role_info_come"), "the top bar with the title's bonus");
+		Assert.Equal(2, Int(seen.Param("on_HxSobriquet_Init", "Init"), 0, "State"));
 		// Level 2 of kn:1 gives health 2: the role's 216 becomes 218.
-		Assert.Equal(218, Convert.ToInt32(Reflect.field(seen.Top[0], "MaxHp")));
+		Assert.Equal(218, Int(seen.Params("top_info_main_role_info_come")[0], "MaxHp"));
 	}
 
 	[Fact]
@@ -108,15 +106,15 @@ public class HeroJobsTests
 
 	static void Soul(Play play)
 	{
-		var seen = Town(play);
-		Post("Menu", "UISoul", "Show", null);
-		play.Until(() => seen.All("On_HxSoulChangeInit", "Init").Count > 0, "the soul window");
-		Assert.Equal(0, Convert.ToInt32(Reflect.field(seen.Last("On_HxSoulChangeInit", "Init"), "Index")));
+		Seen seen = Town(play);
+		Post("Menu", "UISoul", "Show");
+		play.Until(() => seen.Params("On_HxSoulChangeInit", "Init").Count > 0, "the soul window");
+		Assert.Equal(0, Int(seen.Param("On_HxSoulChangeInit", "Init"), "Index"));
 		// The server's answer to a look at ZHUQUE that the role does not meet: level 1 of 20, quality 2 of 2.
 		Reply("54_1", "{\"code\":-1,\"content\":{\"souldId\":\"ZHUQUE\",\"souls\":{\"LEVEL\":1,\"ROLE_QUALITY\":2}}}");
-		play.Until(() => seen.All("On_HxSoulChangeInit", "Init").Count > 1, "the soul window again");
-		object soul = seen.Last("On_HxSoulChangeInit", "Init");
-		Assert.Equal(2, Convert.ToInt32(Reflect.field(soul, "Index")));
+		play.Until(() => seen.Params("On_HxSoulChangeInit", "Init").Count > 1, "the soul window again");
+		object soul = seen.Param("On_HxSoulChangeInit", "Init");
+		Assert.Equal(2, Int(soul, "Index"));
 		Assert.False((bool)Reflect.field(soul, "BtnShow"));
 		string condition = (string)Reflect.field(soul, "Condition");
 		Assert.Contains(HxChat.GRAY + HxTEXT.OneString(787).Replace("X", "20") + "(1/20)", condition);
@@ -131,7 +129,7 @@ public class HeroJobsTests
 
 	static void Failures(Play play)
 	{
-		var seen = Town(play);
+		Seen seen = Town(play);
 		// Group buy: not enough gold (-2); a strengthening fight refused (-6); titles: activation refused
 		// (-1), upgrade without exp (-4).
 		Reply("88_1", "{\"code\":-2}");
@@ -143,76 +141,8 @@ public class HeroJobsTests
 			Assert.Contains(seen.Tips, t => t.Contains(HxTEXT.OneString(text)));
 	}
 
-	static Watcher Town(Play play)
+	static Seen Town(Play play)
 	{
-		play.EnterTown();
-		play.Until(() => GameObject.Find("Logo") == null, "the loading screen destroyed");
-		var seen = new Watcher();
-		foreach (string name in new[] { "on_HxGroupBuyInit", "on_HxCheckEquipAceept", "on_HxSobriquet_Init", "On_HxSoulChangeInit", "on_GatherHero_info", "top_info_main_role_info_come", "system_tip_show_text" })
-			NotificationCenter.DefaultCenter().AddObserver(seen, name);
-		return seen;
-	}
-
-	static int[] Ints(object o, params string[] fields)
-	{
-		return System.Array.ConvertAll(fields, f => Convert.ToInt32(Reflect.field(o, f)));
-	}
-
-	static object Param(params object[] pairs)
-	{
-		var p = new haxe.lang.DynamicObject();
-		for (int i = 0; i < pairs.Length; i += 2)
-			Reflect.setField(p, (string)pairs[i], pairs[i + 1]);
-		return p;
-	}
-
-	static void Post(string node, string from, string thing, object param)
-	{
-		var evt = new haxe.lang.DynamicObject();
-		Reflect.setField(evt, "EventType", "click");
-		Reflect.setField(evt, "EventNode", node);
-		Reflect.setField(evt, "EventFrom", from);
-		Reflect.setField(evt, "EventThingsName", thing);
-		Reflect.setField(evt, "EventParam", param);
-		NotificationCenter.DefaultCenter().PostNotification(null, "main_on_event", evt);
-	}
-
-	/// <summary>A server reply, handed in as the socket hands in a line.</summary>
-	static void Reply(string code, string serverData)
-	{
-		NotificationCenter.DefaultCenter().PostNotification(null, "onSocketIn", "php_return|{\"Code\":\"" + code + "\",\"ServerData\":" + serverData + "}");
-	}
-
-	/// <summary>Watches the windows' notifications, the top bar and the notices, as their UI scripts would.</summary>
-	class Watcher
-	{
-		readonly List<KeyValuePair<string, object>> events = new List<KeyValuePair<string, object>>();
-		public readonly List<object> Top = new List<object>();
-		public readonly List<string> Tips = new List<string>();
-
-		/// <summary>The EventParams that a notification carried under that EventThingsName.</summary>
-		public List<object> All(string name, string thing)
-		{
-			var all = new List<object>();
-			foreach (KeyValuePair<string, object> e in events)
-				if (e.Key == name && Equals(Reflect.field(e.Value, "EventThingsName"), thing))
-					all.Add(Reflect.field(e.Value, "EventParam"));
-			return all;
-		}
-
-		public object Last(string name, string thing)
-		{
-			List<object> all = All(name, thing);
-			return all[all.Count - 1];
-		}
-
-		void Add(Notification e) { events.Add(new KeyValuePair<string, object>(e.name, e.data)); }
-		void on_HxGroupBuyInit(Notification e) { Add(e); }
-		void on_HxCheckEquipAceept(Notification e) { Add(e); }
-		void on_HxSobriquet_Init(Notification e) { Add(e); }
-		void On_HxSoulChangeInit(Notification e) { Add(e); }
-		void on_GatherHero_info(Notification e) { Add(e); }
-		void top_info_main_role_info_come(Notification e) { Top.Add(e.data); }
-		void system_tip_show_text(Notification e) { Tips.Add((string)e.data); }
+		return Enter(play, "on_HxGroupBuyInit", "on_HxCheckEquipAceept", "on_HxSobriquet_Init", "On_HxSoulChangeInit", "on_GatherHero_info", "top_info_main_role_info_come", "system_tip_show_text");
 	}
 }

@@ -25,7 +25,7 @@ public sealed class Play : IDisposable
 		settings.PersistentDataPath = files;
 		Game.Boot(settings);
 		Shows("scene 1 loaded");
-		Until(() => GameObject.Find("Logo") == null, "the loading screen gone");
+		Loaded();
 	}
 
 	/// <summary>Inside a fresh copy (Fresh.Run): boots, runs the body, stops.</summary>
@@ -58,6 +58,18 @@ public sealed class Play : IDisposable
 	public void Shows(string text)
 	{
 		Until(() => Game.Output.Any(l => l.Contains(text)), "shown " + text);
+	}
+
+	/// <summary>Runs until the scene's loading screen is gone.</summary>
+	public void Loaded()
+	{
+		Until(() => GameObject.Find("Logo") == null, "the loading screen destroyed");
+	}
+
+	/// <summary>The first request of that code that the socket sent, as the server's log has it.</summary>
+	public string Sent(string code)
+	{
+		return Served.Find(l => l.Contains("\"Code\": \"" + code + "\""));
 	}
 
 	/// <summary>Runs until the server has answered a request of that code.</summary>
@@ -100,11 +112,17 @@ public sealed class Play : IDisposable
 		Click("Login/Sign/SignIn");
 	}
 
-	/// <summary>Device login, the server list, the first server, a role with the random name: into the town.</summary>
+	/// <summary>Device login, then into the town.</summary>
 	public void EnterTown()
 	{
 		Click("GUI/Start");
 		Click("Login/Sign/DeviceLogin");
+		ToTown();
+	}
+
+	/// <summary>Once logged in: the server list, the first server, a role with the random name: into the town.</summary>
+	public void ToTown()
+	{
 		Click("GUI/ChangeServer");
 		Click("ServerList(Clone)/Slip/ServerBtn(Clone)/Btn");
 		Shows("scene 2 loaded");

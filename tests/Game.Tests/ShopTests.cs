@@ -1,8 +1,5 @@
-using System.Collections.Generic;
-using System.Reflection;
-using haxe.lang;
-using UnityEngine;
 using Xunit;
+using static Town;
 
 /// <summary>Jobs 36 (black shop) and 38 (discount stores): from the town's menu buttons to the windows' notifications.</summary>
 public class ShopTests
@@ -15,7 +12,7 @@ public class ShopTests
 
 	static void BlackShop(Play play)
 	{
-		Watcher seen = Town(play);
+		Seen seen = Town(play);
 		play.Click("Game/V/Game_menu_v_BlackShop");
 		play.Answered("6_607");
 		Array stalls = (Array)Reflect.field(seen.Next(play, "on_HxBlackShopIndustry", "onBlackShopIndustry"), "data");
@@ -32,7 +29,7 @@ public class ShopTests
 
 	static void BlackShopRules(Play play)
 	{
-		Watcher seen = Town(play);
+		Seen seen = Town(play);
 		play.Click("Game/V/Game_menu_v_BlackShop");
 		seen.Next(play, "on_HxBlackShopIndustry", "onBlackShopIndustry");
 		Post("BlackShop", "UIBlackShopIndustry", "Open", 2);
@@ -46,7 +43,7 @@ public class ShopTests
 		object stall = seen.Next(play, "on_HxManagementChoosed", "Choose");
 		Assert.Equal(2, Reflect.field(stall, "state"));
 		Assert.Equal(600000.0, Reflect.field(stall, "time"));
-		Line("6_610", "{\"code\":-7}");
+		Reply("6_610", "{\"code\":-7}");
 		Assert.EndsWith(HxTEXT.OneString(660), seen.Notice(play));
 	}
 
@@ -58,7 +55,7 @@ public class ShopTests
 
 	static void Discount(Play play)
 	{
-		Watcher seen = Town(play);
+		Seen seen = Town(play);
 		play.Click("Game/Down/Game_menu_down_DiscountStores");
 		object good = ((Array)Reflect.field(seen.Next(play, "On_HxDiscountShopInit", "init"), "GoodList"))[0];
 		Assert.Equal("it:1001", Reflect.field(good, "id"));
@@ -73,7 +70,7 @@ public class ShopTests
 
 	static void DiscountRules(Play play)
 	{
-		Watcher seen = Town(play);
+		Seen seen = Town(play);
 		play.Click("Game/Down/Game_menu_down_DiscountStores");
 		seen.Next(play, "On_HxDiscountShopInit", "init");
 		Post("DiscountShop", "UIDiscountShop", "buyPage", "it:1001");
@@ -82,70 +79,12 @@ public class ShopTests
 		play.Until(() => play.Served.Exists(l => l.Contains("\"goodid\":\"it:1001\",\"count\":2")), "the buy of two");
 		Assert.EndsWith(HxTEXT.OneString(121), seen.Notice(play));
 		seen.Next(play, "On_HxDiscountShopInit", "refresh");
-		Line("1_4", "{\"code\":-3}");
+		Reply("1_4", "{\"code\":-3}");
 		Assert.EndsWith(HxTEXT.OneString(130), seen.Notice(play));
 	}
 
-	static Watcher Town(Play play)
+	static Seen Town(Play play)
 	{
-		play.EnterTown();
-		play.Until(() => GameObject.Find("Logo") == null, "the loading screen destroyed");
-		return new Watcher();
-	}
-
-	static DynamicObject Obj(params object[] pairs)
-	{
-		var o = new DynamicObject();
-		for (int i = 0; i < pairs.Length; i += 2)
-			Reflect.setField(o, (string)pairs[i], pairs[i + 1]);
-		return o;
-	}
-
-	/// <summary>The click event the window's button posts.</summary>
-	static void Post(string node, string from, string thing, object param)
-	{
-		NotificationCenter.DefaultCenter().PostNotification(null, "main_on_event", Obj("EventType", "click", "EventNode", node, "EventFrom", from, "EventThingsName", thing, "EventParam", param));
-	}
-
-	/// <summary>A reply line as the socket component hands it on (for the replies the server stand-in never gives).</summary>
-	static void Line(string code, string serverData)
-	{
-		NotificationCenter.DefaultCenter().PostNotification(null, "onSocketIn", "php_return|{\"Code\":\"" + code + "\",\"ServerData\":" + serverData + "}");
-	}
-
-	/// <summary>Watches the windows' notifications as their UI scripts would.</summary>
-	class Watcher
-	{
-		readonly List<Notification> events = new List<Notification>();
-
-		public Watcher()
-		{
-			foreach (MethodInfo m in GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-				if (m.ReturnType == typeof(void))
-					NotificationCenter.DefaultCenter().AddObserver(this, m.Name);
-		}
-
-		/// <summary>The EventParam of the next notification of that name and EventThingsName.</summary>
-		public object Next(Play play, string name, string thing)
-		{
-			Notification found = null;
-			play.Until(() => (found = events.Find(e => e.name == name && Equals(Reflect.field(e.data, "EventThingsName"), thing))) != null, name + " " + thing);
-			events.RemoveRange(0, events.IndexOf(found) + 1);
-			return Reflect.field(found.data, "EventParam");
-		}
-
-		public string Notice(Play play)
-		{
-			Notification found = null;
-			play.Until(() => (found = events.Find(e => e.name == "system_tip_show_text")) != null, "a notice");
-			events.RemoveRange(0, events.IndexOf(found) + 1);
-			return (string)found.data;
-		}
-
-		void on_HxBlackShopIndustry(Notification e) { events.Add(e); }
-		void on_HxGoldSalesShowClose(Notification e) { events.Add(e); }
-		void on_HxManagementChoosed(Notification e) { events.Add(e); }
-		void On_HxDiscountShopInit(Notification e) { events.Add(e); }
-		void system_tip_show_text(Notification e) { events.Add(e); }
+		return Enter(play, "on_HxBlackShopIndustry", "on_HxGoldSalesShowClose", "on_HxManagementChoosed", "On_HxDiscountShopInit", "system_tip_show_text");
 	}
 }

@@ -1,10 +1,11 @@
-using haxe.lang;
 using Xunit;
-using static StageTests;
+using static Town;
 
 /// <summary>Jobs 9, 32, 33, 34: the left info box, the tutorial, the tasks and the hang-up.</summary>
 public class TaskTests
 {
+	static readonly string[] Names = { "On_HxGuideShowHide", "on_HxDailyInfo", "on_mission_list_info_come", "left_info_box_init", "on_HxGameCreatePerfab", "on_HxHangUpInfo", "on_HxHangUpTipShowClose", "system_tip_show_text" };
+
 	[Fact]
 	public void TheLeftInfoBoxShowsTheServantRankAndOpensTheServants()
 	{
@@ -14,11 +15,11 @@ public class TaskTests
 	static void LeftBox(Play play)
 	{
 		play.EnterTown();
-		var seen = new Seen();
+		Seen seen = new Seen(Names);
 		object box = seen.Wait(play, "left_info_box_init");
 		Assert.Equal("<s:0.043><c:00ff00>" + HxTEXT.OneString(616) + HxTEXT.OneString(626), Field(box, "Slave", "ShowString"));
 		Post("Main_Scence_Init", "UILeft_Info_Box", "SlaveClick");
-		seen.Wait(play, "on_HxGameCreatePerfab", d => Runtime.toInt(Field(d, "EventParam", "WinId")) == HxWinIds.WIN_Grip);
+		seen.Wait(play, "on_HxGameCreatePerfab", d => Int(d, "EventParam", "WinId") == HxWinIds.WIN_Grip);
 	}
 
 	[Fact]
@@ -29,7 +30,7 @@ public class TaskTests
 
 	static void Tutorial(Play play)
 	{
-		Seen seen = Town(play);
+		Seen seen = Enter(play, Names);
 		play.Click("Game/H/Game_menu_h_GameLevels");
 		Assert.Equal("Guide 1", Field(seen.Wait(play, "On_HxGuideShowHide", Things("FingerTips")), "EventParam", "Content"));
 		Post("GameLevels", "UIGameLevels", "ShowSelectWin", "guanqia:1");
@@ -44,7 +45,7 @@ public class TaskTests
 
 	static void Daily(Play play)
 	{
-		Seen seen = Town(play);
+		Seen seen = Enter(play, Names);
 		play.Click("Game/Up/Game_menu_up_Daily");
 		object list = Field(seen.Wait(play, "on_HxDailyInfo", Things("Init")), "EventParam", 0);
 		Assert.Equal("taskdaily:1", Field(list, "id"));
@@ -59,8 +60,8 @@ public class TaskTests
 
 	static void Missions(Play play)
 	{
-		Seen seen = Town(play);
-		In("recal_form_server|{\"Code\":\"9_-1\",\"ServerData\":[{\"id\":10,\"state\":\"COMPLETE\",\"content\":{\"COUNT\":2}}]}");
+		Seen seen = Enter(play, Names);
+		Push("9_-1", "[{\"id\":10,\"state\":\"COMPLETE\",\"content\":{\"COUNT\":2}}]");
 		Assert.Equal("COMPLETE", Field(seen.Wait(play, "on_mission_list_info_come"), 0, "State"));
 		Post("Mission", "UIMission", "Mission_Get_Praise", "0");
 		seen.Wait(play, "system_tip_show_text", Notice("Prompt 1"));
@@ -76,16 +77,16 @@ public class TaskTests
 
 	static void HangUp(Play play)
 	{
-		Seen seen = Town(play);
+		Seen seen = Enter(play, Names);
 		play.Click("Game/V/Game_menu_v_HangUp");
-		Assert.Equal(1000, Runtime.toInt(Field(seen.Wait(play, "on_HxHangUpInfo", Things("Init")), "EventParam", "MaxExp")));
+		Assert.Equal(1000, Int(seen.Wait(play, "on_HxHangUpInfo", Things("Init")), "EventParam", "MaxExp"));
 		Post("HangUp", "UIHangUp", "GainExp");
 		seen.Wait(play, "system_tip_show_text", Notice(HxTEXT.OneString(567) + "100"));
 		Post("HangUp", "UIHangUp", "UpSpeed");
 		seen.Wait(play, "on_HxHangUpTipShowClose", Things("Show"));
 		Post("HangUp", "UIHangUpTip", "Sure", true);
 		object faster = seen.Wait(play, "on_HxHangUpInfo", Things("UpSpeed"));
-		Assert.Equal(new[] { 2, 20 }, new[] { Runtime.toInt(Field(faster, "EventParam", "SpeedNum")), Runtime.toInt(Field(faster, "EventParam", "Efficiency")) });
+		Assert.Equal(new[] { 2, 20 }, new[] { Int(faster, "EventParam", "SpeedNum"), Int(faster, "EventParam", "Efficiency") });
 	}
 
 	[Fact]
@@ -96,7 +97,7 @@ public class TaskTests
 
 	static void Errors(Play play)
 	{
-		Seen seen = Town(play);
+		Seen seen = Enter(play, Names);
 		foreach (int code in new[] { -1, -2, -3 })
 		{
 			Reply("9_3", code);
