@@ -11,13 +11,7 @@ public class AccountTests
 	[Fact]
 	public void TheSettingsPageBindsAnEmailAndChangesThePassword()
 	{
-		Fresh.Run(SignUp, BindAndChange, LogInWithTheNewPassword);
-	}
-
-	static void SignUp(Play play)
-	{
-		play.SignUp("alice01", "secret01");
-		play.Until(() => play.Served.Any(l => l.Contains("/user/signup/") && l.Contains("\"code\":0")), "signed up");
+		Fresh.Run(StartTests.SignUpAlice, BindAndChange, LogInWithTheNewPassword);
 	}
 
 	static void BindAndChange(Play play)
@@ -28,7 +22,7 @@ public class AccountTests
 		Type(page.setpassward_T, "ChangePassward_NewPassward_bg", "secret02");
 		Type(page.setpassward_T, "ChangePassward_SurePassward_bg", "secret02");
 		Release(page, "setpassward");
-		play.Until(() => seen.Tips.Contains("修改密码成功！"), "the password changed");
+		play.Until(() => Tips(seen).Contains("修改密码成功！"), "the password changed");
 	}
 
 	static void LogInWithTheNewPassword(Play play)
@@ -40,7 +34,7 @@ public class AccountTests
 	[Fact]
 	public void AForgottenPasswordIsResetWithTheMailedCode()
 	{
-		Fresh.Run(SignUp, BindOnly, Reset, LogInWithTheNewPassword);
+		Fresh.Run(StartTests.SignUpAlice, BindOnly, Reset, LogInWithTheNewPassword);
 	}
 
 	static void BindOnly(Play play)
@@ -50,14 +44,14 @@ public class AccountTests
 
 	static void Reset(Play play)
 	{
-		var seen = Watch();
+		var seen = new Seen("system_tip_show_text");
 		play.Click("GUI/Start");
 		play.Enter("Login/Sign/sign_in_box1", "alice01");
 		play.Click("Login/Sign/FindPassward");
 		play.Until(() => ShownPage() == "BingdingMail", "the mail's page for the bound account");
 		play.Enter("Login/BingdingMail/BingdingMail_mail_bg", "alice@mail.test");
 		play.Click("Login/BingdingMail/GetCodes");
-		play.Until(() => seen.Tips.Any(t => t.StartsWith("验证码已发邮箱")), "the code mailed");
+		play.Until(() => Tips(seen).Any(t => t.StartsWith("验证码已发邮箱")), "the code mailed");
 		string code = play.Served.Last(l => l.StartsWith("mail to alice@mail.test")).Split(' ').Last();
 		play.Enter("Login/BingdingMail/BingdingMail_code_bg", code);
 		play.Click("Login/BingdingMail/InputCodes");
@@ -66,18 +60,18 @@ public class AccountTests
 		play.Enter("Login/SetPassward/SetPassward_newPassward_bg", "secret02");
 		play.Enter("Login/SetPassward/SetPassward_sure_passward_bg", "secret02");
 		play.Click("Login/SetPassward/SetNewPassward");
-		play.Until(() => seen.Tips.Contains("修改密码成功！请用新密码重新登陆！") && ShownPage() == "Sign", "the password reset and the sign-in page back");
+		play.Until(() => Tips(seen).Contains("修改密码成功！请用新密码重新登陆！") && ShownPage() == "Sign", "the password reset and the sign-in page back");
 	}
 
 	[Fact]
 	public void TheAccountServersRefusalsShowTheCodesOwnMessages()
 	{
-		Fresh.Run(SignUp, Refusals);
+		Fresh.Run(StartTests.SignUpAlice, Refusals);
 	}
 
 	static void Refusals(Play play)
 	{
-		var seen = Watch();
+		var seen = new Seen("system_tip_show_text");
 		play.Click("GUI/Start");
 		// A name of the wrong length is refused before any request; an unknown one by the server (-1018).
 		foreach (string name in new[] { "bob", "nobody01" })
@@ -86,7 +80,7 @@ public class AccountTests
 			play.Click("Login/Sign/FindPassward");
 		}
 		play.Until(() => seen.Tips.Count == 2, "two refusals");
-		Assert.Equal(new[] { "用户名位数不对", "用户名不存在" }, seen.Tips);
+		Assert.Equal(new[] { "用户名位数不对", "用户名不存在" }, Tips(seen));
 		Assert.Single(play.Served.FindAll(l => l.Contains("/user/checktype/")));
 		// An account without a binding gets the page that says so; a mail bound to no account gets no code (-1059).
 		play.Enter("Login/Sign/sign_in_box1", "alice01");
@@ -95,13 +89,13 @@ public class AccountTests
 		play.Enter("Login/BingdingMail/BingdingMail_mail_bg", "alice@mail.test");
 		play.Click("Login/BingdingMail/GetCodes");
 		play.Until(() => seen.Tips.Count == 3, "the unbound mail's refusal");
-		Assert.Equal("邮箱未绑定", seen.Tips[2]);
+		Assert.Equal("邮箱未绑定", Tips(seen)[2]);
 	}
 
 	[Fact]
 	public void TheSettingsPageRefusesAWrongOldPasswordAndABadNewOne()
 	{
-		Fresh.Run(SignUp, BadChanges);
+		Fresh.Run(StartTests.SignUpAlice, BadChanges);
 	}
 
 	static void BadChanges(Play play)
@@ -117,27 +111,12 @@ public class AccountTests
 			Release(page, "setpassward");
 		}
 		play.Until(() => seen.Tips.Count == 4, "four refusals");
-		Assert.Equal(new[] { "新密码位数不对", "输入的两次密码不一致！", "修改密码失败！", "输入的密码错误" }, seen.Tips);
+		Assert.Equal(new[] { "新密码位数不对", "输入的两次密码不一致！", "修改密码失败！", "输入的密码错误" }, Tips(seen));
 		Assert.Single(play.Served.FindAll(l => l.Contains("/user/modify/")));
 	}
 
-	[Fact]
-	public void TheServerSelectSceneShowsTheServersNoticesALineEach()
-	{
-		Fresh.Run(Notices);
-	}
-
-	static void Notices(Play play)
-	{
-		play.Answered("1002_8");
-		play.Shows("GUI/Notice/Text/null: Local test server");
-		// replies.json's 1002_8 holds two notices: a text mesh each (the second after a new line).
-		var lines = (TextMesh[])GameObject.Find("GUI/Notice/Text").GetComponentsInChildren(typeof(TextMesh));
-		Assert.Equal(new[] { "Local test server", "Open all day" }, lines.Select(t => t.text));
-	}
-
 	/// <summary>Logs in as alice01, into the town, and binds her mail on the settings page's account management.</summary>
-	static Watcher Bind(Play play)
+	static Seen Bind(Play play)
 	{
 		var seen = Town(play);
 		Setting_Page_Management_Account_Btn page = Management();
@@ -146,20 +125,16 @@ public class AccountTests
 		Type(page.bingdingmail_T, "Binding_Mail_bg", "alice@mail.test");
 		Type(page.bingdingmail_T, "Bingding_password_bg", "secret01");
 		Release(page, "bingding");
-		play.Until(() => seen.Tips.Contains("绑定成功!"), "the mail bound");
+		play.Until(() => Tips(seen).Contains("绑定成功!"), "the mail bound");
 		return seen;
 	}
 
-	static Watcher Town(Play play)
+	static Seen Town(Play play)
 	{
 		play.LogIn("alice01", "secret01");
-		play.Click("GUI/ChangeServer");
-		play.Click("ServerList(Clone)/Slip/ServerBtn(Clone)/Btn");
-		play.Shows("scene 2 loaded");
-		play.Click("CreateRole/Enter");
-		play.Shows("scene 3 loaded");
-		play.Until(() => GameObject.Find("Logo") == null, "the loading screen destroyed");
-		return Watch();
+		play.ToTown();
+		play.Loaded();
+		return new Seen("system_tip_show_text");
 	}
 
 	/// <summary>The settings page's account management script (its prefab is blank here), with the panels and keyboards it finds by name.</summary>
@@ -215,17 +190,9 @@ public class AccountTests
 		return shown.Length == 1 ? shown[0].name : null;
 	}
 
-	static Watcher Watch()
+	/// <summary>The notices' texts without the notice's size and colour.</summary>
+	static List<string> Tips(Seen seen)
 	{
-		var seen = new Watcher();
-		NotificationCenter.DefaultCenter().AddObserver(seen, "system_tip_show_text");
-		return seen;
-	}
-
-	class Watcher
-	{
-		public readonly List<string> Tips = new List<string>();
-
-		void system_tip_show_text(Notification e) { Tips.Add(((string)e.data).Replace("<s:0.042><c:ffff00>", "")); }
+		return seen.Tips.ConvertAll(t => t.Replace("<s:0.042><c:ffff00>", ""));
 	}
 }

@@ -2,11 +2,11 @@ using Xunit;
 using static StageTests;
 using static Town;
 
-/// <summary>Job 28: a stage's fight report played out in the fight view, skipped (4_9) to its win panel.</summary>
+/// <summary>Jobs 29 and 28: a stage point fought from its preparation (11_2), its report played out in the fight view and skipped (4_9) to its win panel.</summary>
 public class BattleTests
 {
 	[Fact]
-	public void TheSkipButtonPlaysTheFightOutToTheWinPanel()
+	public void AStagePointIsFoughtFromItsPreparationAndTheSkipButtonPlaysItOutToTheWinPanel()
 	{
 		Fresh.Run(Skip);
 	}

@@ -5,19 +5,6 @@ using Xunit;
 /// <summary>Issue 15: the game's data from rr.db, read through Sql_SH_Read_Write as the code reads it.</summary>
 public class DataTests
 {
-	[Fact]
-	public void TheStartsConfigurationLoadsAndTheRoleIsAskedFor()
-	{
-		Fresh.Run(Configuration);
-	}
-
-	static void Configuration(Play play)
-	{
-		play.EnterTown();
-		play.Until(() => play.Served.Exists(l => l.Contains("\"Code\": \"3_1\"") && l.Contains("{\"account\":\"" + SHUserInfo.UserName + "\"}")), "3_1 sent after the configuration");
-		Assert.True(HxLaucher.instance().loadOk >= 8);
-	}
-
 	/// <summary>One query of each job that reads rr.db (jobs.md §6), in the form the code builds it.</summary>
 	static readonly string[] Queries =
 	{
@@ -60,9 +47,7 @@ public class DataTests
 		var empty = new List<string>();
 		foreach (string sql in Queries)
 		{
-			var request = new DynamicObject();
-			Reflect.setField(request, "EventParam", sql);
-			var rows = (HaxeArray<DynamicObject>)Reflect.field(Sql_SH_Read_Write.Sql_SH_read(request), "EventParam");
+			var rows = (HaxeArray<DynamicObject>)Reflect.field(Sql_SH_Read_Write.Sql_SH_read(Town.Obj("EventParam", sql)), "EventParam");
 			if (rows.length == 0)
 				empty.Add(sql);
 		}

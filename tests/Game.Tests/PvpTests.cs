@@ -1,47 +1,46 @@
-using System.Collections.Generic;
-using System.Reflection;
-using haxe.lang;
-using UnityEngine;
 using Xunit;
+using static Town;
 
 /// <summary>Jobs 40 (fire fighting), 41 (ranking), 47 (guild war), 48 (camp war) and 49 (world boss), from the town.</summary>
 public class PvpTests
 {
 	[Fact]
-	public void TheFireFightingButtonShowsTheLadderWithThePlayersOwnRow()
+	public void TheFireFightingButtonShowsTheLadderWithThePlayersOwnRowAndItsGesteTimes()
 	{
 		Fresh.Run(FireFighting);
 	}
 
 	static void FireFighting(Play play)
 	{
-		Watcher seen = Town(play);
+		Seen seen = Town(play);
 		play.Click("Game/V/Game_menu_v_FireFighting");
 		play.Answered("12_1");
 		Array ladder = (Array)seen.Next(play, "on_FightInit_info", "FightInit");
 		Assert.Equal(2, ladder.length);
 		Assert.Equal("Yellow", Reflect.field(ladder[0], "ShowColor"));
-		Assert.Equal("5", Reflect.field(seen.Next(play, "on_PlayerInit_info", "PlayerInit"), "CurrentRank"));
+		object player = seen.Next(play, "on_PlayerInit_info", "PlayerInit");
+		Assert.Equal("5", Reflect.field(player, "CurrentRank"));
+		Assert.Equal(1.6, Reflect.field(player, "GesteTimes"));
 		seen.Next(play, "on_HxFireFightingShowClose", "Show");
 	}
 
 	[Fact]
-	public void TheRankGivesTheGesteTimesAPushedReportItsTextAndARefusedChallengeItsNotice()
+	public void APushedReportShowsItsTextAndARefusedChallengeItsNotice()
 	{
 		Fresh.Run(FireFightingRules);
 	}
 
 	static void FireFightingRules(Play play)
 	{
-		Watcher seen = Town(play);
+		Seen seen = Town(play);
 		play.Click("Game/V/Game_menu_v_FireFighting");
-		Assert.Equal(1.6, Reflect.field(seen.Next(play, "on_PlayerInit_info", "PlayerInit"), "GesteTimes"));
-		Post("FireFighting", "UIFireFighting", "FightReport", null);
+		seen.Next(play, "on_PlayerInit_info", "PlayerInit");
+		Post("FireFighting", "UIFireFighting", "FightReport");
 		Assert.Equal(0, ((Array)seen.Next(play, "on_ReportInit_info", "ReportInit")).length);
-		SocketIn("recal_form_server", "12_-1", "{\"id\":2,\"playerId\":\"1002\",\"name\":\"player2\",\"time\":0,\"result\":\"SUCCESS\",\"type\":\"Defend\",\"copper\":100}");
+		Push("12_-1", "{\"id\":2,\"playerId\":\"1002\",\"name\":\"player2\",\"time\":0,\"result\":\"SUCCESS\",\"type\":\"Defend\",\"copper\":100}");
 		object report = ((Array)seen.Next(play, "on_ReportInit_info", "ReportInit"))[0];
 		Assert.Equal(HxTEXT.OneString(373), Reflect.field(report, "Report"));
-		SocketIn("php_return", "12_2", "{\"code\":-2}");
+		Reply("12_2", "{\"code\":-2}");
 		Assert.EndsWith(HxTEXT.OneString(380), seen.Notice(play));
 	}
 
@@ -53,7 +52,7 @@ public class PvpTests
 
 	static void Ranking(Play play)
 	{
-		Watcher seen = Town(play);
+		Seen seen = Town(play);
 		play.Click("Game/V/Game_menu_v_Ranking");
 		play.Answered("25_1");
 		object list = seen.Next(play, "on_HxRankingAccept", "Init");
@@ -71,10 +70,10 @@ public class PvpTests
 
 	static void RankingRules(Play play)
 	{
-		Watcher seen = Town(play);
+		Seen seen = Town(play);
 		play.Click("Game/V/Game_menu_v_Ranking");
 		seen.Next(play, "on_HxRankingAccept", "Show");
-		Post("Ranking", "UIRankingAceept", "Thegang", null);
+		Post("Ranking", "UIRankingAceept", "Thegang");
 		play.Answered("25_6");
 		object list = seen.Next(play, "on_HxRankingAccept", "Init");
 		Assert.Equal("2/30", ((Array)((Array)Reflect.field(list, "RankingArray"))[1])[4]);
@@ -92,7 +91,7 @@ public class PvpTests
 
 	static void GuildWar(Play play)
 	{
-		Watcher seen = Town(play);
+		Seen seen = Town(play);
 		Join(play, seen, "huodong:11");
 		play.Answered("51_1");
 		object wall = seen.Next(play, "on_event_out", "refreshWallHp");
@@ -108,17 +107,17 @@ public class PvpTests
 
 	static void GuildWarRules(Play play)
 	{
-		Watcher seen = Town(play);
+		Seen seen = Town(play);
 		Join(play, seen, "huodong:11");
 		seen.Next(play, "on_event_out", "refreshWallHp");
-		SocketIn("recal_form_server", "51_-2", "{\"innerState\":false,\"outerState\":true,\"innerMaxHp\":1000,\"outerMaxHp\":1000,\"innerHp\":300,\"outerHp\":1000,\"state\":4,\"remainTime\":600000}");
+		Push("51_-2", "{\"innerState\":false,\"outerState\":true,\"innerMaxHp\":1000,\"outerMaxHp\":1000,\"innerHp\":300,\"outerHp\":1000,\"state\":4,\"remainTime\":600000}");
 		object wall = seen.Next(play, "on_event_out", "refreshWallHp");
 		Assert.Equal("inner", Reflect.field(wall, "CurrentWall"));
 		Assert.Equal("700", Reflect.field(wall, "NowHp"));
-		Post("GangFight", "UIGangFight", "clickWall", null);
+		Post("GangFight", "UIGangFight", "clickWall");
 		play.Answered("51_3");
 		Assert.Equal(1, ((Array)seen.Next(play, "on_event_out", "refreshFightList")).length);
-		SocketIn("php_return", "51_5", "{\"code\":-4}");
+		Reply("51_5", "{\"code\":-4}");
 		Assert.EndsWith(HxTEXT.OneString(494), seen.Notice(play));
 	}
 
@@ -130,7 +129,7 @@ public class PvpTests
 
 	static void CampWar(Play play)
 	{
-		Watcher seen = Town(play);
+		Seen seen = Town(play);
 		Join(play, seen, "huodong:10");
 		play.Answered("14_2");
 		object state = Reflect.field(seen.Next(play, "on_HxWarCampInfo", "Init"), "State");
@@ -147,15 +146,15 @@ public class PvpTests
 
 	static void CampWarRules(Play play)
 	{
-		Watcher seen = Town(play);
+		Seen seen = Town(play);
 		Join(play, seen, "huodong:10");
 		seen.Next(play, "on_HxWarCampInfo", "Show");
-		Post("WarCamp", "UIWarCamp", "AttAdd", null);
+		Post("WarCamp", "UIWarCamp", "AttAdd");
 		play.Answered("14_3");
 		object info = seen.Next(play, "on_HxWarCampInfo", "WarInfo");
 		Assert.Equal("10", Reflect.field(info, "Gold"));
 		Assert.Equal("20%", Reflect.field(info, "AttAdd"));
-		SocketIn("php_return", "14_2", "{\"code\":-7}");
+		Reply("14_2", "{\"code\":-7}");
 		Assert.EndsWith(HxTEXT.OneString(315), seen.Notice(play));
 		Post("SelectWarCamp", "UISelectWarCamp", "Choose", 2);
 		play.Answered("14_1");
@@ -171,7 +170,7 @@ public class PvpTests
 
 	static void Boss(Play play)
 	{
-		Watcher seen = Town(play);
+		Seen seen = Town(play);
 		Join(play, seen, "huodong:9");
 		play.Until(() => play.Served.Exists(l => l.Contains("\"Code\": \"38_1\",\"HasResult\": false,\"Compress\": false,\"ServerData\": {\"id\":\"huodong:9\"}")), "the boss asked for");
 		object boss = seen.Next(play, "on_HxBossBattleInfo", "Init");
@@ -188,90 +187,27 @@ public class PvpTests
 
 	static void BossRules(Play play)
 	{
-		Watcher seen = Town(play);
+		Seen seen = Town(play);
 		Join(play, seen, "huodong:9");
 		seen.Next(play, "on_HxBossBattleInfo", "Show");
-		SocketIn("php_return", "38_2", "{\"code\":-1}");
+		Reply("38_2", "{\"code\":-1}");
 		Assert.EndsWith(HxTEXT.OneString(730), seen.Notice(play));
-		SocketIn("php_return", "38_3", "{\"code\":-5}");
+		Reply("38_3", "{\"code\":-5}");
 		Assert.EndsWith(HxTEXT.OneString(523), seen.Notice(play));
-		SocketIn("recal_form_server", "38_-2", "{\"code\":0}");
+		Push("38_-2", "{\"code\":0}");
 		seen.Next(play, "on_HxBossBattleInfo", "Hide");
 	}
 
-	static Watcher Town(Play play)
+	static Seen Town(Play play)
 	{
-		play.EnterTown();
-		play.Until(() => GameObject.Find("Logo") == null, "the loading screen destroyed");
-		return new Watcher();
+		return Enter(play, "on_FightInit_info", "on_PlayerInit_info", "on_ReportInit_info", "on_HxFireFightingShowClose", "on_HxRankingAccept", "on_HxActivity_Init", "on_HxWarCampInfo", "on_HxBossBattleInfo", "on_event_out", "system_tip_show_text");
 	}
 
 	/// <summary>The activities' menu button, then the join button of one activity in its window (Activity_Button).</summary>
-	static void Join(Play play, Watcher seen, string activity)
+	static void Join(Play play, Seen seen, string activity)
 	{
 		play.Click("Game/Up/Game_menu_up_Activity");
 		seen.Next(play, "on_HxActivity_Init", "Show");
 		Post("Activity", "UIActivity", "Join", activity);
-	}
-
-	/// <summary>The click event the window's button posts.</summary>
-	static void Post(string node, string from, string thing, object param)
-	{
-		var e = new DynamicObject();
-		Reflect.setField(e, "EventType", "click");
-		Reflect.setField(e, "EventNode", node);
-		Reflect.setField(e, "EventFrom", from);
-		Reflect.setField(e, "EventThingsName", thing);
-		Reflect.setField(e, "EventParam", param);
-		NotificationCenter.DefaultCenter().PostNotification(null, "main_on_event", e);
-	}
-
-	/// <summary>A reply or push line as the socket component hands it on (for what the server stand-in never sends).</summary>
-	static void SocketIn(string command, string code, string serverData)
-	{
-		NotificationCenter.DefaultCenter().PostNotification(null, "onSocketIn", command + "|{\"Code\":\"" + code + "\",\"ServerData\":" + serverData + "}");
-	}
-
-	/// <summary>Watches the windows' notifications as their UI scripts would (BangFightMain reads on_event_out itself).</summary>
-	class Watcher
-	{
-		readonly List<Notification> events = new List<Notification>();
-
-		public Watcher()
-		{
-			foreach (MethodInfo m in GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-				if (m.ReturnType == typeof(void))
-					NotificationCenter.DefaultCenter().AddObserver(this, m.Name);
-		}
-
-		/// <summary>The EventParam of the next notification of that name and EventThingsName.</summary>
-		public object Next(Play play, string name, string thing)
-		{
-			return Reflect.field(Take(play, e => e.name == name && Equals(Reflect.field(e.data, "EventThingsName"), thing), name + " " + thing).data, "EventParam");
-		}
-
-		public string Notice(Play play)
-		{
-			return (string)Take(play, e => e.name == "system_tip_show_text", "a notice").data;
-		}
-
-		Notification Take(Play play, System.Predicate<Notification> match, string what)
-		{
-			Notification found = null;
-			play.Until(() => (found = events.Find(match)) != null, what);
-			events.RemoveRange(0, events.IndexOf(found) + 1);
-			return found;
-		}
-
-		void on_FightInit_info(Notification e) { events.Add(e); }
-		void on_PlayerInit_info(Notification e) { events.Add(e); }
-		void on_ReportInit_info(Notification e) { events.Add(e); }
-		void on_HxFireFightingShowClose(Notification e) { events.Add(e); }
-		void on_HxRankingAccept(Notification e) { events.Add(e); }
-		void on_HxActivity_Init(Notification e) { events.Add(e); }
-		void on_HxWarCampInfo(Notification e) { events.Add(e); }
-		void on_HxBossBattleInfo(Notification e) { events.Add(e); }
-		void on_event_out(Notification e) { events.Add(e); }
-		void system_tip_show_text(Notification e) { events.Add(e); }
 	}
 }

@@ -5,17 +5,6 @@ using static Town;
 /// <summary>Jobs 26, 27, 29, 30, 31: the campaign map, a stage's story and battle, its rewards, the sweep.</summary>
 public class StageTests
 {
-	[Fact]
-	public void TheLevelsButtonOpensTheMapAndAGateEntersItsStage()
-	{
-		Fresh.Run(Map);
-	}
-
-	static void Map(Play play)
-	{
-		EnterStage(play, Open(play));
-	}
-
 	/// <summary>The map of chapter 1, the select window of its first gate, then the stage at EASY.</summary>
 	internal static void EnterStage(Play play, Seen seen)
 	{
@@ -54,17 +43,6 @@ public class StageTests
 		Post("SenceDialogue", "UISkip", "Skip");
 		seen.Wait(play, "on_HxSenceDialogueAccept", Things("Hide"));
 		Post("SenceDialogue", "UISenceDialogue", "Done");
-	}
-
-	[Fact]
-	public void AStagePointIsFoughtFromItsPreparation()
-	{
-		Fresh.Run(Fight);
-	}
-
-	static void Fight(Play play)
-	{
-		ToFight(play, Open(play));
 	}
 
 	/// <summary>A point of the stage: its story, the preparation with the first passer (11_7), the fight (11_2).</summary>

@@ -1,16 +1,17 @@
 using System.Linq;
+using UnityEngine;
 using Xunit;
 
 /// <summary>Issue 16: from the first scene to the main scene's door, against the server stand-in.</summary>
 public class StartTests
 {
 	[Fact]
-	public void SignUpThenLogInWithTheAccount()
+	public void SignUpThenAWrongPasswordShowsTheCodesMessageAndTheRightOneLogsIn()
 	{
-		Fresh.Run(SignUpAlice, LogInAlice);
+		Fresh.Run(SignUpAlice, LogInAliceWrongly, LogInAlice);
 	}
 
-	static void SignUpAlice(Play play)
+	internal static void SignUpAlice(Play play)
 	{
 		play.SignUp("alice01", "secret01");
 		play.Answered("1002_7");
@@ -25,12 +26,6 @@ public class StartTests
 		play.Shows("ServerList(Clone)/Account: alice01");
 	}
 
-	[Fact]
-	public void AWrongPasswordShowsTheCodesMessage()
-	{
-		Fresh.Run(SignUpAlice, LogInAliceWrongly);
-	}
-
 	static void LogInAliceWrongly(Play play)
 	{
 		play.LogIn("alice01", "wrong001");
@@ -38,13 +33,18 @@ public class StartTests
 	}
 
 	[Fact]
-	public void ServerSelectListsTheServerAndPicksIt()
+	public void TheNoticesShowALineEachAndTheServerPickedCreatesARoleWithTheRandomName()
 	{
-		Fresh.Run(PickTheServer);
+		Fresh.Run(CreateRole);
 	}
 
-	static void PickTheServer(Play play)
+	static void CreateRole(Play play)
 	{
+		// Job 2's notice board: replies.json's 1002_8 holds two notices, a text mesh each (the second after a new line).
+		play.Answered("1002_8");
+		play.Shows("GUI/Notice/Text/null: Local test server");
+		var lines = (TextMesh[])GameObject.Find("GUI/Notice/Text").GetComponentsInChildren(typeof(TextMesh));
+		Assert.Equal(new[] { "Local test server", "Open all day" }, lines.Select(t => t.text));
 		play.Click("GUI/Start");
 		play.Click("Login/Sign/DeviceLogin");
 		play.Click("GUI/ChangeServer");
@@ -52,17 +52,6 @@ public class StartTests
 		play.Shows("ServerList(Clone)/Slip/ServerBtn(Clone)/Btn/Name/null: Local 1");
 		play.Click("ServerList(Clone)/Slip/ServerBtn(Clone)/Btn");
 		play.Shows("scene 2 loaded");
-	}
-
-	[Fact]
-	public void CreateRoleWithTheRandomNameEntersTheMainScene()
-	{
-		Fresh.Run(CreateRole);
-	}
-
-	static void CreateRole(Play play)
-	{
-		PickTheServer(play);
 		play.Shows("CreateRole/Name: ");
 		string name = play.Game.Output.Last(l => l.StartsWith("CreateRole/Name: ")).Substring(17);
 		play.Click("CreateRole/Male");

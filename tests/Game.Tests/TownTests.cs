@@ -1,23 +1,33 @@
-using System.Collections.Generic;
 using UnityEngine;
 using Xunit;
+using static Town;
 
 /// <summary>Issue 17: the main scene, from the socket to the town and a menu module.</summary>
 public class TownTests
 {
 	[Fact]
-	public void TheStartReachesGameInitOverAndTheLoadingScreenGoes()
+	public void TheStartLoadsTheConfigurationThePeopleAndTheBackgroundAndReachesGameInitOver()
 	{
-		Fresh.Run(Town);
+		Fresh.Run(Start);
 	}
 
-	static void Town(Play play)
+	static void Start(Play play)
 	{
 		play.EnterTown();
+		var seen = new Seen("on_event_out");
 		play.Until(() => play.Served.Exists(l => l.Contains("tcp C" + SHUserInfo.UserId)), "the socket's login line");
 		foreach (string code in new[] { "3_1", "2_4", "4_3", "15_1", "4_201", "11_1" })
 			play.Answered(code);
-		play.Until(() => GameObject.Find("Logo") == null, "the loading screen destroyed");
+		// The start's configuration (rr.db) is read before the role is asked for.
+		Assert.Contains("{\"account\":\"" + SHUserInfo.UserName + "\"}", play.Sent("3_1"));
+		Assert.True(HxLaucher.instance().loadOk >= 8);
+		play.Until(() => seen.Param("on_event_out", From("HxDuplicate", "add_people_to_scence_finish")) != null, "the duplicate's last person added");
+		play.Shows("Scence/Content3D/npc1(Clone)/2d people info/Name/null: Point 1-1");
+		// The background's asset bundle, from the address the settings give.
+		play.Until(() => ResourceBox._bundle != null, "the background's bundle");
+		Assert.StartsWith("http://127.0.0.1:", SHUserInfo.ASSET_LINK);
+		Assert.Contains(play.Served, l => l.StartsWith("http GET /assets/" + ResourceBox.@ref().PackageName + ".unity3d"));
+		play.Loaded();
 		Assert.Equal(Game_Scence_Info.GameMainScenceNum, Game_Scence_Info.now_scence);
 		Assert.False(HxLaucher.instance().GetGameInit());
 	}
@@ -30,24 +40,10 @@ public class TownTests
 
 	static void MoneyTree(Play play)
 	{
-		play.EnterTown();
-		play.Until(() => GameObject.Find("Logo") == null, "the loading screen destroyed");
-		var seen = new Watcher();
-		NotificationCenter.DefaultCenter().AddObserver(seen, "on_HxMoneyTreeInfo");
+		Seen seen = Enter(play, "on_HxMoneyTreeInfo");
 		play.Click("Game/Up/Game_menu_up_MoneyTree");
 		play.Answered("41_1");
-		play.Until(() => seen.Events.Count > 0, "the money tree's event out of EventOut");
-		Assert.Equal("HxMoneyTree", Reflect.field(seen.Events[0].data, "EventFrom"));
-	}
-
-	/// <summary>Watches a notification as a UI script would.</summary>
-	class Watcher
-	{
-		public readonly List<Notification> Events = new List<Notification>();
-
-		void on_HxMoneyTreeInfo(Notification e)
-		{
-			Events.Add(e);
-		}
+		play.Until(() => seen.All.Count > 0, "the money tree's event out of EventOut");
+		Assert.Equal("HxMoneyTree", Reflect.field(seen.All[0].data, "EventFrom"));
 	}
 }
