@@ -14,11 +14,10 @@ namespace Server
 /// server answers GET /?&lt;escaped JSON&gt; by its Code (1002_x); /user/... goes to the account
 /// server; /pay/check always answers unpaid; /assets/... answers an empty body.
 /// </summary>
-internal class HttpSide
+internal class HttpSide : Listener
 {
 	readonly StandIn server;
 	readonly AccountServer accounts;
-	TcpListener listener;
 
 	public HttpSide(StandIn server)
 	{
@@ -26,31 +25,7 @@ internal class HttpSide
 		accounts = new AccountServer(server);
 	}
 
-	public int Start(int port)
-	{
-		listener = new TcpListener(IPAddress.Loopback, port);
-		listener.Start();
-		_ = Accept();
-		return ((IPEndPoint)listener.LocalEndpoint).Port;
-	}
-
-	public void Stop()
-	{
-		listener.Stop();
-	}
-
-	async Task Accept()
-	{
-		while (true)
-		{
-			TcpClient client;
-			try { client = await listener.AcceptTcpClientAsync(); }
-			catch (Exception) { return; }
-			_ = Task.Run(() => Serve(client));
-		}
-	}
-
-	void Serve(TcpClient client)
+	protected override void Serve(TcpClient client)
 	{
 		using (client)
 		{

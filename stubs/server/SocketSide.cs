@@ -15,7 +15,7 @@ namespace Server
 /// T&lt;ms&gt; gets TimeCurrent|&lt;ms&gt;*&lt;server ms&gt;, P&lt;url&gt;?v=&lt;escaped JSON&gt; gets
 /// php_return|{"Code":..,"ServerData":..}.
 /// </summary>
-internal class SocketSide
+internal class SocketSide : Listener
 {
 	class Client
 	{
@@ -26,24 +26,15 @@ internal class SocketSide
 
 	readonly StandIn server;
 	readonly List<Client> clients = new List<Client>();
-	TcpListener listener;
 
 	public SocketSide(StandIn server)
 	{
 		this.server = server;
 	}
 
-	public int Start(int port)
+	public override void Stop()
 	{
-		listener = new TcpListener(IPAddress.Loopback, port);
-		listener.Start();
-		_ = Accept();
-		return ((IPEndPoint)listener.LocalEndpoint).Port;
-	}
-
-	public void Stop()
-	{
-		listener.Stop();
+		base.Stop();
 		lock (clients)
 			foreach (Client c in clients)
 				c.Tcp.Close();
@@ -56,18 +47,7 @@ internal class SocketSide
 				Send(c, "recal_form_server|" + json);
 	}
 
-	async Task Accept()
-	{
-		while (true)
-		{
-			TcpClient tcp;
-			try { tcp = await listener.AcceptTcpClientAsync(); }
-			catch (Exception) { return; }
-			_ = Task.Run(() => Serve(tcp));
-		}
-	}
-
-	void Serve(TcpClient tcp)
+	protected override void Serve(TcpClient tcp)
 	{
 		NetworkStream stream = tcp.GetStream();
 		Client c = new Client { Tcp = tcp, Writer = new StreamWriter(stream, new UTF8Encoding(false)) { NewLine = "\n", AutoFlush = true } };
