@@ -7,7 +7,7 @@ namespace UnityEngine
 {
 public static class StandInHost
 {
-	/// <summary>Builds scene n (GameObjects and AddComponent); Application.LoadLevelAdditiveAsync calls it at the start of the next RunFrame, between BeginLoad and EndLoad.</summary>
+	/// <summary>Builds scene n (GameObjects and AddComponent); Application.LoadLevelAdditiveAsync calls it at the start of the next RunFrame; the scene's Awake calls wait until it is built, then run in creation order.</summary>
 	public static Action<int> LoadScene;
 
 	/// <summary>Called after scene n is built and its Awakes have run.</summary>
@@ -62,11 +62,6 @@ public static class StandInHost
 	}
 
 	public static void SetTag(GameObject go, string tag) { go.tag = tag; }
-
-	/// <summary>Around building a scene: Awake calls wait until the matching EndLoad, then run in creation order.</summary>
-	public static void BeginLoad() { PlayerLoop.BeginLoad(); }
-
-	public static void EndLoad() { PlayerLoop.EndLoad(); }
 
 	/// <summary>One frame: time, pending scene loads, Start, FixedUpdate and Update, coroutines, Invokes, then destroys.</summary>
 	public static void RunFrame(float deltaTime) { PlayerLoop.RunFrame(deltaTime); }
