@@ -316,6 +316,13 @@ INSERT INTO sh_skillconfig VALUES ('S202', 'Skill 13', 'Skill text 13', 2, 1, 1,
 INSERT INTO sh_skillconfig VALUES ('S203', 'Skill 14', 'Skill text 14', 2, 1, 1, '', 'Target 14', '', '{"X":320,"Y":0}', '{"X":320,"Y":64}', 'hurt2', 'fx2', 'effect2');
 INSERT INTO sh_skillconfig VALUES ('S204', 'Skill 15', 'Skill text 15', 2, 1, 1, '', 'Target 15', '', '{"X":384,"Y":0}', '{"X":384,"Y":64}', 'hurt1', 'fx1', 'effect1');
 INSERT INTO sh_skillconfig VALUES ('S205', 'Skill 16', 'Skill text 16', 2, 1, 1, '', 'Target 16', '', '{"X":448,"Y":0}', '{"X":448,"Y":64}', 'hurt2', 'fx2', 'effect2');
+INSERT INTO sh_skillconfig VALUES ('A:linwei', 'Skill 17', 'Target 17，Skill text 17', 2, 1, 1, '', 'Target 17', '', '{"X":0,"Y":0}', '{"X":0,"Y":64}', 'hurt1', 'fx1', 'effect1');
+INSERT INTO sh_skillconfig VALUES ('A:chenxu', 'Skill 18', 'Target 18，Skill text 18', 2, 1, 1, '', 'Target 18', '', '{"X":64,"Y":0}', '{"X":64,"Y":64}', 'hurt2', 'fx2', 'effect2');
+INSERT INTO sh_skillconfig VALUES ('A:jieshi', 'Skill 19', 'Target 19，Skill text 19', 2, 1, 1, '', 'Target 19', '', '{"X":128,"Y":0}', '{"X":128,"Y":64}', 'hurt1', 'fx1', 'effect1');
+INSERT INTO sh_skillconfig VALUES ('A:qiguan', 'Skill 20', 'Target 20，Skill text 20', 2, 1, 1, '', 'Target 20', '', '{"X":192,"Y":0}', '{"X":192,"Y":64}', 'hurt2', 'fx2', 'effect2');
+INSERT INTO sh_skillconfig VALUES ('A:dayun', 'Skill 21', 'Target 21，Skill text 21', 2, 1, 1, '', 'Target 21', '', '{"X":256,"Y":0}', '{"X":256,"Y":64}', 'hurt1', 'fx1', 'effect1');
+INSERT INTO sh_skillconfig VALUES ('A:zhongdu', 'Skill 22', 'Target 22，Skill text 22', 2, 1, 1, '', 'Target 22', '', '{"X":320,"Y":0}', '{"X":320,"Y":64}', 'hurt2', 'fx2', 'effect2');
+INSERT INTO sh_skillconfig VALUES ('A:erlian', 'Skill 23', 'Target 23，Skill text 23', 2, 1, 1, '', 'Target 23', '', '{"X":384,"Y":0}', '{"X":384,"Y":64}', 'hurt1', 'fx1', 'effect1');
 
 CREATE TABLE sh_fxconfig (id TEXT, "range" TEXT);
 INSERT INTO sh_fxconfig VALUES ('fx1', 'NEAR');
@@ -394,19 +401,29 @@ INSERT INTO sh_suitcompose VALUES ('sc:1', 'suit:1', 1, 'it:eq101', 'it:eq201', 
 INSERT INTO sh_suitcompose VALUES ('sc:7', 'suit:1', 1, 'it:eq101', 'it:eq201', 'it:taozhuangcailiao:3', 'it:juanzhou2');
 INSERT INTO sh_suitcompose VALUES ('sc:8', 'suit:1', 1, 'it:eq101', 'it:eq201', 'it:taozhuangcailiao:3', 'it:juanzhou3');
 INSERT INTO sh_suitcompose VALUES ('sc:2', 'suit:1', 1, 'it:eq102', 'it:eq202', 'it:taozhuangcailiao:3', 'it:juanzhou1');
+INSERT INTO sh_suitcompose VALUES ('sc:9', 'suit:1', 1, 'it:eq102', 'it:eq202', 'it:taozhuangcailiao:3', 'it:juanzhou2');
+INSERT INTO sh_suitcompose VALUES ('sc:10', 'suit:1', 1, 'it:eq102', 'it:eq202', 'it:taozhuangcailiao:3', 'it:juanzhou3');
 INSERT INTO sh_suitcompose VALUES ('sc:3', 'suit:1', 1, 'it:eq103', 'it:eq203', 'it:taozhuangcailiao:3', 'it:juanzhou1');
+INSERT INTO sh_suitcompose VALUES ('sc:11', 'suit:1', 1, 'it:eq103', 'it:eq203', 'it:taozhuangcailiao:3', 'it:juanzhou2');
+INSERT INTO sh_suitcompose VALUES ('sc:12', 'suit:1', 1, 'it:eq103', 'it:eq203', 'it:taozhuangcailiao:3', 'it:juanzhou3');
 INSERT INTO sh_suitcompose VALUES ('sc:4', 'suit:1', 1, 'it:eq104', 'it:eq204', 'it:taozhuangcailiao:3', 'it:juanzhou1');
+INSERT INTO sh_suitcompose VALUES ('sc:13', 'suit:1', 1, 'it:eq104', 'it:eq204', 'it:taozhuangcailiao:3', 'it:juanzhou2');
+INSERT INTO sh_suitcompose VALUES ('sc:14', 'suit:1', 1, 'it:eq104', 'it:eq204', 'it:taozhuangcailiao:3', 'it:juanzhou3');
 INSERT INTO sh_suitcompose VALUES ('sc:5', 'suit:1', 1, 'it:eq105', 'it:eq205', 'it:taozhuangcailiao:3', 'it:juanzhou1');
+INSERT INTO sh_suitcompose VALUES ('sc:15', 'suit:1', 1, 'it:eq105', 'it:eq205', 'it:taozhuangcailiao:3', 'it:juanzhou2');
+INSERT INTO sh_suitcompose VALUES ('sc:16', 'suit:1', 1, 'it:eq105', 'it:eq205', 'it:taozhuangcailiao:3', 'it:juanzhou3');
 INSERT INTO sh_suitcompose VALUES ('sc:6', 'suit:1', 1, 'it:eq106', 'it:eq206', 'it:taozhuangcailiao:3', 'it:juanzhou1');
+INSERT INTO sh_suitcompose VALUES ('sc:17', 'suit:1', 1, 'it:eq106', 'it:eq206', 'it:taozhuangcailiao:3', 'it:juanzhou2');
+INSERT INTO sh_suitcompose VALUES ('sc:18', 'suit:1', 1, 'it:eq106', 'it:eq206', 'it:taozhuangcailiao:3', 'it:juanzhou3');
 
 CREATE TABLE sh_suitpropery (id TEXT, name TEXT, des TEXT, quality INT, suitItems TEXT);
 INSERT INTO sh_suitpropery VALUES ('suit:1', 'Suit 1', 'Suit text 1<p></p>Suit text 2', 4, '["it:eq201","it:eq202","it:eq203","it:eq204","it:eq205","it:eq206"]');
 
 CREATE TABLE sh_gemsample (id TEXT, name TEXT, quality INT, type TEXT, valueType TEXT, price INT, costPrestige INT, gemPoint TEXT, resource TEXT, "values" TEXT, maxvalue TEXT, info TEXT);
-INSERT INTO sh_gemsample VALUES ('baoshi:101', 'Gem 1', 1, 'GEM', 'ATTACK', 100, 10, '{"X":0,"Y":0}', 'gem1', '{"1":"1|1","2":"2|2","3":"3|3","4":"4|4","5":"5|5","6":"6|6"}', '[6,6,6,6,6,6]', 'Gem text 1');
-INSERT INTO sh_gemsample VALUES ('baoshi:102', 'Gem 2', 2, 'GEM', 'ARMOR', 200, 20, '{"X":64,"Y":0}', 'gem2', '{"1":"2|1","2":"4|2","3":"6|3","4":"8|4","5":"10|5","6":"12|6"}', '[12,12,12,12,12,12]', 'Gem text 2');
-INSERT INTO sh_gemsample VALUES ('baoshi:103', 'Gem 3', 3, 'GEM', 'HEALTH', 300, 30, '{"X":128,"Y":0}', 'gem3', '{"1":"3|1","2":"6|2","3":"9|3","4":"12|4","5":"15|5","6":"18|6"}', '[18,18,18,18,18,18]', 'Gem text 3');
-INSERT INTO sh_gemsample VALUES ('baoshi:104', 'Gem 4', 4, 'GEM', 'SPEED', 400, 40, '{"X":192,"Y":0}', 'gem4', '{"1":"4|1","2":"8|2","3":"12|3","4":"16|4","5":"20|5","6":"24|6"}', '[24,24,24,24,24,24]', 'Gem text 4');
+INSERT INTO sh_gemsample VALUES ('baoshi:101', 'Gem 1', 1, 'BAIYU', 'ATTACK', 100, 10, '{"X":0,"Y":0}', 'gem1', '{"1":"1|1","2":"2|2","3":"3|3","4":"4|4","5":"5|5","6":"6|6"}', '[6,6,6,6,6,6]', 'Gem text 1');
+INSERT INTO sh_gemsample VALUES ('baoshi:102', 'Gem 2', 2, 'ZIJING', 'ARMOR', 200, 20, '{"X":64,"Y":0}', 'gem2', '{"1":"2|1","2":"4|2","3":"6|3","4":"8|4","5":"10|5","6":"12|6"}', '[12,12,12,12,12,12]', 'Gem text 2');
+INSERT INTO sh_gemsample VALUES ('baoshi:103', 'Gem 3', 3, 'HUANGYU', 'HEALTH', 300, 30, '{"X":128,"Y":0}', 'gem3', '{"1":"3|1","2":"6|2","3":"9|3","4":"12|4","5":"15|5","6":"18|6"}', '[18,18,18,18,18,18]', 'Gem text 3');
+INSERT INTO sh_gemsample VALUES ('baoshi:104', 'Gem 4', 4, 'CUISHI', 'SPEED', 400, 40, '{"X":192,"Y":0}', 'gem4', '{"1":"4|1","2":"8|2","3":"12|3","4":"16|4","5":"20|5","6":"24|6"}', '[24,24,24,24,24,24]', 'Gem text 4');
 
 CREATE TABLE sh_tattoosample (id TEXT, name TEXT, des TEXT, type INT, quality INT, level INT, exp INT, levelExp INT, nextLevelId TEXT, attributes TEXT, tattooPoint TEXT, sellCopper INT, resource TEXT, requireActivateIds TEXT);
 INSERT INTO sh_tattoosample VALUES ('ws:101', 'Tattoo 1', 'Tattoo text 1', 1, 2, 1, 0, 100, 'ws:102', '{"attack":5,"armor":0,"health":0,"speed":0,"accuracy":0,"miss":0,"crit":0,"ignore":0}', '{"X":64,"Y":0}', 10, 'tattoo1', '""');
@@ -417,9 +434,9 @@ INSERT INTO sh_tattoosample VALUES ('ws:shanbiB1', 'Tattoo 3', 'Tattoo text 5', 
 INSERT INTO sh_tattoosample VALUES ('ws:301', 'Tattoo 4', 'Tattoo text 6', 111, 4, 1, 0, 100, '', '{"attack":0,"armor":0,"health":5,"speed":0,"accuracy":0,"miss":0,"crit":0,"ignore":0}', '{"X":384,"Y":0}', 60, 'tattoo6', '["ws:101","ws:201"]');
 INSERT INTO sh_tattoosample VALUES ('ws:302', 'Tattoo 4', 'Tattoo text 7', 1, 4, 1, 0, 100, '', '{"attack":0,"armor":0,"health":5,"speed":0,"accuracy":0,"miss":0,"crit":0,"ignore":0}', '{"X":448,"Y":0}', 70, 'tattoo7', '""');
 
-CREATE TABLE sh_roulettesample (id TEXT, items TEXT);
-INSERT INTO sh_roulettesample VALUES ('roulette:1', '[{"id":"ws:101"},{"id":"ws:201"},{"id":"shuangbei"},{"id":"ws:shanbiB1"}]');
-INSERT INTO sh_roulettesample VALUES ('roulette:2', '[{"id":"ws:102"},{"id":"ws:301"},{"id":"shuangbei"},{"id":"ws:201"}]');
+CREATE TABLE sh_roulettesample (id TEXT, items TEXT, name TEXT, tips TEXT, gold INT, copper INT, copperLevelTime INT, "index" INT);
+INSERT INTO sh_roulettesample VALUES ('roulette:1', '[{"id":"ws:101"},{"id":"ws:201"},{"id":"shuangbei"},{"id":"ws:shanbiB1"}]', 'PUTONG', 'Roulette text 1', 0, 3000, 100, 1);
+INSERT INTO sh_roulettesample VALUES ('roulette:2', '[{"id":"ws:102"},{"id":"ws:301"},{"id":"shuangbei"},{"id":"ws:201"}]', 'JINGZHI', 'Roulette text 2', 20, 0, 0, 2);
 
 CREATE TABLE sh_tattooshopsample (id TEXT, level INT, tattooSampleId TEXT, points INT, point_type TEXT);
 INSERT INTO sh_tattooshopsample VALUES ('ts:1', 1, 'ws:101', 100, 'GOLD_POINT');

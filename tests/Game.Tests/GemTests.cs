@@ -29,6 +29,8 @@ public class GemTests
 		Assert.Contains("{ \"equipId\":\"b3\", \"gemId\":\"g1\"}", play.Sent("44_4"));
 		play.Until(() => seen.Said(469), "the inlay notice");
 		Assert.Equal(1, Gems(seen, "GemEquip"));
+		// baoshi:101 is a BAIYU gem: the first trough.
+		Assert.Equal(0, Int(seen.Param("On_HxGemInlaid", "GemEquip"), "Gems", 0, "Loc"));
 		Post("GemPanel", "UIGemPanel", "TakeOff", Obj("Index", 0));
 		play.Answered("44_5");
 		play.Until(() => seen.Said(470), "the take-off notice");

@@ -19,6 +19,10 @@ public class HeroJobsTests
 		object hero = Field(seen.Param("on_GatherHero_info", "Init"), "HeroInfo", 0);
 		Assert.Equal("hero201", Reflect.field(hero, "SampleId"));
 		Assert.Equal(-1, Int(hero, "HeroStatus"));
+		// GatherHero_Click_SkillExplain's list: the seven gather skills, by fxSkillName (effect1's, then effect2's: A:zhongdu last).
+		Post("GatherHero", "UISkillDes", "Show");
+		object skills = seen.Param("on_event_out", From("HxSkillDes", "Init"));
+		Assert.Equal(new object[] { 7, "Skill 22", "Target 22", "Skill text 22" }, new object[] { ((Array)skills).length, Field(skills, 6, "Name"), Field(skills, 6, "Target"), Field(skills, 6, "Effect") });
 		// GatherHero_Button_HeroStatus, then the buy window's GatherBuyHero_Button_Comfirm.
 		Post("GatherHero", "UIGatherHero", "Buy", Obj("SampleId", "hero201", "CurrentPage", "1"));
 		Post("GatherHero", "UIBuyWindow", "BuyWindow", Obj("SampleId", "hero201", "UseGold", false));
@@ -143,6 +147,6 @@ public class HeroJobsTests
 
 	static Seen Town(Play play)
 	{
-		return Enter(play, "on_HxGroupBuyInit", "on_HxCheckEquipAceept", "on_HxSobriquet_Init", "On_HxSoulChangeInit", "on_GatherHero_info", "top_info_main_role_info_come", "system_tip_show_text");
+		return Enter(play, "on_HxGroupBuyInit", "on_HxCheckEquipAceept", "on_HxSobriquet_Init", "On_HxSoulChangeInit", "on_GatherHero_info", "on_event_out", "top_info_main_role_info_come", "system_tip_show_text");
 	}
 }
