@@ -13,7 +13,7 @@ INSERT INTO sh_configvalue VALUES ('item:equip_type_factor', '"1,1,1,1,1,1"');
 CREATE TABLE sh_opentaskconfig (id TEXT, content TEXT, des TEXT);
 INSERT INTO sh_opentaskconfig VALUES ('o1&tasktrunk:10', '["bag,7","user,2","lineup,4","map,21","tips,3"]', '["Menu 7","Menu 2","Menu 4","Menu 21","Menu 3"]');
 INSERT INTO sh_opentaskconfig VALUES ('o2&tasktrunk:20', '["fire,6","force,8","tattoo,14","rank,12","hang,9"]', '["Menu 6","Menu 8","Menu 14","Menu 12","Menu 9"]');
-INSERT INTO sh_opentaskconfig VALUES ('o3&tasktrunk:30', '["activity,29","mall,19","everyday,22","actionforest,5","moneytree,23","mopup,10","gang,11","gift,17","zaixian_gift,44","gem,32","buy_hero,40","suppress,39","chicken,38","zodiac,34","signin,41"]', '["Menu 29","Menu 19","Menu 22","Menu 5","Menu 23","Menu 10","Menu 11","Menu 17","Menu 44","Menu 32","Menu 40","Menu 39","Menu 38","Menu 34","Menu 41"]');
+INSERT INTO sh_opentaskconfig VALUES ('o3&tasktrunk:30', '["activity,29","mall,19","everyday,22","actionforest,5","moneytree,23","mopup,10","gang,11","gift,17","zaixian_gift,44","gem,32","buy_hero,40","suppress,39","chicken,38","zodiac,34","signin,41","soulchange,55","maze,57"]', '["Menu 29","Menu 19","Menu 22","Menu 5","Menu 23","Menu 10","Menu 11","Menu 17","Menu 44","Menu 32","Menu 40","Menu 39","Menu 38","Menu 34","Menu 41","Menu 55","Menu 57"]');
 
 CREATE TABLE sh_menu (id INT, des TEXT, x INT, y INT, w INT, h INT, scalseX REAL, scalseY REAL);
 INSERT INTO sh_menu VALUES (2, 'Menu 2', 0, 0, 128, 128, 1.0, 1.0);
@@ -44,23 +44,25 @@ INSERT INTO sh_menu VALUES (44, 'Menu 44', 0, 384, 128, 128, 1.0, 1.0);
 INSERT INTO sh_menu VALUES (53, 'Menu 53', 384, 384, 128, 128, 1.0, 1.0);
 INSERT INTO sh_menu VALUES (41, 'Menu 41', 128, 384, 128, 128, 1.0, 1.0);
 INSERT INTO sh_menu VALUES (52, 'Menu 52', 256, 384, 128, 128, 1.0, 1.0);
+INSERT INTO sh_menu VALUES (55, 'Menu 55', 512, 384, 128, 128, 1.0, 1.0);
+INSERT INTO sh_menu VALUES (57, 'Menu 57', 640, 384, 128, 128, 1.0, 1.0);
 
 CREATE TABLE sh_post (id INT, content TEXT);
 INSERT INTO sh_post VALUES (1, 'Post 1');
 INSERT INTO sh_post VALUES (2, 'Post 2');
 
 CREATE TABLE sh_vip (id INT, needGold INT, vipValue REAL);
-INSERT INTO sh_vip VALUES (0, 0, 1.0);
-INSERT INTO sh_vip VALUES (1, 100, 1.1);
-INSERT INTO sh_vip VALUES (2, 400, 1.2);
-INSERT INTO sh_vip VALUES (3, 900, 1.3);
-INSERT INTO sh_vip VALUES (4, 1600, 1.4);
-INSERT INTO sh_vip VALUES (5, 2500, 1.5);
-INSERT INTO sh_vip VALUES (6, 3600, 1.6);
-INSERT INTO sh_vip VALUES (7, 4900, 1.7);
-INSERT INTO sh_vip VALUES (8, 6400, 1.8);
-INSERT INTO sh_vip VALUES (9, 8100, 1.9);
-INSERT INTO sh_vip VALUES (10, 10000, 2.0);
+INSERT INTO sh_vip VALUES (0, 0, 0.0);
+INSERT INTO sh_vip VALUES (1, 100, 0.01);
+INSERT INTO sh_vip VALUES (2, 400, 0.02);
+INSERT INTO sh_vip VALUES (3, 900, 0.03);
+INSERT INTO sh_vip VALUES (4, 1600, 0.04);
+INSERT INTO sh_vip VALUES (5, 2500, 0.05);
+INSERT INTO sh_vip VALUES (6, 3600, 0.06);
+INSERT INTO sh_vip VALUES (7, 4900, 0.07);
+INSERT INTO sh_vip VALUES (8, 6400, 0.08);
+INSERT INTO sh_vip VALUES (9, 8100, 0.09);
+INSERT INTO sh_vip VALUES (10, 10000, 0.1);
 
 CREATE TABLE sh_activityconfig (id TEXT, name TEXT, time TEXT, startTimeString TEXT, endTimeString TEXT, activityPoint TEXT, rewardIntro TEXT, tips TEXT);
 INSERT INTO sh_activityconfig VALUES ('huodong:1', 'Activity 1', 'Time 1', '12:00', '13:00', '{"X":64,"Y":0}', 'Reward 1', 'Tip 1');
@@ -485,6 +487,7 @@ INSERT INTO sh_rewardconfig VALUES ('rw:ph', 'FIXED', '[{"type":"CURRENCY","code
 INSERT INTO sh_rewardconfig VALUES ('rw:d1', 'FIXED', '[{"type":"CURRENCY","code":0,"amount":100},{"type":"EXP","code":16,"amount":50},{"type":"ITEM","code":"it:1001","amount":1}]', '[]');
 INSERT INTO sh_rewardconfig VALUES ('rw:d2', 'FIXED', '[{"type":"CURRENCY","code":4,"amount":20},{"type":"ITEM","code":"it:1003","amount":1}]', '[]');
 INSERT INTO sh_rewardconfig VALUES ('rw:t1', 'FIXED', '[{"type":"ITEM","code":"it:1001","amount":2},{"type":"TATTOO","code":"ws:101","amount":1},{"type":"HERO","code":"hero103","amount":1}]', '[]');
+INSERT INTO sh_rewardconfig VALUES ('rw:c1', 'FIXED', '[{"type":"CURRENCY","code":"0","amount":100},{"type":"ITEM","code":"it:1001","amount":1}]', '[]');
 
 CREATE TABLE sh_mopupconfig (id TEXT, nodeId TEXT, level TEXT, dropId TEXT, part INT, rank INT, time INT, dropRate TEXT, dropLevel INT, costHp INT);
 INSERT INTO sh_mopupconfig VALUES ('mu:1', 'jiedian:103', 'EASY', 'it:eq101', 1, 1, 5, '10%', 1, 2);
@@ -601,7 +604,7 @@ INSERT INTO sh_knightsample VALUES ('kn:1', 'Knight 1', 'Knight text 1', '{"X":6
 INSERT INTO sh_knightsample VALUES ('kn:2', 'Knight 2', 'Knight text 2', '{"X":128,"Y":0}', '[{"type":"LEVEL","complete":20}]', '{"1":{"level":1,"exp":0,"knightAtt":{"attack":2,"armor":2,"health":2,"speed":2,"accuracy":0,"miss":0,"crit":0,"ignore":0}},"2":{"level":2,"exp":400,"knightAtt":{"attack":4,"armor":4,"health":4,"speed":4,"accuracy":0,"miss":0,"crit":0,"ignore":0}},"3":{"level":3,"exp":900,"knightAtt":{"attack":6,"armor":6,"health":6,"speed":6,"accuracy":0,"miss":0,"crit":0,"ignore":0}},"4":{"level":4,"exp":1600,"knightAtt":{"attack":8,"armor":8,"health":8,"speed":8,"accuracy":0,"miss":0,"crit":0,"ignore":0}},"5":{"level":5,"exp":2500,"knightAtt":{"attack":10,"armor":10,"health":10,"speed":10,"accuracy":0,"miss":0,"crit":0,"ignore":0}},"6":{"level":6,"exp":3600,"knightAtt":{"attack":12,"armor":12,"health":12,"speed":12,"accuracy":0,"miss":0,"crit":0,"ignore":0}},"7":{"level":7,"exp":4900,"knightAtt":{"attack":14,"armor":14,"health":14,"speed":14,"accuracy":0,"miss":0,"crit":0,"ignore":0}},"8":{"level":8,"exp":6400,"knightAtt":{"attack":16,"armor":16,"health":16,"speed":16,"accuracy":0,"miss":0,"crit":0,"ignore":0}},"9":{"level":9,"exp":8100,"knightAtt":{"attack":18,"armor":18,"health":18,"speed":18,"accuracy":0,"miss":0,"crit":0,"ignore":0}},"10":{"level":10,"exp":10000,"knightAtt":{"attack":20,"armor":20,"health":20,"speed":20,"accuracy":0,"miss":0,"crit":0,"ignore":0}},"11":{"level":11,"exp":12100,"knightAtt":{"attack":22,"armor":22,"health":22,"speed":22,"accuracy":0,"miss":0,"crit":0,"ignore":0}}}');
 
 CREATE TABLE sh_activitysample (id TEXT, name TEXT, intro TEXT, eventType INT, rewardinfo TEXT, time TEXT, complete INT, reward TEXT);
-INSERT INTO sh_activitysample VALUES ('as:1', 'Gift 1(2)', 'Gift text 1', 1, 'Reward 1', 'Time 1', 2, 'rw:d1');
+INSERT INTO sh_activitysample VALUES ('as:1', 'Gift 1(2)', 'Gift text 1', 1, 'Reward 1', 'Time 1', 2, 'rw:c1');
 INSERT INTO sh_activitysample VALUES ('as:2', 'Gift 2(3)', 'Gift text 2', 2, 'Reward 2', 'Time 2', 3, 'rw:d1');
 INSERT INTO sh_activitysample VALUES ('as:3', 'Gift 3(4)', 'Gift text 3', 3, 'Reward 3', 'Time 3', 4, 'rw:d1');
 INSERT INTO sh_activitysample VALUES ('as:5', 'Gift 5(1)', 'Gift text 5', 5, 'Reward 5', 'Time 5', 1, 'rw:d1');

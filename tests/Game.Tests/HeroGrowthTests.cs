@@ -25,6 +25,12 @@ public class HeroGrowthTests
 		object result = seen.Param("on_page_info_in", "QualityLvUp");
 		Assert.Equal(true, Reflect.field(Reflect.field(result, "LvUpResult"), "Result"));
 		Assert.Equal(2, Int(Reflect.field(result, "UserInfo"), "Quality"));
+		// At growth 21 (blue, whose stone the bag then holds) and VIP 0 the next chance is the base rate alone:
+		// 0.98^(21 - 20), shown as 98%.
+		Reply("5_1", "{\"code\":0,\"content\":[{\"id\":\"b11\",\"sampleId\":\"it:lansezizhidan\",\"count\":1}]}");
+		Reply("2_1", "{\"code\":0,\"content\":{\"useDan\":false,\"useGuard\":false,\"update\":1,\"qualityLevel\":21,\"purse\":{\"gold\":\"980\",\"gift\":0,\"inter\":0,\"copper\":9800,\"geste\":0}}}");
+		play.Until(() => seen.Params("on_page_info_in", "QualityLvUp").Count > 1, "the second upgrade's result");
+		Assert.Equal("98%", Reflect.field(seen.Param("on_page_info_in", "QualityLvUp"), "SuccessRate"));
 	}
 
 	[Fact]

@@ -107,7 +107,7 @@ public class HeroJobsTests
 	static void Soul(Play play)
 	{
 		Seen seen = Town(play);
-		Post("Menu", "UISoul", "Show");
+		play.Click("Game/Up/Game_menu_up_SoulChange");
 		play.Until(() => seen.Params("On_HxSoulChangeInit", "Init").Count > 0, "the soul window");
 		Assert.Equal(0, Int(seen.Param("On_HxSoulChangeInit", "Init"), "Index"));
 		// The server's answer to a look at ZHUQUE that the role does not meet: level 1 of 20, quality 2 of 2.

@@ -1,7 +1,7 @@
 using Xunit;
 using static Town;
 
-/// <summary>Issue 14: the maze (HxMaze), from the menu's event to the maze window's notifications.</summary>
+/// <summary>Issue 14: the maze (HxMaze), from the town's button to the maze window's notifications.</summary>
 public class MazeTests
 {
 	[Fact]
@@ -51,7 +51,7 @@ public class MazeTests
 	static Seen Open(Play play)
 	{
 		Seen seen = Enter(play, "On_MazeInit", "On_HxMazeShowClose", "On_HxBreakMazeShowClose", "system_tip_show_text");
-		Post("Menu", "UIMaze", "Show");
+		play.Click("Game/Down/Game_menu_down_Maze");
 		play.Answered("63_1");
 		play.Until(() => seen.Has("On_MazeInit", "Init"), "the board in the maze window");
 		return seen;

@@ -19,6 +19,8 @@ public class RechargeTests
 		object gift = seen.Param("on_HxRechargePackage_Init", "Init");
 		Assert.Equal("as:1", Reflect.field(gift, "Id"));
 		Assert.Equal(2, Int(gift, "Gold"));
+		// The coins of its reward (rw:c1) come first, before its item.
+		Assert.Equal(100, Int(gift, "Reward", 0, "Count"));
 		Click("as:1", 0);
 		Assert.True(seen.Has("on_HxRecharge_Accept", "Show"));
 		Assert.DoesNotContain(play.Served, l => l.Contains("19_2"));
