@@ -44,6 +44,8 @@ public class GuildTests
 		play.Answered("50_1");
 		play.Until(() => Param(seen, "HxDoJo", "Show") != null, "the dojo shown");
 		Assert.NotNull(Param(seen, "HxDoJo", "MemberList"));
+		Tong("UIDoJo", "Help", Obj("MemberId", 10002));
+		Assert.Equal(-3, Int(Param(seen, "HxDoJo", "MemberList"), "MemberInfo", 0, "Status"));
 
 		Reply("26_1", "{\"code\":0,\"content\":{\"gangId\":\"1001\",\"gangLevel\":3}}");
 		Tong("UIDoJo", "Show", null);

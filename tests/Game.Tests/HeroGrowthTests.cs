@@ -77,6 +77,7 @@ public class HeroGrowthTests
 		play.Until(() => seen.Has("on_HxDanSoulShowClose", "Show"), "the dan soul window");
 		Post("DanSoul", "UIDanSoul", "View", 2);
 		Assert.Contains(HxTEXT.OneString(868), (string)seen.Param("on_HxDanSoulShowTip", "ShowTips"));
+		Assert.Contains("\t" + HxTEXT.OneString(51) + " +", (string)seen.Param("on_HxDanSoulShowTip", "ShowTips"));
 	}
 
 	static Seen Town(Play play)

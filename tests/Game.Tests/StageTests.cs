@@ -34,12 +34,14 @@ public class StageTests
 		object line = seen.Wait(play, "on_HxSenceDialogueAccept", Things("Init"));
 		Assert.Equal("Line 1 for 【" + SHUserInfo.UserName + "】", Field(line, "EventParam", "Des"));
 		PassStory(play, seen);
-		play.Until(() => play.Served.Any(l => l.Contains("\"4_7\"") && l.Contains("story:2")), "4_7 saves the story");
+		play.Until(() => play.Served.Any(l => l.Contains("\"4_7\"") && l.Contains("story:3")), "4_7 saves the story");
 	}
 
-	/// <summary>The dialogue skipped to its end and closed, as its panel's buttons post it.</summary>
+	/// <summary>The dialogue skipped line by line to its end and closed, as its panel's buttons post it.</summary>
 	internal static void PassStory(Play play, Seen seen)
 	{
+		Post("SenceDialogue", "UISkip", "Skip");
+		Assert.Equal("Line 2 for 【" + SHUserInfo.UserName + "】", Field(seen.Wait(play, "on_HxSenceDialogueAccept", Things("Init")), "EventParam", "Des"));
 		Post("SenceDialogue", "UISkip", "Skip");
 		seen.Wait(play, "on_HxSenceDialogueAccept", Things("Hide"));
 		Post("SenceDialogue", "UISenceDialogue", "Done");
@@ -50,6 +52,7 @@ public class StageTests
 	{
 		EnterStage(play, seen);
 		Post("MainTaskScence", "UIDuplicate", "people", "jiedian:101");
+		seen.Wait(play, "on_HxSenceDialogueAccept", Things("Init"));
 		PassStory(play, seen);
 		object prepare = seen.Wait(play, "before_battle_prepare_on_msg_come", Things("Before_Battle_Prepare_PageInfoInit"));
 		Assert.Equal("player2", Field(prepare, "EventParam", "ChapterInfo", "FirstPassPlayer"));
