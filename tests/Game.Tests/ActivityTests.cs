@@ -230,8 +230,6 @@ public class ActivityTests
 		Seen seen = Town(play);
 		play.Click("Game/Down/Game_menu_down_SignActivity");
 		Assert.Equal(HxWinIds.WIN_SignActivity, HxCreate.getCurWinId());
-		// The window's own data script (its prefab is blank here) asks for the calendar itself.
-		new GameObject("SignActivity").AddComponent(typeof(SignActivity_Data));
 		play.Answered("55_1");
 		play.Until(() => seen.Has("on_HxSignActivityInfo", "Init"), "the calendar");
 		Assert.Equal(3, Int(seen.Param("on_HxSignActivityInfo", "Init"), "signins"));

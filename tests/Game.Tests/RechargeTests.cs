@@ -51,8 +51,6 @@ public class RechargeTests
 		Assert.Equal(100, Int(vip, "NextLevel"));
 		Post("Vip", "UIVip", "Charge");
 		Assert.True(seen.Has("on_HxRecharge_Accept", "Show"));
-		// The recharge window's own script (its prefab is blank here) asks for the order.
-		new GameObject("Recharge").AddComponent(typeof(Recharge_Accept));
 		Post("Recharge", "UIRecharge", "Recharge", 1);
 		play.Answered("1002_100");
 		play.Until(() => seen.Tips.Count > 0, "the refused order's notice");

@@ -42,16 +42,12 @@ public class ServantTests
 		Assert.EndsWith("00:01:30", seen.Tips[0]);
 	}
 
-	/// <summary>
-	/// Into the town and a click on the servants' button. Its window prefab is a blank placeholder, so the window's own
-	/// script, Grip_Data, is put on the window made for it, as the prefab holds it.
-	/// </summary>
+	/// <summary>Into the town and a click on the servants' button, which makes the window with its own script, Grip_Data.</summary>
 	static Seen Open(Play play)
 	{
 		Seen seen = Enter(play, "on_HxGripInfo", "on_HxGripShowClose", "on_SearchServants_Info", "system_tip_show_text");
 		play.Click("Game/Up/Game_menu_up_Grip");
-		play.Until(() => GameObject.Find("Blank(Clone)") != null, "the servants' window");
-		GameObject.Find("Blank(Clone)").AddComponent(typeof(Grip_Data));
+		play.Until(() => GameObject.Find("Grip(Clone)") != null, "the servants' window");
 		return seen;
 	}
 }

@@ -18,5 +18,7 @@ public class ZodiacTests
 		play.Until(() => seen.Windows.Count > 0, "a window made");
 		// sh_guessnumsample has its row, so the twelve animals' window (WinId 34) is made, and nothing else.
 		Assert.Equal(new List<int> { 34 }, seen.Windows);
+		// The window's own socket script, Twelve_Animals_Php, asks for the board.
+		play.Answered("90_2");
 	}
 }
