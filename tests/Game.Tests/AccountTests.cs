@@ -7,6 +7,7 @@ using Xunit;
 public class AccountTests
 {
 	const string Page = "User_Account_Management_Page_";
+	const string Window = "SettingPage(Clone)/";
 
 	[Fact]
 	public void TheSettingsPageBindsAnEmailAndChangesThePassword()
@@ -17,11 +18,9 @@ public class AccountTests
 	static void BindAndChange(Play play)
 	{
 		var seen = Bind(play);
-		var page = (Setting_Page_Management_Account_Btn)GameObject.Find("AccountManagement").GetComponent(typeof(Setting_Page_Management_Account_Btn));
-		Type(page.setpassward_T, "ChangePassward_OlePassward_bg", "secret01");
-		Type(page.setpassward_T, "ChangePassward_NewPassward_bg", "secret02");
-		Type(page.setpassward_T, "ChangePassward_SurePassward_bg", "secret02");
-		Release(page, "setpassward");
+		play.Click(Window + "Account/Setting_Page_Management_Account_Btn");
+		play.Click(Window + "Management/Password");
+		ChangePassword(play, "secret01", "secret02", "secret02");
 		play.Until(() => Tips(seen).Contains("修改密码成功！"), "the password changed");
 	}
 
@@ -101,15 +100,11 @@ public class AccountTests
 	static void BadChanges(Play play)
 	{
 		var seen = Town(play);
-		Setting_Page_Management_Account_Btn page = Management();
+		play.Click(Window + "Account/Setting_Page_Management_Account_Btn");
+		play.Click(Window + "Management/Password");
 		// Too short, then two that differ: refused before any request; then a wrong old password (-1015).
 		foreach (string[] words in new[] { new[] { "secret01", "abc", "abc" }, new[] { "secret01", "secret02", "secret03" }, new[] { "wrong001", "secret02", "secret02" } })
-		{
-			Type(page.setpassward_T, "ChangePassward_OlePassward_bg", words[0]);
-			Type(page.setpassward_T, "ChangePassward_NewPassward_bg", words[1]);
-			Type(page.setpassward_T, "ChangePassward_SurePassward_bg", words[2]);
-			Release(page, "setpassward");
-		}
+			ChangePassword(play, words);
 		play.Until(() => seen.Tips.Count == 4, "four refusals");
 		Assert.Equal(new[] { "新密码位数不对", "输入的两次密码不一致！", "修改密码失败！", "输入的密码错误" }, Tips(seen));
 		Assert.Single(play.Served.FindAll(l => l.Contains("/user/modify/")));
@@ -119,12 +114,12 @@ public class AccountTests
 	static Seen Bind(Play play)
 	{
 		var seen = Town(play);
-		Setting_Page_Management_Account_Btn page = Management();
-		Release(page, "Management");
-		play.Shows("AccountManagement/Management/" + Page + "First_Text: 你好，【alice01】");
-		Type(page.bingdingmail_T, "Binding_Mail_bg", "alice@mail.test");
-		Type(page.bingdingmail_T, "Bingding_password_bg", "secret01");
-		Release(page, "bingding");
+		play.Click(Window + "Account/Setting_Page_Management_Account_Btn");
+		play.Shows(Window + "Management/" + Page + "First_Text: 你好，【alice01】");
+		play.Click(Window + "Management/Email");
+		play.Enter(Window + "BindingMail/" + Page + "Binding_Mail_bg", "alice@mail.test");
+		play.Enter(Window + "BindingMail/" + Page + "Bingding_password_bg", "secret01");
+		play.Click(Window + "BindingMail/Bingding");
 		play.Until(() => Tips(seen).Contains("绑定成功!"), "the mail bound");
 		return seen;
 	}
@@ -134,52 +129,17 @@ public class AccountTests
 		play.LogIn("alice01", "secret01");
 		play.ToTown();
 		play.Loaded();
+		play.Click("Game/Setting");
 		return new Seen("system_tip_show_text");
 	}
 
-	/// <summary>The settings page's account management script (its prefab is blank here), with the panels and keyboards it finds by name.</summary>
-	static Setting_Page_Management_Account_Btn Management()
+	/// <summary>The settings page's new password: the old one, the new one twice, then its button.</summary>
+	static void ChangePassword(Play play, params string[] words)
 	{
-		var go = new GameObject("AccountManagement");
-		var page = (Setting_Page_Management_Account_Btn)go.AddComponent(typeof(Setting_Page_Management_Account_Btn));
-		page.management_T = Panel(go, "Management", "First_Text");
-		page.setpassward_T = Panel(go, "SetPassward", "ChangePassward_First_Text", "ChangePassward_OlePassward_bg", "ChangePassward_NewPassward_bg", "ChangePassward_SurePassward_bg");
-		page.bingdingmail_T = Panel(go, "BindingMail", "Binding_First_Text", "Bingding_PhoneNum_bg", "Binding_Mail_bg", "Bingding_password_bg");
-		return page;
-	}
-
-	static Transform Panel(GameObject page, string name, params string[] children)
-	{
-		var panel = new GameObject(name);
-		panel.transform.parent = page.transform;
-		foreach (string child in children)
-		{
-			var go = new GameObject(Page + child);
-			go.transform.parent = panel.transform;
-			go.AddComponent(typeof(TextMesh));
-			if (child.Contains("password") || child.Contains("Passward_bg"))
-				((Common_Input_KeyBoard)go.AddComponent(typeof(Common_Input_KeyBoard))).InputShowText = go;
-			else if (child.EndsWith("_bg"))
-				((Common_Show_KeyBoard)go.AddComponent(typeof(Common_Show_KeyBoard))).InputShowText = go;
-		}
-		return panel.transform;
-	}
-
-	/// <summary>What the keyboard leaves in the input box once typed.</summary>
-	static void Type(Transform panel, string child, string text)
-	{
-		Transform box = panel.FindChild(Page + child);
-		var input = (Common_Input_KeyBoard)box.GetComponent(typeof(Common_Input_KeyBoard));
-		if (input != null)
-			input.InputString = text;
-		else
-			((Common_Show_KeyBoard)box.GetComponent(typeof(Common_Show_KeyBoard))).InputString = text;
-	}
-
-	static void Release(Setting_Page_Management_Account_Btn page, string button)
-	{
-		page.btnName = button;
-		page.on_release();
+		play.Enter(Window + "SetPassward/" + Page + "ChangePassward_OlePassward_bg", words[0]);
+		play.Enter(Window + "SetPassward/" + Page + "ChangePassward_NewPassward_bg", words[1]);
+		play.Enter(Window + "SetPassward/" + Page + "ChangePassward_SurePassward_bg", words[2]);
+		play.Click(Window + "SetPassward/SetPassward");
 	}
 
 	/// <summary>The login window's one page that Login_sign_Account_Management shows (it moves the others aside).</summary>

@@ -1,5 +1,3 @@
-using System;
-using haxe.lang;
 using UnityEngine;
 using Xunit;
 using static Town;
@@ -8,6 +6,7 @@ using static Town;
 public class SettingsTests
 {
 	const string Page = "on_setting_page_message_come";
+	const string Window = "SettingPage(Clone)/";
 
 	[Fact]
 	public void TheSettingsPageShowsThePlayersDetailAndItsButtonsWork()
@@ -18,8 +17,6 @@ public class SettingsTests
 	static void Detail(Play play)
 	{
 		Seen seen = Town(play);
-		// The settings button of the town (Menu_Menu_Frame_SH "Setting").
-		Post("Menu", "UISettingPage", "Show");
 		Assert.Equal(HxWinIds.WIN_Setting, seen.Windows[0]);
 		Assert.NotNull(Param(seen, "HxSettingPage", "Show"));
 		object detail = Param(seen, "HxPersonInfo", "Init");
@@ -27,10 +24,11 @@ public class SettingsTests
 		Assert.Equal(1000, Int(detail, "Gold"));
 		Assert.Equal("Female", Reflect.field(detail, "HeroSex"));
 		Assert.Equal(HxTEXT.OneString(39), Reflect.field(detail, "VipTip"));
-		Release(typeof(Setting_Page_Vip_Recharge));
+		play.Click(Window + "Vip");
 		Assert.Equal(HxWinIds.WIN_Vip, seen.Windows[1]);
-		Release(typeof(Setting_Page_Close_Send_Message));
+		play.Click(Window + "Close");
 		Assert.NotNull(Param(seen, "HxSettingPage", "Hide"));
+		Assert.Null(GameObject.Find("SettingPage(Clone)"));
 	}
 
 	[Fact]
@@ -48,7 +46,7 @@ public class SettingsTests
 		// The volume slider's notification (Setting_Page_Sound_Volumn_Control1.set_volumn).
 		Send("on_audio_volume", 0.25f);
 		Assert.Equal(0.25f, music.volume);
-		Release(typeof(Setting_Page_Change_Account_Btn));
+		play.Click(Window + "ChangeAccount");
 		play.Until(() => Game_Scence_Info.now_scence == Game_Scence_Info.ServerSelectScenceNum && GameObject.Find("GUI/Start") != null, "the server select scene");
 		Assert.Null(GameObject.Find("Socket"));
 		Assert.Equal("", SHUserInfo.NowPlatformAccountId);
@@ -78,20 +76,22 @@ public class SettingsTests
 		Assert.Equal(SHUserInfo.UserName, Reflect.field(role, "NickName"));
 		// The head cell by sex, as the server select page picks it: 1 for a female role.
 		Assert.Equal(1, Field(role, "HeadBmp", "X"));
-		// The empty slot: confirmed, back through the loading scene to creating a role on the server.
-		Confirm(Slot(server, null));
+		// The empty slot (with one role Setting_Page_On_Message_Come2 gives it to the second head): confirmed, back through
+		// the loading scene to creating a role on the server.
+		Confirm(play, "RoleInfo2/User_Account_Center_Head_Bmp");
 		play.Until(() => Game_Scence_Info.now_scence == Game_Scence_Info.CreateRoleScenceNum && GameObject.Find("CreateRole/Enter") != null, "the create role scene");
 		play.Click("CreateRole/Male");
 		play.Click("CreateRole/Enter");
 		play.Until(() => SHUserInfo.UserId != first && GameObject.Find("Core") != null && GameObject.Find("Logo") == null, "the town as the new role");
 		seen = new Seen(Page, "system_tip_show_text", "on_HxGameCreatePerfab");
+		play.Click("Game/Setting");
 		server = AccountPage(play, seen);
 		Array roles = (Array)Reflect.field(server, "Roles");
 		Assert.Equal(2, roles.length);
 		// The slot of the role that plays asks nothing; the other role's slot switches to it.
-		Slot(server, roles[1]).on_release();
+		play.Click(Window + "Account/RoleInfo2/User_Account_Center_Head_Bmp");
 		Assert.NotEqual(2, ClickLayer.NowClickLayer);
-		Confirm(Slot(server, roles[0]));
+		Confirm(play, "RoleInfo1/User_Account_Center_Head_Bmp");
 		play.Until(() => SHUserInfo.UserId == first && GameObject.Find("Core") != null && GameObject.Find("Logo") == null, "the town as the first role");
 		play.Until(() => play.Served.Exists(l => l == "tcp C" + first), "the first role's socket login");
 	}
@@ -105,15 +105,13 @@ public class SettingsTests
 	static void BugReport(Play play)
 	{
 		Seen seen = Town(play);
-		// As Question_Commit_Page_Commit_Button_Clicked posts it.
-		Post("SettingPage", "UIBugCommit", "Commit", Obj("Type", 1, "Detail", "The map stays dark"));
+		play.Enter(Window + "Question", "The map stays dark");
+		play.Click(Window + "Commit");
 		play.Until(() => Param(seen, "HxBugCommit", "Commit") != null, "the report's answer");
 		Assert.Contains(play.Served, l => l.Contains("\"Code\": \"100_1\"") && l.Contains("{\"type\":1,\"content\":\"The map stays dark\"}"));
 		Assert.Equal(true, Param(seen, "HxBugCommit", "Commit"));
 		Assert.Contains(HxTEXT.OneString(292), seen.Tips[0]);
-		// The list's tab (Question_Commit_Page_Tip_Button_Clicked) asks for the reports; an unanswered one shows text 294.
-		var tab = (Question_Commit_Page_Tip_Button_Clicked)new GameObject("ListTab").AddComponent(typeof(Question_Commit_Page_Tip_Button_Clicked));
-		tab.TipNum = 2;
+		// The list's tab (as Question_Commit_Page_Tip_Btn_Click posts it) asks for the reports; an unanswered one shows text 294.
 		Send("on_tip_type_btn_clicked2", 2);
 		play.Answered("100_2");
 		play.Until(() => Param(seen, "HxBugCommit", "BugList") != null, "the reports");
@@ -126,9 +124,12 @@ public class SettingsTests
 		Assert.Contains(HxTEXT.OneString(293), seen.Tips[1]);
 	}
 
+	/// <summary>Into the town, then its settings button (Menu_Menu_Frame_SH "Setting").</summary>
 	static Seen Town(Play play)
 	{
-		return Enter(play, Page, "system_tip_show_text", "on_HxGameCreatePerfab");
+		Seen seen = Enter(play, Page, "system_tip_show_text", "on_HxGameCreatePerfab");
+		play.Click("Game/Setting");
+		return seen;
 	}
 
 	/// <summary>The EventParam of the settings page's last event from that sender and of that name (the event itself when it has none).</summary>
@@ -137,53 +138,19 @@ public class SettingsTests
 		return seen.Param(Page, From(from, thing));
 	}
 
-	/// <summary>The account page's tab (Setting_Page_Tip_Button_Clicked, page 2) asks for the server list (LinkAsk 1002_3); its first server.</summary>
+	/// <summary>The account page's tab (page 2) asks for the server list (LinkAsk 1002_3); its first server.</summary>
 	static object AccountPage(Play play, Seen seen)
 	{
-		var tab = (Setting_Page_Tip_Button_Clicked)new GameObject("AccountTab").AddComponent(typeof(Setting_Page_Tip_Button_Clicked));
-		tab.PageNum = 2;
-		tab.Btn_Send_Msg = true;
-		tab.BtnPage = tab.BtnPageShowPos = tab.gameObject;
-		tab.on_release();
+		play.Click(Window + "AccountTab");
 		play.Until(() => Param(seen, "HxAccountCenter", "Init") != null, "the account page's servers");
 		return ((Array)Reflect.field(Param(seen, "HxAccountCenter", "Init"), "ServerInfo"))[0];
 	}
 
-	/// <summary>A role slot of the account page with its confirm dialog (the window's prefab is blank here), set as Setting_Page_On_Message_Come2 sets it.</summary>
-	static Setting_Page_Leave_Server_Btn_Clicked Slot(object server, object role)
+	/// <summary>Clicks a role slot of the account page and says yes to its dialog.</summary>
+	static void Confirm(Play play, string slot)
 	{
-		var ask = new GameObject("SmallAskPage");
-		var page = (Small_Ask_Page)ask.AddComponent(typeof(Small_Ask_Page));
-		page.PageShowPos = ask;
-		page.PageTitle = new GameObject("Title");
-		page.PageTitle.AddComponent(typeof(TextMesh));
-		page.PageText = new GameObject("Text");
-		page.PageText.AddComponent(typeof(Renderer));
-		var text = (TextWarp)page.PageText.AddComponent(typeof(TextWarp));
-		text.or_text = "";
-		text.text_obj = (TextMesh)page.PageText.AddComponent(typeof(TextMesh));
-		page.PageBtnYes = new GameObject("Yes");
-		((Small_Ask_Page_Btn_Yes)page.PageBtnYes.AddComponent(typeof(Small_Ask_Page_Btn_Yes))).WindowObj = ask;
-		var head = new GameObject("Head");
-		head.AddComponent(typeof(Renderer));
-		var slot = (Setting_Page_Leave_Server_Btn_Clicked)head.AddComponent(typeof(Setting_Page_Leave_Server_Btn_Clicked));
-		slot.SmallAskPage = ask;
-		slot.BtnMsgName = role == null ? "Add" : "Role" + Reflect.field(role, "UserId");
-		slot.set_server_info((DynamicObject)server, (DynamicObject)role);
-		return slot;
-	}
-
-	/// <summary>Releases the slot and says yes to its dialog.</summary>
-	static void Confirm(Setting_Page_Leave_Server_Btn_Clicked slot)
-	{
-		slot.on_release();
+		play.Click(Window + "Account/" + slot);
 		Assert.Equal(2, ClickLayer.NowClickLayer);
-		slot.SmallAskPage.GetComponent<Small_Ask_Page>().PageBtnYes.SendMessage("on_release", null);
-	}
-
-	/// <summary>A button of the settings page (its prefab is blank here) released.</summary>
-	static void Release(Type script)
-	{
-		new GameObject(script.Name).AddComponent(script).SendMessage("on_release", null);
+		play.Click(Window + "Account/SmallAskPage/Yes");
 	}
 }
