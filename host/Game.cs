@@ -9,7 +9,7 @@ namespace Host
 {
 /// <summary>
 /// Does Unity's part for the game: settings to the device, rr.db, scenes by number, the player loop,
-/// button clicks and keyboard input, and what the screen shows (Output).
+/// button clicks, keys and keyboard input, and what the screen shows (Output).
 /// </summary>
 public class Game
 {
@@ -128,6 +128,15 @@ public class Game
 			return false;
 		Frame();
 		return true;
+	}
+
+	/// <summary>A press of the key (a Unity key name, such as "escape" for Android's back key), as Input gives it: down in one frame, up in the next.</summary>
+	public void Key(string name)
+	{
+		StandInHost.KeysDown.Add(name);
+		Frame();
+		StandInHost.KeysUp.Add(name);
+		Frame();
 	}
 
 	/// <summary>Ends the play: every object is destroyed (OnDestroy closes the socket).</summary>

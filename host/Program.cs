@@ -9,7 +9,7 @@ namespace Host
 {
 /// <summary>
 /// The start: boots scene 0 and runs the player loop in real time, reading typed commands:
-/// "click &lt;object path&gt;", "type &lt;text&gt;" and "quit". Usage: host [settings.json].
+/// "click &lt;object path&gt;", "type &lt;text&gt;", "key &lt;key name&gt;" and "quit". Usage: host [settings.json].
 /// </summary>
 public static class Program
 {
@@ -67,8 +67,10 @@ public static class Program
 			if (!game.Type(rest))
 				Console.WriteLine("type: no keyboard is open");
 		}
+		else if (verb == "key")
+			game.Key(rest);
 		else if (verb.Length > 0)
-			Console.WriteLine("commands: click <object path>, type <text>, quit");
+			Console.WriteLine("commands: click <object path>, type <text>, key <key name>, quit");
 		return true;
 	}
 }

@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 using static Town;
 
-/// <summary>The common paths the jobs rest on: the replies' error codes, the reconnect tip, the version check.</summary>
+/// <summary>The common paths the jobs rest on: the replies' error codes, the reconnect tip and the back key's quit page, the version check.</summary>
 public class CoreTests
 {
 	[Fact]
@@ -39,6 +39,15 @@ public class CoreTests
 		Fresh.StandIn.Push("1001_-1", "{}");
 		play.Until(() => GameObject.Find("Reconnect_Tip(Clone)") != null, "the reconnect tip");
 		Assert.True(SHUserInfo.DisconnectServer);
+		// Two back keys open and close the quit page over the tip; the tip's button goes back to the login.
+		play.Game.Key("escape");
+		Assert.NotNull(GameObject.Find("AndroidAskQuitPage(Clone)"));
+		play.Game.Key("escape");
+		Assert.Null(GameObject.Find("AndroidAskQuitPage(Clone)"));
+		play.Click("Reconnect_Tip(Clone)/Button");
+		play.Click("GUI/Start");
+		play.Click("Login/Sign/DeviceLogin");
+		play.Until(() => play.Served.FindAll(l => l.Contains("/user/devicelogin/")).Count == 2, "logged in again");
 	}
 
 	static void Dropped(Play play)
@@ -46,6 +55,9 @@ public class CoreTests
 		Enter(play);
 		Fresh.StandIn.Stop();
 		play.Until(() => GameObject.Find("Reconnect_Tip(Clone)") != null, "the reconnect tip");
+		play.Game.Key("escape");
+		play.Click("AndroidAskQuitPage(Clone)/Quit");
+		Assert.True(StandInHost.QuitRequested);
 	}
 
 	[Fact]

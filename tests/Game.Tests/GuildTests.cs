@@ -1,4 +1,5 @@
 using System.Collections;
+using UnityEngine;
 using Xunit;
 using static Town;
 
@@ -28,6 +29,18 @@ public class GuildTests
 		play.Until(() => Param(seen, "HxTongInfo", "PersonalInfo") != null, "the own line again");
 		Assert.Equal(false, Reflect.field(Param(seen, "HxTongInfo", "PersonalInfo"), "SalaryStatus"));
 		Assert.Single(seen.Tips);
+
+		// The town's renown and guild bonus buttons show their tips (Gang_Transform[Type + 1]); a touch on the tips
+		// hides them and gives the town its clicks back.
+		play.Answered("26_30");
+		play.Click("Game/GangPrestige");
+		play.Shows("Game/GangTips/Gang_info_tips/");
+		play.Click("Game/GangTips");
+		play.Click("Game/GangAddition");
+		play.Shows("Game/GangAdditionTips/Gang_info_tips/");
+		play.Click("Game/GangAdditionTips");
+		Assert.Equal(-30f, GameObject.Find("Game/GangAdditionTips").transform.localPosition.y);
+		play.Click("Game/V/Game_menu_v_Tong");
 	}
 
 	[Fact]
