@@ -15,10 +15,10 @@ public class TattooTests
 	{
 		Seen seen = Turntable(play);
 		// sh_roulettesample roulette:1: ws:101, ws:201, the double slot, ws:shanbiB1.
-		var slots = (Array)Reflect.field(seen.Param("on_HxTattooTurnAccept", "TattooInit"), "Tattoo");
+		object wheel = seen.Param("on_HxTattooTurnAccept", "TattooInit");
+		var slots = (Array)Reflect.field(wheel, "Tattoo");
 		Assert.Equal(new object[] { "ws:101", "ws:201", "shuangbei", "ws:shanbiB1" }, Ids(slots, "SampleId"));
 		// Its kind, tips and copper cost (3000 and 100 for each 13 levels of the role, which is at level 1).
-		object wheel = seen.Param("on_HxTattooTurnAccept", "TattooInit");
 		Assert.Equal(new object[] { "PUTONG", "<s:0.045><c:ffffff>Roulette text 1", "<s:0.045><c:ffffff>" + HxTEXT.OneString(76) + "<s:0.045><c:ffffff>3000" + HxTEXT.OneString(78) }, new[] { Reflect.field(wheel, "Type"), Reflect.field(wheel, "RouletteTips"), Reflect.field(wheel, "Take") });
 		// Tattoo_turn_Button_Down_RT's spin, once.
 		Post("Tattoo", "UITattooTurn", "TurnTattoo", 1);
