@@ -269,12 +269,11 @@ public class HxPeopleProperty : haxe.lang.HxObject
 			// below.
 			if (global::haxe.lang.Runtime.eq(global::haxe.lang.Runtime.getField(_v, "code", 1103409453, true), 0))
 			{
-				// useDan tells whether the server used a growth item. The item is looked up from
-				// the growth value before setGrowth runs, so the stone of the old quality band is
-				// the one decremented.
+				// useDan tells whether the server used a growth item. The item is the stone of the
+				// old quality band (quality, read before setGrowth runs), the one the window showed.
 				if (global::haxe.lang.Runtime.toBool(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(_v, "content", 427265337, true), "useDan", 1103915082, true)))
 				{
-					global::Hx_Goods_Goods dan = ((global::Hx_Goods_Goods) (global::HxBagControl.instance().getGoodByProtoId(global::HxConstant.getQualityStoneId(global::HxConstant.getQualityByGrowth(((int) (hero.hmodel.getGrowth()) ))))) );
+					global::Hx_Goods_Goods dan = ((global::Hx_Goods_Goods) (global::HxBagControl.instance().getGoodByProtoId(global::HxConstant.getQualityStoneId(quality))) );
 					dan.addAmount(- 1);
 				}
 				

@@ -18,19 +18,21 @@ public class HeroGrowthTests
 		Assert.Equal("100%", Reflect.field(seen.Param("on_page_info_in", "GetAllInfo"), "SuccessRate"));
 		Post("PersonQualityLvUp", "UIPersonQualityLvUp", "QualityLvUp", Obj("Qualification", false, "Protection", true));
 		play.Until(() => seen.Has("on_HxQualityUpgradeTip", "Msg"), "the hint: no protection item");
+		// One green stone (growth 1's band, 1 + 20) and one blue.
+		Reply("5_1", "{\"code\":0,\"content\":[{\"id\":\"b6\",\"sampleId\":\"it:lvsezizhidan\",\"count\":1},{\"id\":\"b11\",\"sampleId\":\"it:lansezizhidan\",\"count\":1}]}");
 		Post("PersonQualityLvUp", "UIPersonQualityLvUp", "QualityLvUp", Obj("Qualification", false, "Protection", false));
 		play.Answered("2_1");
 		Assert.Single(play.Served, l => l.Contains("\"Code\": \"2_1\""));
 		play.Until(() => seen.Has("on_page_info_in", "QualityLvUp"), "the upgrade's result");
 		object result = seen.Param("on_page_info_in", "QualityLvUp");
 		Assert.Equal(true, Reflect.field(Reflect.field(result, "LvUpResult"), "Result"));
-		Assert.Equal(2, Int(Reflect.field(result, "UserInfo"), "Quality"));
-		// At growth 21 (blue, whose stone the bag then holds) and VIP 0 the next chance is the base rate alone:
-		// 0.98^(21 - 20), shown as 98%.
-		Reply("5_1", "{\"code\":0,\"content\":[{\"id\":\"b11\",\"sampleId\":\"it:lansezizhidan\",\"count\":1}]}");
-		Reply("2_1", "{\"code\":0,\"content\":{\"useDan\":false,\"useGuard\":false,\"update\":1,\"qualityLevel\":21,\"purse\":{\"gold\":\"980\",\"gift\":0,\"inter\":0,\"copper\":9800,\"geste\":0}}}");
+		Assert.Equal(10, Int(Reflect.field(result, "UserInfo"), "Quality"));
+		// Growth 10 is the blue band (10 + 20): the stone used is the blue one shown.
+		// At growth 21 (blue again) and VIP 0 the next chance is the base rate alone: 0.98^(21 - 20), shown as 98%.
+		Reply("2_1", "{\"code\":0,\"content\":{\"useDan\":true,\"useGuard\":false,\"update\":1,\"qualityLevel\":21,\"purse\":{\"gold\":\"980\",\"gift\":0,\"inter\":0,\"copper\":9800,\"geste\":0}}}");
 		play.Until(() => seen.Params("on_page_info_in", "QualityLvUp").Count > 1, "the second upgrade's result");
 		Assert.Equal("98%", Reflect.field(seen.Param("on_page_info_in", "QualityLvUp"), "SuccessRate"));
+		Assert.Equal(0, Int(seen.Param("on_page_info_in", "QualityLvUp"), "QualityLvUpItem", "Num"));
 	}
 
 	[Fact]
