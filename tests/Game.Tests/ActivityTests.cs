@@ -233,6 +233,7 @@ public class ActivityTests
 		play.Answered("55_1");
 		play.Until(() => seen.Has("on_HxSignActivityInfo", "Init"), "the calendar");
 		Assert.Equal(3, Int(seen.Param("on_HxSignActivityInfo", "Init"), "signins"));
+		Assert.Equal(1, ClickLayer.NowClickLayer);
 		Send("send_Sign_Event", Obj("EventType", "click", "EventThingsName", "Sign"));
 		play.Answered("55_2");
 		play.Until(() => seen.Has("on_HxSignActivityInfo", "Sign"), "the signed calendar");
@@ -240,6 +241,16 @@ public class ActivityTests
 		Reply("55_2", -1);
 		Reply("55_3", -2);
 		Assert.Equal(2, seen.Tips.Count(t => t.Contains("签到过") || t.EndsWith("积分不足")));
+		play.Click("SignActivity(Clone)/Window/Close");
+		play.Until(() => GameObject.Find("SignActivity(Clone)") == null, "the window gone");
+		Assert.Equal(0, ClickLayer.NowClickLayer);
+		var log = new System.IO.StringWriter();
+		System.IO.TextWriter was = System.Console.Error;
+		System.Console.SetError(log);
+		play.Click("Game/Down/Game_menu_down_LimitActivity");
+		play.Until(() => seen.Has("On_HxLimitActivityInit", "show"), "the limited-time window");
+		System.Console.SetError(was);
+		Assert.Equal("", log.ToString());
 	}
 
 	[Fact]
