@@ -108,6 +108,11 @@ public class AccountTests
 		play.Until(() => seen.Tips.Count == 4, "four refusals");
 		Assert.Equal(new[] { "新密码位数不对", "输入的两次密码不一致！", "修改密码失败！", "输入的密码错误" }, Tips(seen));
 		Assert.Single(play.Served.FindAll(l => l.Contains("/user/modify/")));
+		// Its close, the management page's, then the window's: back to the town.
+		foreach (string close in new[] { "SetPassward/Close", "Management/Close", "Close" })
+			play.Click(Window + close);
+		Assert.Equal(0, ClickLayer.NowClickLayer);
+		Assert.Null(GameObject.Find("SettingPage(Clone)"));
 	}
 
 	/// <summary>Logs in as alice01, into the town, and binds her mail on the settings page's account management.</summary>

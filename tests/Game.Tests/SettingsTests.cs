@@ -111,13 +111,14 @@ public class SettingsTests
 		Assert.Contains(play.Served, l => l.Contains("\"Code\": \"100_1\"") && l.Contains("{\"type\":1,\"content\":\"The map stays dark\"}"));
 		Assert.Equal(true, Param(seen, "HxBugCommit", "Commit"));
 		Assert.Contains(HxTEXT.OneString(292), seen.Tips[0]);
-		// The list's tab (as Question_Commit_Page_Tip_Btn_Click posts it) asks for the reports; an unanswered one shows text 294.
-		Send("on_tip_type_btn_clicked2", 2);
-		play.Answered("100_2");
-		play.Until(() => Param(seen, "HxBugCommit", "BugList") != null, "the reports");
-		Array list = (Array)Param(seen, "HxBugCommit", "BugList");
-		Assert.Equal("Reply 1", Reflect.field(list[0], "Answer"));
-		Assert.Equal(HxTEXT.OneString(294), Reflect.field(list[1], "Answer"));
+		// The sent report's text is cleared. The list's tab (then shown chosen) asks for the reports; its two rows show
+		// them (one frame joins their texts), an unanswered one with text 294.
+		Assert.Equal("", ((TextMesh)GameObject.Find(Window + "Question/Text").GetComponent(typeof(TextMesh))).text);
+		play.Click(Window + "BugList");
+		string row = Window + "BugListPage/Back/BugListText(Clone)/My_Question_";
+		play.Shows(row + "Ask_Text: Report 1Report 2");
+		play.Shows(row + "Answer_Text: Reply 1" + HxTEXT.OneString(294));
+		Assert.False(GameObject.Find(Window + "BugList").renderer.enabled);
 		// A refused report: its notice, and the page keeps the text.
 		Reply("100_1", "{\"code\":-1}");
 		Assert.Equal(false, Param(seen, "HxBugCommit", "Commit"));
