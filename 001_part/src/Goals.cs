@@ -10,7 +10,7 @@ public class Goals
 	public static double Delta;
 	public static double ServerDelta;
 
-	// A person: blank art, with the parts the scenes find (InfoPanel, its model with the tween the fight moves it by, name and "2d people info" children).
+	// A person: blank art, with the parts the scenes find (InfoPanel, its model with the tween the fight moves it by, name and "2d people info" children, its VB a button that takes a touch).
 	public static Transform get_prefab_by_aniname(string aniName)
 	{
 		Transform people = Blank(aniName, null);
@@ -23,6 +23,7 @@ public class Goals
 		Blank("BG", hpBar);
 		Blank("Blood", hpBar);
 		Blank("VB", info.Panel).gameObject.AddComponent(typeof(PeopleModleVB));
+		((GuiButton)info.Panel.Find("VB").gameObject.AddComponent(typeof(GuiButton))).camName = "";
 		info.Name = Blank("Name", info.Panel);
 		ColorTextMain name = (ColorTextMain)info.Name.gameObject.AddComponent(typeof(ColorTextMain));
 		Transform font = Blank("Font", null);
@@ -37,12 +38,10 @@ public class Goals
 		return Blank(effectName, null);
 	}
 
+	// Out of the scene, as a prefab asset is: its copies are in the scene, active.
 	static Transform Blank(string name, Transform parent)
 	{
-		GameObject placeholder = new GameObject(name);
-		placeholder.active = parent != null;
-		placeholder.transform.parent = parent;
-		return placeholder.transform;
+		return StandInHost.NewPrefab(name, parent).transform;
 	}
 
 	public static Texture2D get_scence_texture_by_aniname(string pictureName)

@@ -30,7 +30,7 @@ public class StageTests
 	{
 		Seen seen = Open(play);
 		EnterStage(play, seen);
-		Post("MainTaskScence", "UIDuplicate", "people", "jiedian:101");
+		play.Click("Scence/Content3D/npc1(Clone)/2d people info/VB");
 		object line = seen.Wait(play, "on_HxSenceDialogueAccept", Things("Init"));
 		Assert.Equal("Line 1 for 【" + SHUserInfo.UserName + "】", Field(line, "EventParam", "Des"));
 		PassStory(play, seen);
@@ -51,7 +51,7 @@ public class StageTests
 	internal static void ToFight(Play play, Seen seen)
 	{
 		EnterStage(play, seen);
-		Post("MainTaskScence", "UIDuplicate", "people", "jiedian:101");
+		play.Click("Scence/Content3D/npc1(Clone)/2d people info/VB");
 		seen.Wait(play, "on_HxSenceDialogueAccept", Things("Init"));
 		PassStory(play, seen);
 		object prepare = seen.Wait(play, "before_battle_prepare_on_msg_come", Things("Before_Battle_Prepare_PageInfoInit"));
