@@ -22,8 +22,9 @@ public class Goals
 		Transform hpBar = Blank("Hp Bar", info.Panel);
 		Blank("BG", hpBar);
 		Blank("Blood", hpBar);
-		Blank("VB", info.Panel).gameObject.AddComponent(typeof(PeopleModleVB));
-		((GuiButton)info.Panel.Find("VB").gameObject.AddComponent(typeof(GuiButton))).camName = "";
+		GameObject vb = Blank("VB", info.Panel).gameObject;
+		vb.AddComponent(typeof(PeopleModleVB));
+		((GuiButton)vb.AddComponent(typeof(GuiButton))).camName = "";
 		info.Name = Blank("Name", info.Panel);
 		ColorTextMain name = (ColorTextMain)info.Name.gameObject.AddComponent(typeof(ColorTextMain));
 		Transform font = Blank("Font", null);
