@@ -247,9 +247,15 @@ public class ActivityTests
 		var log = new System.IO.StringWriter();
 		System.IO.TextWriter was = System.Console.Error;
 		System.Console.SetError(log);
-		play.Click("Game/Down/Game_menu_down_LimitActivity");
-		play.Until(() => seen.Has("On_HxLimitActivityInit", "show"), "the limited-time window");
-		System.Console.SetError(was);
+		try
+		{
+			play.Click("Game/Down/Game_menu_down_LimitActivity");
+			play.Until(() => seen.Has("On_HxLimitActivityInit", "show"), "the limited-time window");
+		}
+		finally
+		{
+			System.Console.SetError(was);
+		}
 		Assert.Equal("", log.ToString());
 	}
 
