@@ -93,7 +93,7 @@ public class AutoFixScreen : MonoBehaviour
 		// The offset is the world point under the chosen screen corner minus the current position.
 		// Translate applies it in the object's local space by default, so a rotated object moves
 		// along its own axes.
-		Vector3 pos = (Vector3) ((this.cam.ScreenToWorldPoint(new Vector3(_scr_loc.x, _scr_loc.y, this.cam.transform.position.z - this.transform.position.z))) - this.transform.position);
+		Vector3 pos = (Vector3) ((this.cam.ScreenToWorldPoint(new Vector3(_scr_loc.x, _scr_loc.y, this.transform.position.z - this.cam.transform.position.z))) - this.transform.position);
 		this.transform.Translate(pos);
 	}
 	
