@@ -248,14 +248,14 @@ public class Bag_pop_frame_show_close : UnityEngine.MonoBehaviour
 
     /// <summary>
     /// Picks the level badge. Levels 1–5 use column 441 and levels 6–10 use column 477. Anything
-    /// outside 0–10 gets the tile at 477, 258.
+    /// outside 1–10 gets the tile at 477, 258.
     /// </summary>
     public virtual void type_tag(string url, int t)
     {
         The_2D_Tile_Sprite_MeshUV The_2D_Tile_Sprite_MeshUVObj;
         The_2D_Tile_Sprite_MeshUVObj = null;
         The_2D_Tile_Sprite_MeshUVObj = (The_2D_Tile_Sprite_MeshUV)((UnityEngine.Component)transform.Find(url)).GetComponent("The_2D_Tile_Sprite_MeshUV");
-        if (t >= 0 && t <= 10)
+        if (t >= 1 && t <= 10)
         {
             // For example, t=3 gives 441 and arry_float[2]=325, and t=8 gives 477 and
             // arry_float[8%6]=325. The second column repeats the rows of the first.
