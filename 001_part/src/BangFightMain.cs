@@ -117,8 +117,16 @@ public class BangFightMain : MonoBehaviour
 			if(object.Equals(EventThingsName, "init"))
 			{
 				// EventParam must convert to bool; it picks the defender or attacker titles and
-				// icons. Those are applied only when the panels are first created.
+				// icons. Those are applied when the panels are created; an existing guide is rebuilt.
 				IsDefended = System.Convert.ToBoolean(Reflect.field(Obj, "EventParam"));
+				if(IsHided && GuideMc)
+				{
+					var guidePosition = GuideMc.position;
+					Destroy(GuideMc.gameObject);
+					GuideMc = null;
+					vObject.init_all_child();
+					GuideMc.position = guidePosition;
+				}
 				vObject.show_hide_main_scecne_obj("hide");
 			}
 			else if(object.Equals(EventThingsName, "refreshFightList"))
