@@ -85,7 +85,7 @@ public class Before_Battle_Prepare_Set_Page_Info : Set_Page_Info
 		}
 		// Widths are read after the text is set, so the scale matches the new text.
 		num = FirstPassPlayer.GetComponent("TextMesh").renderer.bounds.size.x;
-		num2 = FirstPassPlayer_tf.GetComponent("TextMesh").renderer.bounds.size.x;
+		num2 = FirstPassPlayer_tf.GetComponent("TextMesh").renderer.bounds.size.x / FirstPassPlayer_tf.transform.localScale.x;
 		// Scale x is the name width divided by the tf width; a name 3 wide over a tf 1.5 wide
 		// gives 2. A zero tf width gives infinity or NaN.
 		float y = num / num2;
