@@ -103,7 +103,8 @@ public class Button_Move : MonoBehaviour {
 		DragEndTime = Time.time;
 		// Only called once PageChangeJudgeTime has passed since the press, so the divisor is not
 		// zero.
-		var Speed = Vector3.Distance(DragStartPos, DragEndPos)/(DragEndTime - DragStartTime);
+		var Speed = (MoveDirection == "X" ? Mathf.Abs(DragStartPos.x - DragEndPos.x)
+			: MoveDirection == "Y" ? Mathf.Abs(DragStartPos.y - DragEndPos.y) : 0f)/(DragEndTime - DragStartTime);
 
 		if (Speed >= ChangePageSpeed) {
 			var data = new haxe.lang.DynamicObject();
