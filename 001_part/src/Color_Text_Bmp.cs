@@ -175,7 +175,7 @@ public partial class Color_Text_Bmp {
         // relayered.
         if (_bw != 0) {
             _ling_width = letterPos.x + _bw;
-            if (_ling_width >=MaxWidth) {
+            if (MaxWidth != 0 && _ling_width >=MaxWidth) {
                 _ling_width = 0;
                 me.new_line ();
             }
