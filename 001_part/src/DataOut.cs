@@ -33,7 +33,7 @@ public class DataOut : MonoBehaviour
 
 	public void OnApplicationQuit()
 	{
-		NotificationCenter.DefaultCenter().AddObserver(this, "dis_connect_server");
+		NotificationCenter.DefaultCenter().PostNotification(this, "dis_connect_server", null);
 	}
 
 	public void Main()
