@@ -82,8 +82,8 @@ public class DiscountStoresInit : MonoBehaviour
     }
 
     /// <summary>
-    /// Reuses the cards built by set_contents and pushes surplus ones back; if the list grows
-    /// beyond the cards first created, Set_Item_Data indexes past AllItems and throws.
+    /// Reuses the cards built by set_contents, adds those a longer list needs and pushes surplus
+    /// ones back.
     /// </summary>
     public void refresh_contents(Notification e)
     {

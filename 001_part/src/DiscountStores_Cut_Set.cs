@@ -57,11 +57,25 @@ public class DiscountStores_Cut_Set : MonoBehaviour
     }
 
     /// <summary>
-    /// Does not create or remove cards: every card is first shown at z = 2, then those past
-    /// ItemsNums are pushed to z = 50 so empty slots vanish.
+    /// Creates any cards missing up to ItemsNums and removes none: every card is first shown at
+    /// z = 2, then those past ItemsNums are pushed to z = 50 so empty slots vanish.
     /// </summary>
     public void Create_Ietm(int ItemsNums)
     {
+        for (int i = AllItems.Count; i < ItemsNums; i++)
+        {
+            Vector3 Pos = new Vector3();
+            Pos.x = i / page_has_num * page_length + i % page_has_num % 2 * V_length;
+            Pos.y = i % page_has_num / 2 * H_length;
+            Pos.z = 2;
+
+            Transform temp_n = Instantiate(Discount_Item, Pos, Quaternion.identity) as Transform;
+            temp_n.parent = gameObject.transform;
+            temp_n.gameObject.name = "Discount_cut_item" + i;
+
+            AllItems.Add(temp_n);
+        }
+
         for (int i = 0; i < AllItems.Count; i++)
         {
             Transform temp_p = AllItems[i] as Transform;
