@@ -172,11 +172,11 @@ public class Game_Accept : UnityEngine.MonoBehaviour
 	}
 	public virtual void on_HxBuffDrug_Create(int large)
 	{
-		// Icons are only ever added, never destroyed. The count starts at the stored Drug_Length,
-		// so a shorter list reuses existing icons and a longer one appends only the missing ones.
+		// Icons are only ever added, never destroyed. The count starts at the icons this instance
+		// holds, so a shorter list reuses existing icons and a longer one appends only the missing ones.
 		// Drug_Length is static, so it is shared by every instance of this component. Example: 2
 		// icons exist and 5 are requested, so i = 2, 3 and 4 are created.
-		for (int i = Game_Accept.Drug_Length; i < large; i++)
+		for (int i = this.Drug_Arrlist.length; i < large; i++)
 		{
 			UnityEngine.Vector3 nowPos = default(UnityEngine.Vector3);
 			// Icons sit in a line to the right of Drug_start, 0.323247 apart. For example, icon 3
@@ -1091,8 +1091,8 @@ public class Game_Accept : UnityEngine.MonoBehaviour
 		nowMenu.pos_now.y = this.Transform_start_point[0].position.y;
 		nowMenu.pos_now.z = this.Transform_start_point[0].position.z;
 		Menu_Menu_Frame_SH menuSh = null;
-		// Slot id 13 (server id 58) creates no object and matches no case below, yet an entry is
-		// still added to the list so the later slots keep their order.
+		// Slot id 13 (server id 58) creates no object and matches no case below, so no entry is
+		// added to the list for it.
 		if (menu_id != 13)
 		{
 			nowMenu.Trans_my = (UnityEngine.Transform)UnityEngine.Transform.Instantiate(this.Transform_base, nowMenu.pos_now, UnityEngine.Quaternion.identity) as UnityEngine.Transform;
@@ -1189,10 +1189,13 @@ public class Game_Accept : UnityEngine.MonoBehaviour
 		}
 		// splice inserts at count, which shifts the later entries up by one. Their positions are
 		// corrected afterwards by Create_check.
-		this.Menu_list_V.splice(count, 0, new object[]
+		if (menu_id != 13)
 		{
-			nowMenu
-		});
+			this.Menu_list_V.splice(count, 0, new object[]
+			{
+				nowMenu
+			});
+		}
 	}
 	public virtual void on_HxGameMenuAccept_h_set(int count, int menu_id, int x, int y, int width, int height, float scalex, float scaley)
 	{
