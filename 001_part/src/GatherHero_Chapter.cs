@@ -43,8 +43,12 @@ public	class GatherHero_Chapter : MonoBehaviour
 		int _chapterNumx = _chapterNum - (this.CurrentChapterPages - 1) * this.EachPageChapterNum;
 		int _num = 0;
 		// Number of tabs used on the last page: with MaxChapterNum 9, (9 + 1) % 7 = 3. If the
-		// count is a multiple of 7 this gives 0 and hides every page-2 tab.
+		// count is a multiple of 7 the last page is full, so all 7 tabs are used.
 		int _remainNum = (this.MaxChapterNum + 1) % this.EachPageChapterNum;
+		if (_remainNum == 0)
+		{
+			_remainNum = this.EachPageChapterNum;
+		}
 		// Only pages 1 and 2 are laid out; on any higher page the tabs keep their current layout.
 		if (this.CurrentChapterPages == 1)
 		{
