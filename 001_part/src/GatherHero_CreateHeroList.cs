@@ -195,10 +195,12 @@ public class GatherHero_CreateHeroList : MonoBehaviour {
 			The_2D_Tile_Sprite_MeshUV _GatherHero_Button_FirstRow_The_2D_Tile_Sprite_MeshUV = ((The_2D_Tile_Sprite_MeshUV) (((UnityEngine.GameObject) (_GatherHero_Button_FirstRow.gameObject)).GetComponent("The_2D_Tile_Sprite_MeshUV")) );
 			The_2D_Tile_Sprite_MeshUV _GatherHero_Button_SecondRow_The_2D_Tile_Sprite_MeshUV = ((The_2D_Tile_Sprite_MeshUV) (((UnityEngine.GameObject) (_GatherHero_Button_SecondRow.gameObject)).GetComponent("The_2D_Tile_Sprite_MeshUV")) );
 			// Casts are unboxed directly, so these fields must be boxed ints. A null StrengthLev
-			// or MaxStrengthLev would throw here even though the text above allowed null.
+			// or MaxStrengthLev counts as 0, as the text above also allows null.
 			int HeroStatus = RuntimeServices.UnboxInt32(Reflect.field(HxArray.getChildByIndex(((Array) (RuntimeServices.Coerce(HeroInfo, typeof(Array))) ), j), "HeroStatus"));
-			int CurrentStar = RuntimeServices.UnboxInt32(Reflect.field(HxArray.getChildByIndex(((Array) (RuntimeServices.Coerce(HeroInfo, typeof(Array))) ), j), "StrengthLev"));
-			int MaxStarNum = RuntimeServices.UnboxInt32(Reflect.field(HxArray.getChildByIndex(((Array) (RuntimeServices.Coerce(HeroInfo, typeof(Array))) ), j), "MaxStrengthLev"));
+			System.Object _strengthLev = Reflect.field(HxArray.getChildByIndex(((Array) (RuntimeServices.Coerce(HeroInfo, typeof(Array))) ), j), "StrengthLev");
+			System.Object _maxStrengthLev = Reflect.field(HxArray.getChildByIndex(((Array) (RuntimeServices.Coerce(HeroInfo, typeof(Array))) ), j), "MaxStrengthLev");
+			int CurrentStar = _strengthLev == null ? 0 : RuntimeServices.UnboxInt32(_strengthLev);
+			int MaxStarNum = _maxStrengthLev == null ? 0 : RuntimeServices.UnboxInt32(_maxStrengthLev);
 			// Hidden buttons are also moved to local x 40, which pushes them off the card so a
 			// hidden button is not left where it can be clicked.
 			if(HeroStatus == -2){
