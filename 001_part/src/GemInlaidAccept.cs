@@ -105,8 +105,8 @@ public class GemInlaidAccept : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Destroys every bag button. GemNum is left as it is, so create_DownGem will not rebuild
-	/// buttons below that count after this.
+	/// Destroys every bag button and resets GemNum, so create_DownGem rebuilds buttons from the
+	/// first one after this.
 	/// </summary>
 	public virtual void Deleate_AllProp()
 	{
@@ -116,6 +116,7 @@ public class GemInlaidAccept : MonoBehaviour
 			UnityEngine.Object.DestroyImmediate((UnityEngine.Object)transform.gameObject);
 		}
 		AllGem.Clear();
+		GemNum = 0;
 	}
 
 	/// <summary>
