@@ -71,9 +71,10 @@ public class GemWashScaleTo : UnityEngine.MonoBehaviour
 	{
 		this.m_time = time;
 		this.m_scaleTo = scaleToY;
-		// The start scale is captured here, but elapsed time is not reset, so a restart without
-		// stopScaleTo continues from the old progress.
+		// The start scale is captured here and elapsed time is reset, so each restart begins
+		// from the new start scale.
 		this.m_oldScaleY = this.transform.localScale.y;
+		this.m_nowTime = 0;
 	}
 
 	public virtual void runActionScale ()
