@@ -1251,7 +1251,10 @@ public class Grip_Data : MonoBehaviour
 				tempObj1 = tempObj8;
 				object tempObj9 = Reflect.field(tempObj1, "sampleId");
 				tempStr = getStrBySampleId((string)(tempObj9 is string ? tempObj9 : RuntimeServices.Coerce(tempObj9, typeof(string))));
-				msgStr += getReplaceStr(tempStr, tempObj1);
+				if (tempStr != null)
+				{
+					msgStr += getReplaceStr(tempStr, tempObj1);
+				}
 			}
 		}
 		return msgStr;
