@@ -50,8 +50,8 @@ public class GroupBuy_CreateList : UnityEngine.MonoBehaviour
             UnityEngine.TextMesh HeroName_Text = default(UnityEngine.TextMesh);
             UnityEngine.TextMesh GesteBuy_Text = default(UnityEngine.TextMesh);
             GroupBuyItem GroupBuyItem_Script = default(GroupBuyItem);
-            // Declared outside the loop, so a status of 1, 4 or anything unhandled keeps the
-            // button name from the previous hero, or null for the first.
+            // Declared outside the loop and reset for each hero, so a status of 1, 4 or anything
+            // unhandled leaves the button name null.
             string ItemBottonStatus = null;
             // The page is read before the old cells are destroyed, so Page_Drag gets the page the
             // sender asked for.
@@ -80,6 +80,7 @@ public class GroupBuy_CreateList : UnityEngine.MonoBehaviour
                 UnityEngine.Transform GroupBuyItem_Buy_TextTf = thisItem.FindChild("GroupBuyItem_Text_BuyTf");
                 UnityEngine.TextMesh GroupBuyItem_Buy_Text = ((UnityEngine.TextMesh)(GroupBuyItem_Buy_TextTf.GetComponent(typeof(UnityEngine.TextMesh))));
                 int BuyStatus = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(Reflect.field(HeroItemInfo, "BuyStatus"));
+                ItemBottonStatus = null;
                 // Statuses 1 and 4 show only an icon with no button label; 0 and 2 show a labelled
                 // button. The x offsets differ per layout and are tied to the prefab.
                 if ((BuyStatus == 1))
