@@ -55,6 +55,8 @@ public class GroupBuy_HeroExplain : UnityEngine.MonoBehaviour
         // value and its title renderers and show only the post-gather bonus.
         if (Boo.Lang.Runtime.RuntimeServices.ToBool(Reflect.field(CurInfo, "IsGather")))
         {
+            ((UnityEngine.MeshRenderer)(this.transform.Find("GroupBuy_HeroExplain_Text/HeroExplain_Text_AddAttack_Value").GetComponent(typeof(UnityEngine.MeshRenderer)))).renderer.enabled = true;
+            ((UnityEngine.MeshRenderer)(this.transform.Find("GroupBuy_HeroExplain_Text/HeroExplain_Text_AddAttack").GetComponent(typeof(UnityEngine.MeshRenderer)))).renderer.enabled = true;
             AddAttackTitle.text = ((string)(Boo.Lang.Runtime.RuntimeServices.Coerce(Reflect.field(CurInfo, "GatherAttr"), typeof(string))));
             NextStarAttackTitle.text = ("下一星阶聚义加成：" + Reflect.field(CurInfo, "GatheredAttr"));
         }
