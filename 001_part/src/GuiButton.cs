@@ -64,7 +64,7 @@ public class GuiButton : MonoBehaviour
     }
     /// <summary>
     /// Resolves cam in order: assigned field, then the object named camName, then Camera.main.
-    /// GameObject.Find returning null makes the next line throw.
+    /// GameObject.Find returning null falls through to Camera.main.
     /// </summary>
     public virtual void check_camera()
     {
@@ -73,7 +73,8 @@ public class GuiButton : MonoBehaviour
 		    if(camName != string.Empty)
 		    {
 			    GameObject cam_holder = GameObject.Find(camName);
-			    cam = ((cam_holder.GetComponent(typeof(Camera))) as Camera);
+			    if (cam_holder != null)
+			        cam = ((cam_holder.GetComponent(typeof(Camera))) as Camera);
 		    }
 			if(!(bool)(UnityEngine.Object) cam)
 		    	cam = Camera.main;
