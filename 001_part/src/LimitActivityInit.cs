@@ -37,8 +37,9 @@ public class LimitActivityInit
 			// Page count rounds up, so 17 events give 3 pages of 8; an empty list gives 0 pages.
 			pages = (int)Mathf.Ceil((float)(data_nums/8));
 			left_btn_content_set();//设置界面左手边btn内容
-			game_set_figure_select(1);//手指选中指向默认值
-			showDataInit(1);//初始化显示第一条的数据
+			game_set_figure_select(pages > 0 ? 1 : 0);//手指选中指向默认值
+			if(pages > 0)
+				showDataInit(1);//初始化显示第一条的数据
 	
 		}else if(object.Equals(myEventName, "refresh"))
 		{
