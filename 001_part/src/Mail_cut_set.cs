@@ -243,8 +243,7 @@ public class Mail_cut_set : MonoBehaviour {
 	{
 		int mail_index = (int)Reflect.field(_v, "Index");
 		int index_t = -1;
-		// Same lookup as HxMailSelectFrame_select, but index_t stays -1 when no row matches, and
-		// it is then used as a list index below.
+		// Same lookup as HxMailSelectFrame_select. If no row matches, nothing changes.
 		for (int i = 0; i < mail_length; i++)
 		{
 			Transform my_Mail_item = AllMail[i] as Transform;
@@ -256,6 +255,9 @@ public class Mail_cut_set : MonoBehaviour {
 				break;
 			}
 		}
+
+		if(index_t < 0)
+			return;
 
 		if(RuntimeServices.ToBool(Reflect.field(_v, "Read")))
 		{
