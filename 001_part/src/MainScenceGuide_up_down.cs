@@ -29,17 +29,23 @@ public class MainScenceGuide_up_down : MonoBehaviour {
 			if(object.Equals(Reflect.field(e.data, "EventParam"), "Up"))
 			{
 				// Each "Move" makes a new copy. A second copy of the same kind replaces the stored
-				// reference, so the first copy is no longer tracked here.
+				// reference, so the earlier copy is destroyed first.
+				if(up_guide_T!=null)
+					Destroy(up_guide_T.gameObject);
 				up_guide_T = Instantiate(up_guide) as Transform;
 				up_guide_T.parent = this.transform;
 			}
 			else if(object.Equals(Reflect.field(e.data, "EventParam"), "Down"))
 			{
+				if(down_guide_T!=null)
+					Destroy(down_guide_T.gameObject);
 				down_guide_T = Instantiate(down_guide) as Transform;
 				down_guide_T.parent = this.transform;
 			}
 			else if(object.Equals(Reflect.field(e.data, "EventParam"), "UpToMid"))
 			{
+				if(up_to_mid_guide_T!=null)
+					Destroy(up_to_mid_guide_T.gameObject);
 				up_to_mid_guide_T = Instantiate(up_to_mid_guide) as Transform;
 				up_to_mid_guide_T.parent = this.transform;
 			}
