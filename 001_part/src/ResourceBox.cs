@@ -88,9 +88,10 @@ public class ResourceBox : MonoBehaviour
                 }
                 if (TextureList[index].State == 3)
                 {
-                    // A loaded entry calls back again but then goes on looping. A found state-1
+                    // A loaded entry calls back again and returns. A found state-1
                     // entry is left unloaded.
                     self.callback(TextureList[index]);
+                    return;
                 }
             }
         }
