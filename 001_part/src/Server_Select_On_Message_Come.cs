@@ -304,14 +304,12 @@ public class Server_Select_On_Message_Come : MonoBehaviour {
 		while ((int)(i) < (int)(serverNum)) {
 			object server_info_obj = RuntimeServices.Coerce(ServerList[i], typeof(global::haxe.lang.DynamicObject));
 			global::haxe.lang.DynamicObject ServerInfoTmp = ((global::haxe.lang.DynamicObject)(server_info_obj) );
-			// "full" servers get no button. i still advances, so the layout counts them as if they
-			// took a slot.
-			if (RuntimeServices.EqualityOperator(Reflect.field(ServerInfoTmp, "State"), "full")) {
-				i++;
-				continue;
+			// "full" servers get no button. i and the position still advance, so the layout counts
+			// them as if they took a slot.
+			if (!RuntimeServices.EqualityOperator(Reflect.field(ServerInfoTmp, "State"), "full")) {
+				// The button number is the index in the data list, not the count of shown buttons.
+				create_server_info(((Vector3)(CreateV3) ), ((global::haxe.lang.DynamicObject)(ServerInfoTmp) ), ((int)(i) ));
 			}
-			// The button number is the index in the data list, not the count of shown buttons.
-			create_server_info(((Vector3)(CreateV3) ), ((global::haxe.lang.DynamicObject)(ServerInfoTmp) ), ((int)(i) ));
 			if (((int)((((int)(i) + 1)) % ((int)(colNum))) ) == 0) {
 				StartV3_Top.y = ((float)(StartV3_Top.y + widthSpac) );
 				CreateV3.x = ((float)(StartV3_Top.x) );
