@@ -222,6 +222,10 @@ public class Set_Page_Info : MonoBehaviour
 			if (!RuntimeServices.EqualityOperator(Reflect.field(TubleObj, "EquipHeroInfo"), null))
 			{
 				equiped_hero_count++;
+				while (now_equip_count < EquipHeroInfo.Count && ((Battle_Array_Hero_Info) (EquipHeroInfo[now_equip_count] as GameObject).GetComponentInChildren(typeof(Battle_Array_Hero_Info))).HeroType == "Enemy")
+				{
+					now_equip_count++;
+				}
 				if (now_equip_count < EquipHeroInfo.Count)
 				{
 					GameObject obj = EquipHeroInfo[now_equip_count] as GameObject;
@@ -315,6 +319,7 @@ public class Set_Page_Info : MonoBehaviour
 		}
 		else
 		{
+			careerIcon.renderer.enabled = true;
 			Vector2 career_vec = Battle_Array_Set_Hero_Page.get_profession_position(RuntimeServices.UnboxInt32(Reflect.field(_hero_info, "Career")));
 			The_2D_Tile_Sprite_MeshUV CareerMapComponent = (The_2D_Tile_Sprite_MeshUV) careerIcon.GetComponent("The_2D_Tile_Sprite_MeshUV");
 			CareerMapComponent.SpriteX = career_vec.x;
