@@ -202,7 +202,7 @@ public class Setting_Page_On_Message_Come2 : MonoBehaviour
 			((Component)RoleInfo_Level_1).renderer.enabled=false;
 			((Component)RoleInfo_Name_1).renderer.enabled=false;
 			
-			Role_1_Delete_Opt.set_server_info(_info,(DynamicObject)null);
+			Role_1_Opt.set_server_info(_info,(DynamicObject)null);
 		}
 		//角色数据满足2个的情况
 		else if(role_num>=2)
@@ -289,20 +289,15 @@ public class Setting_Page_On_Message_Come2 : MonoBehaviour
 		Vector3 mid_pos=StartPoint.gameObject.transform.position;
 		Vector3 server_btn_pos=StartPoint.gameObject.transform.position;
 		// Layout steps use the server's index, not the count of buttons made, so skipped full
-		// servers still advance the layout checks.
+		// servers still take their place in the layout.
 		while(server_btn_num<server_num)
 		{
 			DynamicObject server_info=(DynamicObject)RuntimeServices.Coerce(ServerList[server_btn_num],typeof(DynamicObject));
 			//跳过调 满人 的服务器
-			if(RuntimeServices.EqualityOperator(Reflect.field(server_info,"State"),"full"))
-			{
-				// Full servers get no button here, so the full-server branch in the button's init
-				// is not reached from this screen.
-				server_btn_num++;
-				continue;
-			}
-			
-			create_server_info(server_btn_pos,server_info,server_btn_num);//创建服务器按钮
+			// Full servers get no button here, so the full-server branch in the button's init
+			// is not reached from this screen; their slot stays empty.
+			if(!RuntimeServices.EqualityOperator(Reflect.field(server_info,"State"),"full"))
+				create_server_info(server_btn_pos,server_info,server_btn_num);//创建服务器按钮
 			
 			//服务器按钮列表的编写
 			if((server_btn_num+1)%column==0)

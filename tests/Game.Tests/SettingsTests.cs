@@ -76,9 +76,8 @@ public class SettingsTests
 		Assert.Equal(SHUserInfo.UserName, Reflect.field(role, "NickName"));
 		// The head cell by sex, as the server select page picks it: 1 for a female role.
 		Assert.Equal(1, Field(role, "HeadBmp", "X"));
-		// The empty slot (with one role Setting_Page_On_Message_Come2 gives it to the second head): confirmed, back through
-		// the loading scene to creating a role on the server.
-		Confirm(play, "RoleInfo2/User_Account_Center_Head_Bmp");
+		// The empty slot's plus button: confirmed, back through the loading scene to creating a role on the server.
+		Confirm(play, "RoleInfo2/User_Account_Center_Add_Role_Btn");
 		play.Until(() => Game_Scence_Info.now_scence == Game_Scence_Info.CreateRoleScenceNum && GameObject.Find("CreateRole/Enter") != null, "the create role scene");
 		play.Click("CreateRole/Male");
 		play.Click("CreateRole/Enter");
