@@ -404,6 +404,16 @@ public class SignInOut_State_Machine : MonoBehaviour
         object _v_obj = haxe.Json.parse(Result);
         if (!(_v_obj is DynamicObject)) _v_obj = RuntimeServices.Coerce(_v_obj, typeof(DynamicObject));
         DynamicObject _v = (DynamicObject)_v_obj;
+        int _code = RuntimeServices.UnboxInt32(Reflect.field(Reflect.field(_v, "ServerData"), "code"));
+        if (_code != 0)
+        {
+            DynamicObject _php_Error_data = new DynamicObject();
+            Reflect.setField(_php_Error_data, "code", _code);
+            Reflect.setField(_php_Error_data, "isReconnect", true);
+            NotificationCenter.DefaultCenter().PostNotification(this, "php_Error_code_handle", _php_Error_data);
+            _change_plate_to_state_by_common(_PLAT_INDEX, "login_button_text_change_login", LOGIN_WAIT_STATE);
+            yield break;
+        }
         object _v_666 = Reflect.field(Reflect.field(_v, "ServerData"), "content");
         object _sessionid_obj = Reflect.field(_v_666, "sessionid");
         if (!(_sessionid_obj is System.String)) _sessionid_obj = RuntimeServices.Coerce(_sessionid_obj, typeof(string));
