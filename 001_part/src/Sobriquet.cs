@@ -343,6 +343,7 @@ public class Sobriquet : MonoBehaviour
 				Vector3 statusPos = Item_copy.Find("Sobriquet_Status").localPosition;
 				statusPos.x = statusX;
 				Item_copy.Find("Sobriquet_Status").localPosition = statusPos;
+				change_all_child_shader(((object) (Item_copy)));
 				sobriquetList.Add(((object) (Item_copy)));
 			}
 		}
