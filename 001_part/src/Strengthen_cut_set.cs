@@ -165,8 +165,8 @@ public class Strengthen_cut_set : MonoBehaviour
 	
 	public virtual void Deleate_AllProp ()
 	{
-		// now_prop_num is not reset here, so after clearing, later create calls only build slots
-		// at indices from that count upward.
+		// now_prop_num is reset here, so after clearing, later create calls build slots again
+		// from index 0.
 		Transform tr = null;
 		for (int i = 0; i < AllProp.Count; i++) 
 		{
@@ -174,5 +174,6 @@ public class Strengthen_cut_set : MonoBehaviour
 			UnityEngine.Object.DestroyImmediate(tr.gameObject);
 		}
 		AllProp.Clear();
+		now_prop_num = 0;
 	}
 }
