@@ -22,9 +22,10 @@ public class Strengthen_frame_right_Button_Down_RT : MonoBehaviour
   {
     cooling_next = false;
     my_Strengthen_frame_Accept = (Strengthen_frame_Accept) GameObject.Find("Strengthen_frame").GetComponent("Strengthen_frame_Accept");
-    // Every instance of this script resets the shared gold flag when it wakes, so the paid option
+    // The gold button resets the shared gold flag when it wakes, so the paid option
     // always starts off.
-    my_Strengthen_frame_Accept.glod_flag = false;
+    if (ThingsName == "Gold")
+      my_Strengthen_frame_Accept.glod_flag = false;
   }
 
   public virtual void on_release()
