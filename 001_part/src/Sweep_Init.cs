@@ -90,6 +90,14 @@ public class Sweep_Init : MonoBehaviour
 					}
 				}
 				else{
+					if(SweepResultJs.isShow){
+						SweepBtnJs.MyClickLayer=2;
+						SweepTenBtnJs.MyClickLayer=2;
+					}
+					else{
+						SweepBtnJs.MyClickLayer=1;
+						SweepTenBtnJs.MyClickLayer=1;
+					}
 					// At zero or below, the label is reset without a colour. An empty colour makes
 					// set_gameobject_text_contents leave the current material in place.
 					set_gameobject_text_contents("Sweep_right/CoolDownTip/Sweep_DownTime_text","00:00:00",string.Empty);
@@ -106,9 +114,8 @@ public class Sweep_Init : MonoBehaviour
 		}
 	}
 	public virtual void  on_HxSweepInfo (Notification e){
-		// Every sweep notification restamps TagTime, including list and page updates that carry no
-		// coolTime. The countdown is therefore measured from the latest notification of any kind.
-		TagTime=HxDate.timestamp_utc;
+		// Only notifications that carry a coolTime restamp TagTime. The countdown is therefore
+		// measured from when the latest cooldown value was received.
 		System.Object a;
 		a =Reflect.field(e.data,"EventThingsName");
 		if(Boo.Lang.Runtime.RuntimeServices.EqualityOperator(a,"SystemTipInit")){
@@ -129,6 +136,7 @@ public class Sweep_Init : MonoBehaviour
 			// coolTime must unbox to a double. A result without it fails here, before stamina is
 			// updated.
 			CoolTime=Boo.Lang.Runtime.RuntimeServices.UnboxDouble(Reflect.field(EventParamTemp,"coolTime"));
+			TagTime=HxDate.timestamp_utc;
 			ManualNum=Reflect.field(EventParamTemp,"manual");
 			set_manua_change ();
 		}
@@ -264,6 +272,7 @@ public class Sweep_Init : MonoBehaviour
             ManualNum=Reflect.field(EventParam,"manual");
 			MaxManualNums=Reflect.field(EventParam,"maxManual");
             CoolTime=Boo.Lang.Runtime.RuntimeServices.UnboxDouble(Reflect.field(EventParam,"coolTime"));
+            TagTime=HxDate.timestamp_utc;
 			set_manua_change();
         }
         else
