@@ -167,6 +167,7 @@ public class Tatoo_frame_cut_set : MonoBehaviour {
             child_p.localPosition = temp_vec_32;
             HxTattooSelectFrame(num, "Tattoo_Pic_frame", false);
             HxTattooSelectFrame(num, "Tattoo_Pic_Select", false);
+            move_p.BtnCanDrag = flag;
             btn_RT_p.wear_f = false; 
             // An empty id and index -1 mark the button as holding no item.
             btn_RT_p.set_Prop_param("", -1);
