@@ -91,7 +91,7 @@ public class TattooShop_Init : MonoBehaviour
         // gives 0.
         Set_page_num((int)System.Math.Ceiling(AllItemsCount / page_has_num));
         // Each index must be below the number of slots created, or AllItems[i] throws.
-        for (int i = 0; i < AllItemsCount; i++)
+        for (int i = 0; i < AllItemsCount && i < IteamArrLength; i++)
         {
             TattooShopThingsJs.Set_Item_Data(i, (haxe.lang.DynamicObject)HxArray.getChildByIndex((Array)IteamArr, i));
         }
