@@ -55,8 +55,8 @@ if (RuntimeServices.EqualityOperator(op, "TattooStart")) {
 // trunLastNum and trunType.
 if (RuntimeServices.ToBool(Reflect.field(e.data, "EventParam"))) {
 	 			object txt = Reflect.field(e.data, "EventParam");
-// An Index that coerces to false, such as 0, leaves trunLastNum at its previous value.
-if (RuntimeServices.ToBool(Reflect.field(txt, "Index"))) {
+// A missing Index leaves trunLastNum at its previous value.
+if (Reflect.field(txt, "Index") != null) {
 Tattoo_turn_set_p.trunLastNum = ((int)(RuntimeServices.UnboxInt32(Reflect.field(txt, "Index"))));
 }
 Tattoo_turn_set_p.trunType = ((string)(RuntimeServices.Coerce(Reflect.field(txt, "Type"), typeof(string))));
