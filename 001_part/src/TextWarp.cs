@@ -46,9 +46,8 @@ public class TextWarp : MonoBehaviour
 			
 			formatText (or_text, text_obj,warp_len);
 			
-			// Read after the first wrap, so the first pass uses a line spacing of 0. It also reads
-			// from this object, not from the child found above.
-			Linescpacing = ((TextMesh)GetComponent(typeof(TextMesh))).lineSpacing;
+			// formatText also reads the line spacing from the mesh it wraps.
+			Linescpacing = text_obj.lineSpacing;
 		}
 	}
 	
@@ -94,6 +93,7 @@ public class TextWarp : MonoBehaviour
 		
 		///初始化当前高度
 		now_height = 0;
+		Linescpacing = textObj.lineSpacing;
 
 		for(int i = 0; i < numberCharsToFormat; i++ ) 
 		{ 
@@ -113,7 +113,7 @@ public class TextWarp : MonoBehaviour
 			if(Max_height != 0)
 			{
 				///判断当前行是否已超出最大高度，则退出文字的操作
-				if(now_height + LineH +  Linescpacing > Max_height)
+				if(now_height + LineH * Linescpacing > Max_height)
 				{
 					// Stops at the first line that would pass Max_height, and the rest of the text
 					// is dropped. A Max_height of 0 turns the limit off.
@@ -131,7 +131,7 @@ public class TextWarp : MonoBehaviour
 				//重置字符串
 				newLineString = String.Empty; 
 
-				now_height = now_height + LineH + Linescpacing;
+				now_height = now_height + LineH * Linescpacing;
 			}
 			else
 			{
@@ -140,7 +140,7 @@ public class TextWarp : MonoBehaviour
 				{
 					tempString = tempString + newLineString;
 
-					now_height = now_height + LineH + Linescpacing;
+					now_height = now_height + LineH * Linescpacing;
 				}
 			}
 		} 
