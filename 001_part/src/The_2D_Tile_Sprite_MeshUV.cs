@@ -16,6 +16,7 @@ public class The_2D_Tile_Sprite_MeshUV : MonoBehaviour
     private MeshRenderer m_meshRenderer;
     private Texture texture;
     private Mesh m_mesh;
+    private Mesh m_ownMesh;
 
     public virtual void Awake()
     {
@@ -51,6 +52,13 @@ public class The_2D_Tile_Sprite_MeshUV : MonoBehaviour
             {
                 this.create_mesh();
                 this.m_mesh = ((MeshFilter) ((Component) this).GetComponent(typeof (MeshFilter))).sharedMesh;
+            }
+            if ((UnityEngine.Object) this.m_mesh != (UnityEngine.Object) this.m_ownMesh)
+            {
+                // Give this sprite its own copy so its UVs do not change other sprites.
+                this.m_ownMesh = (Mesh) UnityEngine.Object.Instantiate((UnityEngine.Object) this.m_mesh);
+                ((MeshFilter) ((Component) this).GetComponent(typeof (MeshFilter))).mesh = this.m_ownMesh;
+                this.m_mesh = this.m_ownMesh;
             }
             Vector2[] uvs = new Vector2[4];
             // Example: sprite 64,0 sized 64x64 on 256x256 gives u 0.25..0.5 and v 0.75..1.
