@@ -156,12 +156,12 @@ public class Tong_Dojo_Enemy_Info_Init : MonoBehaviour
 		{
 			GameObject.Find("Tong_Daojo_Right_Enemy_Info_Btn_Level_Up_Free_Text").renderer.material = TextMatetrial[0];
 		}
-		// The timer object is shown only while the button is locked, but its text is only written
-		// while the button is enabled.
+		// The timer object is shown only while the button is locked, and its text is written
+		// while the button is locked.
 		TimeObj.renderer.enabled = !_enable;
 		Transform timeValue = TimeObj.transform.Find("Tong_Daojo_Right_Enemy_Info_Time_Value");
 		((Component)timeValue).renderer.enabled = !_enable;
-		if (_enable)
+		if (!_enable)
 		{
 			((TextMesh)((Component)timeValue).GetComponent("TextMesh")).text = now_time;
 		}
