@@ -81,9 +81,9 @@ public class moveThisAdvanced : UnityEngine.MonoBehaviour
         this.translationSpeedX += (UnityEngine.Time.deltaTime * this.forceX);
         this.translationSpeedY += (UnityEngine.Time.deltaTime * this.forceY);
         this.translationSpeedZ += (UnityEngine.Time.deltaTime * this.forceZ);
-        // dampeningTime accumulates and Lerp clamps t to 1. After one second each frame sets speed
-        // straight to speed * dampening.
-        this.dampeningTime += UnityEngine.Time.deltaTime;
+        // dampeningTime holds this frame's deltaTime, so over one second speed moves
+        // roughly to speed * dampening.
+        this.dampeningTime = UnityEngine.Time.deltaTime;
         this.dampeningTargetAtNextSecond = (this.translationSpeedX * this.dampening);
         // With dampening 0.9 and dampeningTime 0.5, a speed of 10 targets 9 and lerps to 9.5.
         // Dampening 1 leaves speed unchanged.
