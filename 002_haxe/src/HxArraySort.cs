@@ -54,12 +54,12 @@ public class HxArraySort : haxe.lang.HxObject
 	{
 		unchecked
 		{
-			// la1 and la2 carry over between keys: la2 starts as a string compare and is only
-			// raised to NUMERIC or BOOLEAN, so a string key after a numeric key is still compared
-			// numerically.
+			// la1 and la2 are reset for each key: la2 starts as a string compare and is only
+			// raised to NUMERIC or BOOLEAN by that key's own type flags.
 			for (int i = keysArray.length - 1, la1 = 1, la2 = 4; i >= 0; i--)
 			{
 				la1 = 1;
+				la2 = HxArraySort.STRING;
 				// Type flags add up, e.g. NUMERIC|DESC = 10: 10 >= 8 selects a numeric compare,
 				// and 10 is even, so the order is descending.
 				if (sortTypeArray[i] >= HxArraySort.BOOLEAN)
