@@ -952,7 +952,10 @@ public class HxBlackShop : HxObject
                     global::haxe.lang.Runtime.setField(data, "result", 142895325, ((object) ("fail") ));
                 }
                 
-                this.setRobList(((global::Array) (global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(msg, "content", 427265337, true), "robIndustryVos", 136941399, true)) ));
+                if ((global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(msg, "content", 427265337, true), "robIndustryVos", 136941399, true) != null)) {
+                    this.setRobList(((global::Array) (global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(msg, "content", 427265337, true), "robIndustryVos", 136941399, true)) ));
+                }
+                
                 // The report and the rewards are set before Register and Start, so the fight opens
                 // with them.
                 global::HxFighter.SetReport(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(msg, "content", 427265337, true), "battleReport", 2064199692, true)), global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(msg, "content", 427265337, true), "rewardsResult", 1984689697, true), default(global::haxe.lang.Null<int>));
