@@ -371,7 +371,7 @@ public class HxCampWar : haxe.lang.HxObject
 			index = ( index1 + index2 );
 			// The index is only valid for camps 1 and 2. Any other camp gives an index outside the
 			// four slots.
-			global::Array<object> playerDT = ((global::Array<object>) (((global::Array) (this.playerArr[index]) ).cast<object>()) );
+			global::Array<object> playerDT = this.SlotList(this.playerArr[index]);
 			// A slot can be null when the server list for that camp and field was missing in
 			// setPlayers. In that case the power change above is kept, but no list is refreshed.
 			if ((playerDT == default(global::Array<object>)))
@@ -1091,11 +1091,17 @@ public class HxCampWar : haxe.lang.HxObject
 			object BattleField2 = global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(content, "players", 169150962, true), "campBattlefield2", 1804349585, false);
 			this.playerArr[1] = global::haxe.lang.Runtime.getField(BattleField2, "1", 49, false);
 			this.playerArr[3] = global::haxe.lang.Runtime.getField(BattleField2, "2", 50, false);
-			global::haxe.lang.Runtime.setField(val, "HeroicLowLv", 136279338, this.PlayerStringHeroic(((global::Array<object>) (((global::Array) (this.playerArr[0]) ).cast<object>()) )));
-			global::haxe.lang.Runtime.setField(val, "HeroicHighLv", 2064897056, this.PlayerStringHeroic(((global::Array<object>) (((global::Array) (this.playerArr[1]) ).cast<object>()) )));
-			global::haxe.lang.Runtime.setField(val, "JusticeLowLv", 1451926335, this.PlayerStringJustice(((global::Array<object>) (((global::Array) (this.playerArr[2]) ).cast<object>()) )));
-			global::haxe.lang.Runtime.setField(val, "JusticeHighLv", 1248917611, this.PlayerStringJustice(((global::Array<object>) (((global::Array) (this.playerArr[3]) ).cast<object>()) )));
+			global::haxe.lang.Runtime.setField(val, "HeroicLowLv", 136279338, this.PlayerStringHeroic(this.SlotList(this.playerArr[0])));
+			global::haxe.lang.Runtime.setField(val, "HeroicHighLv", 2064897056, this.PlayerStringHeroic(this.SlotList(this.playerArr[1])));
+			global::haxe.lang.Runtime.setField(val, "JusticeLowLv", 1451926335, this.PlayerStringJustice(this.SlotList(this.playerArr[2])));
+			global::haxe.lang.Runtime.setField(val, "JusticeHighLv", 1248917611, this.PlayerStringJustice(this.SlotList(this.playerArr[3])));
 			return val;
+		}
+		
+		
+		private global::Array<object> SlotList(object slot)
+		{
+			return ( (slot == null) ? default(global::Array<object>) : ((global::Array<object>) (((global::Array) (slot) ).cast<object>()) ) );
 		}
 		
 		
