@@ -110,17 +110,16 @@ public class HxDojo : haxe.lang.HxObject {
 		// New helpers are merged only while the help list has fewer than 5 entries. At 5 or more
 		// the list stays as it is, but the help panel is still re-sent below.
 		if (((double) (((int) (Runtime.getField_f(Runtime.getField(this.HelpVO, "list", 1202920542, true), "length", 520590566, true)) )) ) < 5) {
-			// sieveOut compares content with the current list on playerId. Only its count is used
-			// here.
+			// sieveOut compares content with the current list on playerId. Its result holds the
+			// helpers not yet listed.
 			Array newHelpers = HxJadeUtils.sieveOut(((Array) (Runtime.getField(_v, "content", 427265337, true)) ), ((Array) (Runtime.getField(this.HelpVO, "list", 1202920542, true)) ), new Null<int>(0, true), "playerId", "playerId");
 			{
 				int index = 0;
 				int count = ((int) (Runtime.getField_f(((object) (newHelpers) ), "length", 520590566, true)) );
 				while (((int) (index) ) < ((int) (count) )) {
 					int i = index++;
-					// Pushes content[i] for i in 0..count-1, not newHelpers[i]. This takes the
-					// first count entries of the incoming content, in order.
-					Runtime.callField(Runtime.getField(this.HelpVO, "list", 1202920542, true), "push", 1247875546, ((Array) (new Array<object>(new object[]{Runtime.callField(Runtime.getField(_v, "content", 427265337, true), "__get", 1915412854, ((Array) (new Array<object>(new object[]{i})) ))})) ));
+					// Pushes newHelpers[i] for i in 0..count-1, in order.
+					Runtime.callField(Runtime.getField(this.HelpVO, "list", 1202920542, true), "push", 1247875546, ((Array) (new Array<object>(new object[]{((object) (newHelpers[i]) )})) ));
 				}
 				
 			}
