@@ -80,7 +80,7 @@ public class HxEquipSuitManager : haxe.lang.HxObject
 					// The required count is the third colon-separated field. For example,
 					// "it:taozhuangcailiao:3" needs an amount of at least 3. A smaller bag amount
 					// skips this recipe.
-					if ((haxe.lang.Runtime.compare(haxe.lang.Runtime.callField(c, "getAmount", 1364826894, default(Array)), ((object) (global::Std.parseInt(haxe.lang.Runtime.toString(haxe.lang.Runtime.callField(haxe.lang.Runtime.callField(haxe.lang.Runtime.getField(b, "consumeMaterial", 1360768643, true), "split", 24046298, new Array<object>(new object[]{":"})), "__get", 1915412854, new Array<object>(new object[]{2})))).toDynamic()) )) < 0))
+					if (( c == default(object) ) || (haxe.lang.Runtime.compare(haxe.lang.Runtime.callField(c, "getAmount", 1364826894, default(Array)), ((object) (global::Std.parseInt(haxe.lang.Runtime.toString(haxe.lang.Runtime.callField(haxe.lang.Runtime.callField(haxe.lang.Runtime.getField(b, "consumeMaterial", 1360768643, true), "split", 24046298, new Array<object>(new object[]{":"})), "__get", 1915412854, new Array<object>(new object[]{2})))).toDynamic()) )) < 0))
 					{
 						continue;
 					}
