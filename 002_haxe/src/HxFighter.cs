@@ -215,7 +215,7 @@ public class HxFighter : global::haxe.lang.HxObject
 	{
 		// An object is registered only once. A second Register with the same object keeps the
 		// first param.
-		if (global::HxArraySort.GetArrayIndex(global::HxFighter.ObjArr, obj, default(object)) == -1)
+		if (global::HxArraySort.GetArrayIndex(global::HxFighter.ObjArr, obj, "Own") == -1)
 		{
 			global::haxe.lang.Runtime.callField(((object) (global::HxFighter.ObjArr) ), "push", 1247875546, new global::Array<object>(new object[]{new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{3955238, 1350758509}), new global::Array<object>(new object[]{obj, param}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))}));
 		}
@@ -774,9 +774,9 @@ public class HxFighter : global::haxe.lang.HxObject
 				object model = global::haxe.lang.Runtime.getField(Tact, "model", 207102889, true);
 				int FromLoc = this.getHeroLoc(Tact);
 				int FromToLoc = this.getHeroLoc(Tact);
-				temp_eff_arr = ( (isSkill == false) ? (default(object)) : (global::haxe.lang.Runtime.getField(HeroSkill, "spellUrl", 1006845607, true)) );
-				SkillEffect = ( (isSkill == false) ? (default(object)) : (global::haxe.lang.Runtime.getField(HeroSkill, "fxSkillName", 1742314698, true)) );
-				SkillYellLoc = ( (isSkill == false) ? (default(object)) : (global::haxe.lang.Runtime.getField(HeroSkill, "hurtUrl", 487930528, true)) );
+				temp_eff_arr = ( (isSkill == false || HeroSkill == default(object)) ? (default(object)) : (global::haxe.lang.Runtime.getField(HeroSkill, "spellUrl", 1006845607, true)) );
+				SkillEffect = ( (isSkill == false || HeroSkill == default(object)) ? (default(object)) : (global::haxe.lang.Runtime.getField(HeroSkill, "fxSkillName", 1742314698, true)) );
+				SkillYellLoc = ( (isSkill == false || HeroSkill == default(object)) ? (default(object)) : (global::haxe.lang.Runtime.getField(HeroSkill, "hurtUrl", 487930528, true)) );
 				EffectName = string.Empty;
 				AimAniName = new global::Array<object>(new object[]{});
 				AimLoc = new global::Array<object>(new object[]{});
