@@ -183,6 +183,7 @@ public class HxFoundGang : global::haxe.lang.HxObject
 	public virtual void D_AnswerApplyGang(object _v)
 	{
 		this.InviteTipsOut(global::haxe.lang.Null<int>.ofDynamic<int>(4), default(object));
+		global::Array answered = this.CurAskGangId;
 		this.CurAskGangId = new global::Array<object>(new object[]{});
 		if (global::haxe.lang.Runtime.eq(global::haxe.lang.Runtime.getField(_v, "code", 1103409453, true), 0))
 		{
@@ -191,12 +192,12 @@ public class HxFoundGang : global::haxe.lang.HxObject
 			if (global::haxe.lang.Runtime.getField(_v, "content", 427265337, true) != default(object))
 			{
 				global::HxMessageManager.Notice(global::HxTEXT.OneString(441), default(global::haxe.lang.Null<bool>));
-				// Only status 1 sets the player's guild id, and it sets it to the fixed string
-				// shown here, not to the id of the guild that was answered. checkGang runs
+				// Only status 1 sets the player's guild id, and it sets it to the id of the
+				// oldest queued invitation, the one that was answered. checkGang runs
 				// afterwards either way.
 				if (global::haxe.lang.Runtime.eq(global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.getField(_v, "content", 427265337, true), "status", 100394802, true), 1))
 				{
-					global::HxRoleUser.instance().setgangId("5496516");
+					global::HxRoleUser.instance().setgangId(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(answered[0], "TangId", 953971841, true)));
 				}
 				
 				global::HxGangPanel.instance().checkGang();
