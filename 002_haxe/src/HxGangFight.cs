@@ -180,6 +180,7 @@ public class HxGangFight : haxe.lang.HxObject
 								this.fightListFine = 1;
 							}
 							
+							this.remainingTime = - (1);
 						}
 						
 					}
