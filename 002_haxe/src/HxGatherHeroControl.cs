@@ -710,7 +710,7 @@ public class HxGatherHeroControl : HxObject
 			
 		}
 		
-		return new DynamicObject(new Array<int>(new int[]{}), new Array<object>(new object[]{}), new Array<int>(new int[]{234331605, 2027730609}), new Array<double>(new double[]{((double) (NowLigPower) ), ((double) (LigPower) )}));
+		return new DynamicObject(new Array<int>(new int[]{}), new Array<object>(new object[]{}), new Array<int>(new int[]{234331605, 2027730609}), new Array<double>(new double[]{((double) (LigPower) ), ((double) (NowLigPower) )}));
 	}
 	
 	
