@@ -113,9 +113,8 @@ public class HxGuideTriggerNode : global::haxe.lang.HxObject
 	
 	/// <summary>
 	/// The back target is looked up by backId, but the trigger is checked against this node's
-	/// backAct and backParams, not against the target's own trigger. backParams is compared with a
-	/// runtime equality against the string form of param2, so a numeric backParams may not match
-	/// here even when checkBack would accept it.
+	/// backAct and backParams, not against the target's own trigger. backParams and param2 are
+	/// compared as strings, the same way checkBack compares them.
 	/// </summary>
 	public virtual global::HxGuideTriggerNode getBackNode(int param1, object param2)
 	{
@@ -125,7 +124,7 @@ public class HxGuideTriggerNode : global::haxe.lang.HxObject
 			return default(global::HxGuideTriggerNode);
 		}
 		
-		if (( ( this.backAct() == param1 ) && global::haxe.lang.Runtime.eq(this.backParams(), global::Std.@string(param2)) )) 
+		if (( ( this.backAct() == param1 ) && global::System.String.Equals(global::Std.@string(this.backParams()), global::Std.@string(param2)) )) 
 		{
 			return node;
 		}
