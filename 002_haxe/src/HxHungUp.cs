@@ -90,8 +90,12 @@ public class HxHungUp : global::haxe.lang.HxObject {
                 
             }
             
-            // There is no null check on content here, unlike the other two handlers.
+            // Like the other two handlers, a reply without content changes nothing.
             object content = global::haxe.lang.Runtime.getField(msg, "content", 427265337, true);
+            if (( content == default(object) )) {
+                return;
+            }
+            
             this.maxExp = global::haxe.lang.Runtime.toInt(global::haxe.lang.Runtime.getField(content, "maxexp", 1046691961, true));
             this.nowExp = global::haxe.lang.Runtime.toInt(global::haxe.lang.Runtime.getField(content, "currentexp", 1195383300, true));
             // speedNum is the remaining quicken count: maxspeed minus speed, truncated to an int.
