@@ -128,8 +128,8 @@ public class HxJadeUtils : global::haxe.lang.HxObject {
     
     
     /// <summary>
-    /// Searches backwards for pattern. The loop stops while index is still greater than starIndex,
-    /// so position starIndex itself is never tested and 0 is never returned.
+    /// Searches backwards for pattern. The loop runs while index is at least starIndex,
+    /// so position starIndex itself is tested as well.
     /// </summary>
     public static int LastIndex(string str, string pattern, global::haxe.lang.Null<int> __temp_starIndex161) {
         unchecked {
@@ -143,7 +143,7 @@ public class HxJadeUtils : global::haxe.lang.HxObject {
                 return - 1;
             }
             
-            while (( index > starIndex )) {
+            while (( index >= starIndex )) {
                 if (global::haxe.lang.Runtime.eq(global::haxe.lang.StringExt.substr(str, index, ((global::haxe.lang.Null<int>) (new global::haxe.lang.Null<int>(len, true)) )), pattern)) {
                     return index;
                 }
