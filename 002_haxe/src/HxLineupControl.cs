@@ -413,8 +413,8 @@ public class HxLineupControl : global::haxe.lang.HxObject
 	
 	
 	/// <summary>
-	/// Sends the player's shout text as {"yell":"&lt;text&gt;"}. The text is inserted into the JSON
-	/// between quotes exactly as given.
+	/// Sends the player's shout text as {"yell":"&lt;text&gt;"}. Backslashes and quotes in the text
+	/// are escaped before it is inserted into the JSON between quotes.
 	/// </summary>
 	public  virtual   void MasterYellWordUp(object param)
 	{
@@ -422,7 +422,7 @@ public class HxLineupControl : global::haxe.lang.HxObject
 		{
 			global::HxMessage msg = new global::HxMessage();
 			msg.code = global::HxMessageCode.U_HAN_HUA;
-			msg.serverData = global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("{ \"yell\":\"", global::Std.@string(global::haxe.lang.Runtime.getField(param, "YellWord", 1646875478, true))), "\"}");
+			msg.serverData = global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("{ \"yell\":\"", global::Std.@string(global::haxe.lang.Runtime.getField(param, "YellWord", 1646875478, true)).Replace("\\", "\\\\").Replace("\"", "\\\"")), "\"}");
 			global::HxMessageManager.instance().sendMessage(msg.gcontent());
 		}
 	}
@@ -567,8 +567,8 @@ public class HxLineupControl : global::haxe.lang.HxObject
 	
 	/// <summary>
 	/// Builds a JSON object that maps each unitId to its site. Example: entries (hero3, 1) and
-	/// (hero7, 4) give {"hero3":1,"hero7":4}. The last character is dropped before "}" is added,
-	/// which removes the trailing comma.
+	/// (hero7, 4) give {"hero3":1,"hero7":4}. When there is at least one entry, the last character
+	/// is dropped before "}" is added, which removes the trailing comma.
 	/// </summary>
 	public  virtual   string getLineupStr()
 	{
@@ -583,7 +583,11 @@ public class HxLineupControl : global::haxe.lang.HxObject
 				str = global::haxe.lang.Runtime.concat(str, global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat("\"", global::Std.@string(global::haxe.lang.Runtime.getField(this.siteArr[elem], "unitId", 1670689663, true))), "\":"), global::Std.@string(global::haxe.lang.Runtime.getField(this.siteArr[elem], "site", 1280547719, true))), ","));
 			}
 			
-			str = global::haxe.lang.StringExt.substr(str, 0, new global::haxe.lang.Null<int>(( str.Length - 1 ), true));
+			if (( _g1 > 0 ))
+			{
+				str = global::haxe.lang.StringExt.substr(str, 0, new global::haxe.lang.Null<int>(( str.Length - 1 ), true));
+			}
+			
 			str = global::haxe.lang.Runtime.concat(str, "}");
 			return str;
 		}
