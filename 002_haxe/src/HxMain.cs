@@ -168,12 +168,12 @@ public class HxMain : global::haxe.lang.HxObject
 	
 	
 	/// <summary>
-	/// Reads the EventParam field of the argument, turns it to a string and gives it to the message
+	/// Reads the Value field of the argument, turns it to a string and gives it to the message
 	/// manager's socket handler.
 	/// </summary>
 	public virtual void recal_form_server(object _v)
 	{
-		global::HxMessageManager.instance().socketCodeDeliver(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(_v, "EventParam", 811699763, true)));
+		global::HxMessageManager.instance().socketCodeDeliver(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(_v, "Value", 1155919697, true)));
 	}
 	
 	
@@ -477,8 +477,7 @@ public class HxMain : global::haxe.lang.HxObject
 			}
 			else if (global::haxe.lang.Runtime.eq(_g, "recal_form_server"))
 			{
-				// Passes the EventParam object itself, and recal_form_server then reads its own
-				// EventParam field from that object.
+				// Passes the EventParam object, and recal_form_server then reads its Value field.
 				this.recal_form_server(global::haxe.lang.Runtime.getField(_v, "EventParam", 811699763, true));
 			}
 		}
