@@ -152,7 +152,7 @@ public class HxNewGuide : haxe.lang.HxObject
 			}
 			
 			
-			if (( ( ( param1 == 1 ) && ( ! (string.Equals(opts, ((string) (default(string)) ))) ) && ( global::haxe.lang.StringExt.split(opts, ":").length < 1 ) && string.Equals(global::haxe.lang.Runtime.toString(global::haxe.lang.StringExt.split(opts, ":")[0]), "tasktrunk") ) || ( string.Equals(opts, "guanqia:1_1") || ( string.Equals(opts, "guanqia:2_1") || ( string.Equals(opts, "jiedian:202_lose_1") || ( string.Equals(opts, global::HxGuideCondition.PARAMS_CLOSE) || string.Equals(type_1, global::HxGuideCondition.PARAMS_CLOSE) ) ) ) ) ))
+			if (( ( ( param1 == 1 ) && ( ! (string.Equals(opts, ((string) (default(string)) ))) ) && ( global::haxe.lang.StringExt.split(opts, ":").length > 1 ) && string.Equals(global::haxe.lang.Runtime.toString(global::haxe.lang.StringExt.split(opts, ":")[0]), "tasktrunk") ) || ( string.Equals(opts, "guanqia:1_1") || ( string.Equals(opts, "guanqia:2_1") || ( string.Equals(opts, "jiedian:202_lose_1") || ( string.Equals(opts, global::HxGuideCondition.PARAMS_CLOSE) || string.Equals(type_1, global::HxGuideCondition.PARAMS_CLOSE) ) ) ) ) ))
 			{
 				this.GuideView.RemoveFinger(((string) (default(string)) ));
 				this.m_curTaskId = string.Empty;
