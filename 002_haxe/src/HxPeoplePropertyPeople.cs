@@ -91,9 +91,9 @@ public class HxPeoplePropertyPeople : global::haxe.lang.HxObject {
 							#line 19 "src/HxPeoplePropertyPeople.hx"
 							object rt2 = default(object);
 							#line 19 "src/HxPeoplePropertyPeople.hx"
-							// Reads "armor" from row 0 and, below, "speed" from row 1. With the
-							// single-level query in event_in this assumes at least two rows come
-							// back; an empty or one-row result leaves no row to read.
+							// Reads "armor" and, below, "speed" from row 0. With the
+							// single-level query in event_in this assumes at least one row comes
+							// back; an empty result leaves no row to read.
 							object pa2 = global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.callField(global::haxe.lang.Runtime.getField(_v, "EventParam", 811699763, true), "__get", 1915412854, ((global::Array) (new global::Array<object>(new object[]{0})) )), "armor", 629911167, true);
 							#line 19 "src/HxPeoplePropertyPeople.hx"
 							rt2 = ((object) (new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{"HxPeoplePropertyPeople", "PeopleProperty", "click", pa2, "TestValue"}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))) );
@@ -102,7 +102,7 @@ public class HxPeoplePropertyPeople : global::haxe.lang.HxObject {
 							#line 21 "src/HxPeoplePropertyPeople.hx"
 							object rt3 = default(object);
 							#line 21 "src/HxPeoplePropertyPeople.hx"
-							object pa3 = global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.callField(global::haxe.lang.Runtime.getField(_v, "EventParam", 811699763, true), "__get", 1915412854, ((global::Array) (new global::Array<object>(new object[]{1})) )), "speed", 23697287, true);
+							object pa3 = global::haxe.lang.Runtime.getField(global::haxe.lang.Runtime.callField(global::haxe.lang.Runtime.getField(_v, "EventParam", 811699763, true), "__get", 1915412854, ((global::Array) (new global::Array<object>(new object[]{0})) )), "speed", 23697287, true);
 							#line 21 "src/HxPeoplePropertyPeople.hx"
 							rt3 = ((object) (new global::haxe.lang.DynamicObject(new global::Array<int>(new int[]{346197636, 434762524, 501799892, 811699763, 1171064394}), new global::Array<object>(new object[]{"HxPeoplePropertyPeople", "PeopleProperty", "click", pa3, "TestValue"}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}))) );
 							#line 22 "src/HxPeoplePropertyPeople.hx"
@@ -153,10 +153,9 @@ public class HxPeoplePropertyPeople : global::haxe.lang.HxObject {
 							#line 42 "src/HxPeoplePropertyPeople.hx"
 							msg.code = "5_5";
 							#line 43 "src/HxPeoplePropertyPeople.hx"
-							// The sample uses square brackets around key-value pairs, so
-							// Json.parse on the next call receives text that is not a JSON object
-							// or array.
-							msg.serverData = "[\"id\":8122,\"key\":\"3245\"]";
+							// The sample uses curly braces around key-value pairs, so
+							// Json.parse on the next call receives a JSON object.
+							msg.serverData = "{\"id\":8122,\"key\":\"3245\"}";
 							#line 44 "src/HxPeoplePropertyPeople.hx"
 							// The raw string is emitted before parsing, so the interface sees the
 							// unparsed text even when parsing then throws.
