@@ -89,8 +89,9 @@ public class HxRewardManager : haxe.lang.HxObject
                 rewardLists = new Array<object>(new object[]{new Array<object>(new object[]{}), new Array<object>(new object[]{}), new Array<object>(new object[]{}), new Array<object>(new object[]{})});
 
                 // If "fixed" is the JSON text "\"\"", it parses to a string and not an array.
-                // Unlike setGateReward, this loop does not skip that case.
-                fixedList = ((Array)(haxe.Json.parse(haxe.lang.Runtime.toString(haxe.lang.Runtime.getField(rewards[i1], "fixed", 10615156, true)))));
+                // Like setGateReward, this loop treats that case as having no entries.
+                string fixedText = haxe.lang.Runtime.toString(haxe.lang.Runtime.getField(rewards[i1], "fixed", 10615156, true));
+                fixedList = string.Equals(fixedText, "\"\"") ? new Array<object>(new object[]{}) : ((Array)(haxe.Json.parse(fixedText)));
                 int j = 0;
                 int k = ((int)(haxe.lang.Runtime.getField_f(fixedList, "length", 520590566, true)));
                 while ((j < k))
