@@ -96,6 +96,8 @@ public class HxSuppress : global::haxe.lang.HxObject
 	
 	public object root;
 	
+	private bool infoOnly;
+	
 	/// <summary>
 	/// Turns a negative server code into a localized notice. Codes -1 to -8 and -15 each have their
 	/// own text; any other code, positive or negative, falls through to one generic message.
@@ -197,9 +199,8 @@ public class HxSuppress : global::haxe.lang.HxObject
 			{
 				if ((this.isAuto == 0))
 				{
-					// timeIndex has already moved past the entry analyzeData just handled, so this
-					// reads the entry after it. If TimeRunning processed the last entry, timeIndex
-					// equals the length and this index is out of range.
+					// The loads answer at once, inside analyzeData, so timeIndex still points at the
+					// entry TimeRunning is handling.
 					object current = this.reportList[this.timeIndex];
 					if ((global::haxe.lang.Runtime.getField(current, "rewardsResult", 1984689697, true) != null))
 					{
@@ -326,10 +327,12 @@ public class HxSuppress : global::haxe.lang.HxObject
 		
 		// The reward summary is built only during stepped playback, and it reads the same report
 		// entry as DataReady. The rewards are handled here as well as in DataReady, but the two
-		// paths are split by show, so for a given entry only one of them runs.
+		// paths are split by show, so for a given entry only one of them runs. UICreated only
+		// shows the entry last handled (the first one before any is), so it neither deals its
+		// rewards nor challenges again.
 		if ((this.isAuto == 0))
 		{
-			object current = this.reportList[this.timeIndex];
+			object current = this.reportList[(( this.infoOnly && ( this.timeIndex > 0 ) ) ? ((this.timeIndex - 1)) : (this.timeIndex))];
 			string rewardString_strbuf = "<s:0.042><c:ffffff>";
 			// Any cause other than 1 picks text 94 before the block point name. cause 1 uses text
 			// 95 and adds text 86 after the name.
@@ -346,7 +349,11 @@ public class HxSuppress : global::haxe.lang.HxObject
 			{
 				global::HxRewardsResult rewards = new global::HxRewardsResult();
 				rewards.setRewards(global::haxe.lang.Runtime.getField(current, "rewardsResult", 1984689697, true));
-				rewards.Deal(new global::haxe.lang.Null<int>(2, true));
+				if ((!this.infoOnly))
+				{
+					rewards.Deal(new global::haxe.lang.Null<int>(2, true));
+				}
+				
 				{
 					global::Array goods = rewards.getGoods();
 					global::Array gems = rewards.getGems();
@@ -398,7 +405,11 @@ public class HxSuppress : global::haxe.lang.HxObject
 			{
 				if (global::haxe.lang.Runtime.eq(global::haxe.lang.Runtime.getField(current, "cause", 1092766825, true), (2)))
 				{
-					this.clickChallenge(0);
+					if ((!this.infoOnly))
+					{
+						this.clickChallenge(0);
+					}
+					
 				}
 				else
 				{
@@ -682,7 +693,16 @@ public class HxSuppress : global::haxe.lang.HxObject
 		{
 			this.show = 2;
 			global::HxLoading.Release(global::HxLoading.Suppress, default(global::haxe.lang.Null<bool>));
-			this.suppressOut(1, this.initSuppressInfo());
+			this.infoOnly = true;
+			try
+			{
+				this.suppressOut(1, this.initSuppressInfo());
+			}
+			finally
+			{
+				this.infoOnly = false;
+			}
+			
 			this.suppressOut(2, default(object));
 		}
 		else
