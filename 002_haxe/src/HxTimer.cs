@@ -118,11 +118,11 @@ public class HxTimer : HxObject
 	{
 		unchecked
 		{
-			if (HxArraySort.GetArrayIndex(HxTimer.PieceArr, obj, null) == - 1)
+			if (HxArraySort.GetArrayIndex(HxTimer.PieceArr, global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.callField(obj, "__get", 1915412854, new global::Array<object>(new object[]{0}))), "_"), global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.callField(obj, "__get", 1915412854, new global::Array<object>(new object[]{2})))), "Mark") == - 1)
 			{
 				object param = default(object);
-				// The entry is keyed as "target_arg2". Since the duplicate check above compares
-				// the array and not this key, two arrays with the same key can both be registered.
+				// The entry is keyed as "target_arg2". The duplicate check above compares this
+				// key, so a second array with the same key is ignored.
 				string mark = global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.concat(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.callField(obj, "__get", 1915412854, new global::Array<object>(new object[]{0}))), "_"), global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.callField(obj, "__get", 1915412854, new global::Array<object>(new object[]{2}))));
 				param = new DynamicObject(new global::Array<int>(new int[]{858745901, 1350758509}), new global::Array<object>(new object[]{mark, obj}), new global::Array<int>(new int[]{}), new global::Array<double>(new double[]{}));
 				global::haxe.lang.Runtime.callField(HxTimer.PieceArr, "push", 1247875546, new global::Array<object>(new object[]{param}));
@@ -172,12 +172,13 @@ public class HxTimer : HxObject
 				}
 			}
 			int i = 0;
-			// PieceArr entries run on every Count call, not once a second. The length is read
-			// once, so removing an entry during the loop can shift entries or read past the end.
+			// PieceArr entries run on every Count call, not once a second. The loop runs from the
+			// end to the start, so an entry that releases itself does not make the loop skip another.
 			int l = ((int) (global::haxe.lang.Runtime.getField_f(HxTimer.PieceArr, "length", 520590566, true)) );
-			while (i < l)
+			i = l - 1;
+			while (i >= 0)
 			{
-				int index = i++;
+				int index = i--;
 				HxTimer.obj = global::haxe.lang.Runtime.getField(HxTimer.PieceArr[index], "Param", 1350758509, true);
 				global::haxe.lang.Runtime.callField(global::haxe.lang.Runtime.callField(HxTimer.obj, "__get", 1915412854, new global::Array<object>(new object[]{0})), "TimePiece", 425266817, new global::Array<object>(new object[]{global::haxe.lang.Runtime.callField(HxTimer.obj, "__get", 1915412854, new global::Array<object>(new object[]{2}))}));
 			}
