@@ -230,6 +230,9 @@ public class HxTollgateManager : haxe.lang.HxObject
                 string RewardIds = string.Empty;
                 int i = 0;
                 global::Array charterPos = ((global::Array) (this.CharterPoints[areaId]) );
+                // A fresh array replaces the old one so that a forced reload does not append to
+                // the previous reward objects.
+                HxRewardManager.instance().CharterRewardIds[areaId] = new global::Array<object>(new object[]{});
                 object charterRIds = HxRewardManager.instance().CharterRewardIds[areaId];
                 
                 
