@@ -1015,8 +1015,8 @@ public class HxBagControl : haxe.lang.HxObject
 	/// <summary>
 	/// Builds the data for the combine/use dialog of the item at Index in m_good_list. Type starts
 	/// as "" and becomes "Pill" (combinable and usable), "Prop" (combinable only) or "Use" (usable
-	/// only). Every type except "Use", including the empty one, gets the Sp flag and both Content
-	/// texts.
+	/// only). Every type except "Use", including the empty one, gets the Sp flag, and the combinable
+	/// types also get both Content texts.
 	/// </summary>
 	public virtual   object getCombineUseSample(object _v)
 	{
@@ -1080,6 +1080,8 @@ public class HxBagControl : haxe.lang.HxObject
 			if ( ! (global::haxe.lang.Runtime.eq(global::haxe.lang.Runtime.getField(sample, "Type", 937565914, true), ((object) ("Use") ))) ) 
 			{
 				global::haxe.lang.Runtime.setField(sample, "Sp", 18621, ((object) (global::Hx_Goods_GoodsType.IsSp(ItemType)) ));
+				if (descGoods != null) 
+				{
 				// Fills the placeholders in text 636: Nums with the amount needed, Color1/Name1
 				// with the source item, and Color2/Name2 with the result. descGoods is only set on
 				// the combinable branches.
@@ -1087,6 +1089,7 @@ public class HxBagControl : haxe.lang.HxObject
 				// Text 637 takes the owned amount, the source item, the possible result count
 				// (NUM2) and the result item.
 				global::haxe.lang.Runtime.setField(sample, "Content2", 148226297, ((object) (global::HxTEXT.OneString(637).Replace("Nums", global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(sample, "OwnNums", 1939026099, true))).Replace("Color1", global::HxConstant.getLabelColorbyIndex(((int) (global::haxe.lang.Runtime.toInt(global::haxe.lang.Runtime.callField(ItemCom, "getQuality", 330140361, default(global::Array)))) ))).Replace("Name1", global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(sample, "ItemName", 2142086430, true))).Replace("NUM2", global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(sample, "ItemNameNumsAfter", 1959383665, true))).Replace("Color2", global::HxConstant.getLabelColorbyIndex(descGoods.getQuality())).Replace("Name2", global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(sample, "ItemNameAfter", 524346398, true)))) ));
+				}
 			}
 			
 			return sample;
