@@ -59,12 +59,11 @@ public class Hx_Hero_Hero : HxObject {
 	
 	
 	/// <summary>
-	/// The type argument defaults to 0 but is not passed on; the model is always called with no
-	/// value.
+	/// The type argument defaults to 0 and is passed on to the model.
 	/// </summary>
 	public   virtual  void SetPowerChange(haxe.lang.Null<int> __temp_type322) {
 		int type = ((int) (( __temp_type322.hasValue ) ? (__temp_type322.@value) : (0)) );
-		hmodel.SetPowerChange(default(haxe.lang.Null<int>));
+		hmodel.SetPowerChange(new haxe.lang.Null<int>(type, true));
 	}
 	
 	
