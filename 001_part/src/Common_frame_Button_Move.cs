@@ -86,7 +86,8 @@ public class Common_frame_Button_Move : MonoBehaviour {
 	public virtual void  is_button_drag_or_screen_drag (){
 		this.DragEndPos = Input.mousePosition;
 		this.DragEndTime = Time.time;
-		if (Vector3.Distance(this.DragStartPos, this.DragEndPos) / (this.DragEndTime - this.DragStartTime) >= ChangePageSpeed) {
+		if ((this.MoveDirection == "X" ? Mathf.Abs(this.DragStartPos.x - this.DragEndPos.x)
+			: this.MoveDirection == "Y" ? Mathf.Abs(this.DragStartPos.y - this.DragEndPos.y) : 0f) / (this.DragEndTime - this.DragStartTime) >= ChangePageSpeed) {
 			DynamicObject _data;
 			_data = new DynamicObject();
 			Reflect.setField(_data, "ReceivePage", this.MsgReceivePageName);
