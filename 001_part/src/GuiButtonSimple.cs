@@ -70,7 +70,8 @@ public class GuiButtonSimple : MonoBehaviour
 		    if(camName != string.Empty)
 		    {
 			    GameObject cam_holder = GameObject.Find(camName);
-			    cam = ((cam_holder.GetComponent(typeof(Camera))) as Camera);
+			    if (cam_holder != null)
+			        cam = ((cam_holder.GetComponent(typeof(Camera))) as Camera);
 		    }
 		    else
 		    	cam = Camera.main;
