@@ -19,7 +19,8 @@ public class SetPostionMask : MonoBehaviour {
 		if (!cam) {
 			if (camName != string.Empty){
 				GameObject c = GameObject.Find(camName.ToString());
-				cam =  (object)  (Camera)(c.GetComponent(typeof(Camera))) as Camera;
+				if (c != null)
+					cam =  (object)  (Camera)(c.GetComponent(typeof(Camera))) as Camera;
 			}
 			else{
 				cam = Camera.main;		
