@@ -14,7 +14,8 @@ public class SetMask : UnityEngine.MonoBehaviour
 			if(camName != string.Empty)
 			{
 				UnityEngine.GameObject camID= UnityEngine.GameObject.Find(camName);
-				cam = (UnityEngine.Camera)camID.GetComponent(typeof(UnityEngine.Camera)) as UnityEngine.Camera;
+				if(camID != null)
+					cam = (UnityEngine.Camera)camID.GetComponent(typeof(UnityEngine.Camera)) as UnityEngine.Camera;
 			}
 			else
 				cam = UnityEngine.Camera.main;
