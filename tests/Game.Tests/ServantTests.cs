@@ -42,6 +42,21 @@ public class ServantTests
 		Assert.EndsWith("00:01:30", seen.Tips[0]);
 	}
 
+	[Fact]
+	public void ALogThatTheTableLacksIsLeftOutOfTheStatusAndTheRestStillShows()
+	{
+		Fresh.Run(GripUnknownLog);
+	}
+
+	static void GripUnknownLog(Play play)
+	{
+		Seen seen = Open(play);
+		seen.Next(play, "on_HxGripInfo", "Init");
+		Reply("46_1", "{\"code\":0,\"content\":{\"slaveFenceVO\":{\"identity\":\"CIVY\",\"slaves\":[],\"master\":\"\",\"endTime\":0},\"slaveInfoVO\":{\"hunts\":1,\"saves\":0,\"helps\":0,\"huntRemains\":4,\"saveRemains\":5,\"helpRemains\":5,\"slaughterCount\":0,\"freeHuntTime\":0,\"freeResistTime\":0,\"items\":[{\"sampleId\":\"slave:9\",\"value\":{}},{\"sampleId\":\"slave:1\",\"value\":{\"name\":\"Player 3\",\"slaveName\":\"Player 2\"}}]}}}");
+		object info = seen.Next(play, "on_HxGripInfo", "Init");
+		Assert.Contains("Log 1: Player 3 caught Player 2", (string)Reflect.field(info, "Status"));
+	}
+
 	/// <summary>Into the town and a click on the servants' button, which makes the window with its own script, Grip_Data.</summary>
 	static Seen Open(Play play)
 	{
