@@ -26,8 +26,8 @@ public class GemWash_Init : MonoBehaviour
 	}
 	
 	/// <summary>
-	/// Destroys every spawned grid button and empties AllGem. GemNum is not reset here, so
-	/// create_DownGem will not refill the slots that were destroyed.
+	/// Destroys every spawned grid button, empties AllGem and resets GemNum, so create_DownGem
+	/// rebuilds the grid from the first slot.
 	/// </summary>
 	public virtual  void  Deleate_AllProp()
 	{
@@ -38,6 +38,7 @@ public class GemWash_Init : MonoBehaviour
 			UnityEngine.Object.DestroyImmediate(aGem.gameObject);
 		}
 		AllGem.Clear();
+		GemNum = 0;
 	}
 	
 	/// <summary>
