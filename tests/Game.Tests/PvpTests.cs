@@ -139,6 +139,25 @@ public class PvpTests
 	}
 
 	[Fact]
+	public void AJoinReplyWithoutOneCampsListOnAFieldStillShowsTheCampWar()
+	{
+		Fresh.Run(CampWarWithoutAList);
+	}
+
+	static void CampWarWithoutAList(Play play)
+	{
+		Seen seen = Town(play);
+		Join(play, seen, "huodong:10");
+		seen.Next(play, "on_HxWarCampInfo", "Show");
+		// The second battlefield has no list for camp 2.
+		Reply("14_2", "{\"code\":0,\"content\":{\"players\":{\"campBattlefield1\":{\"1\":[\"Player 2\"],\"2\":[\"Player 3\"]},\"campBattlefield2\":{\"1\":[]}},\"campPoints\":{\"1\":10,\"2\":5},\"campStrengths\":{\"1\":1000,\"2\":800},\"continuousWin\":0,\"currentWin\":0,\"buffCount\":0,\"remainTime\":600000,\"startTime\":0,\"roundLogs\":[],\"privateLog\":{},\"ranks\":{\"1\":[],\"2\":[]}}}");
+		object init = seen.Next(play, "on_HxWarCampInfo", "Init");
+		Assert.Contains("Player 2", (string)Reflect.field(init, "HeroicLowLv"));
+		Assert.Equal("", Reflect.field(init, "JusticeHighLv"));
+		seen.Next(play, "on_HxWarCampInfo", "Show");
+	}
+
+	[Fact]
 	public void AChosenCampIsToldABuffRaisesItsPriceAndAttackAndARefusedJoinGivesItsNotice()
 	{
 		Fresh.Run(CampWarRules);
