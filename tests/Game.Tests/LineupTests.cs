@@ -32,6 +32,24 @@ public class LineupTests
 	}
 
 	[Fact]
+	public void AYellWithQuotesAndABackslashReachesTheServerAsTyped()
+	{
+		Fresh.Run(Yell);
+	}
+
+	static void Yell(Play play)
+	{
+		Seen seen = Town(play);
+		play.Click("Game/V/Game_menu_v_BattleArray");
+		play.Until(() => seen.Has(Page, "Init"), "the lineup's cells");
+		// Battle_Array_Set_Hero_Page.change_yell_words: the typed text as it is.
+		Lineup("Change_Yell_Words", Obj("YellWord", "say \"go\" \\o/"));
+		play.Until(() => seen.Said(578), "the yell's notice");
+		// 4_8 gives back the yell that the server read from the request.
+		Assert.Equal("say \"go\" \\o/", HxRoleUser.instance().sign);
+	}
+
+	[Fact]
 	public void TheRoleHeroStaysInTheLineupAndAFullLineupIsRefused()
 	{
 		Fresh.Run(Refusals);
