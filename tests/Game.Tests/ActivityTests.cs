@@ -30,6 +30,24 @@ public class ActivityTests
 	}
 
 	[Fact]
+	public void SuppressOpensAgainOnTheLastPlayedEntryAfterAHiddenRunStopsOnAnError()
+	{
+		Fresh.Run(SuppressReopen);
+	}
+
+	static void SuppressReopen(Play play)
+	{
+		Seen seen = OpenSuppress(play);
+		Post("Suppress", "UISuppress", "Hide");
+		Reply("45_2", "{\"code\":0,\"content\":{\"isAuto\":0,\"res\":[{\"capacity\":1,\"maxCapacity\":10,\"passNumber\":1,\"buff\":{\"ARMOR\":0,\"ATTACK\":0},\"nowPoint\":{\"stageAreaId\":1,\"progress\":2,\"stageId\":\"zy:1\"},\"remainHp\":1000,\"cause\":1,\"hasEnd\":false,\"blockPointName\":\"Suppress point 2\"},{\"code\":-15}]}}");
+		play.Until(() => seen.Said(107), "the stopped run's notice");
+		seen.Clear("On_HxSuppressInfo");
+		play.Click("Game/Up/Game_menu_up_Putdown");
+		play.Until(() => seen.Has("On_HxSuppressInfo", "Show"), "the suppress window again");
+		Assert.Contains("Suppress point 2", (string)Reflect.field(seen.Param("On_HxSuppressInfo", "Init"), "RewardInfo"));
+	}
+
+	[Fact]
 	public void SuppressResetsFreeThenForGoldThenNoMoreAndAFailedLoadHidesTheWindow()
 	{
 		Fresh.Run(SuppressRules);
