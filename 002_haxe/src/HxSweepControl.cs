@@ -161,7 +161,9 @@ public class HxSweepControl : haxe.lang.HxObject
 					// The node's rewards JSON maps a difficulty level to a reward id. For level
 					// "HARD" the id under "HARD" is used to find the fixed rewards.
 					string difficulty = global::haxe.lang.Runtime.toString(global::Reflect.field(global::haxe.Json.parse(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(curPoint, "rewards", 733865508, true))), global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(sweepTypeArr[i], "level", 1919096196, true))));
-					global::Array difficultyArr = ((global::Array) (global::haxe.Json.parse(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(global::HxDataManager.instance().getRewardSO(difficulty), "fixed", 10615156, true)))) );
+					// A fixed field of "\"\"" holds no rewards, as in HxRewardManager.setGateReward.
+					string difficultyFixed = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(global::HxDataManager.instance().getRewardSO(difficulty), "fixed", 10615156, true));
+					global::Array difficultyArr = ( string.Equals(difficultyFixed, "\"\"") ? new global::Array<object>(new object[]{}) : ((global::Array) (global::haxe.Json.parse(difficultyFixed)) ) );
 					{
 						int nextReward = 0;
 						int rewardCount = ((int) (global::haxe.lang.Runtime.toInt(global::haxe.lang.Runtime.getField(difficultyArr, "length", 520590566, true))) );
