@@ -544,8 +544,10 @@ public class HxTaskList : global::haxe.lang.HxObject
 		global::haxe.lang.Runtime.setField(data, "point", ((int) (1183822928) ), global::haxe.lang.Runtime.getField(currDailyMission, "Point", ((int) (1505567792) ), true));
 		global::haxe.lang.Runtime.setField(data, "taskName", ((int) (2000741424) ), global::haxe.lang.Runtime.getField(currDailyMission, "TaskName", ((int) (1358078032) ), true));
 		global::haxe.lang.Runtime.setField(data, "desc", ((int) (1114005073) ), ((object) (global::haxe.lang.Runtime.concat("<s:0.042><c:ffffff>", global::Std.@string(global::haxe.lang.Runtime.getField(currDailyMission, "Desc", ((int) (759138929) ), true)))) ));
-		// The fixed field of the reward config is JSON holding a list of reward entries.
-		global::Array rewards = ((global::Array) (global::haxe.Json.parse(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(global::HxDataManager.instance().getDailyReward(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(currDailyMission, "RewardId", ((int) (1948062026) ), true))), "fixed", ((int) (10615156) ), true))) ));
+		// The fixed field of the reward config is JSON holding a list of reward entries; "\"\""
+		// holds none, as in HxRewardManager.setGateReward.
+		string fixedText = global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(global::HxDataManager.instance().getDailyReward(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.getField(currDailyMission, "RewardId", ((int) (1948062026) ), true))), "fixed", ((int) (10615156) ), true));
+		global::Array rewards = ( string.Equals(fixedText, "\"\"") ? new global::Array<object>(new object[]{  }) : ((global::Array) (global::haxe.Json.parse(fixedText)) ) );
 		string itemStr = "";
 		string merit = "";
 		string exp = "";
