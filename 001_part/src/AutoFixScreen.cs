@@ -31,11 +31,11 @@ public class AutoFixScreen : MonoBehaviour
 	}
 	
 	public virtual void onAutoFixCamera(Notification e) {
-		// The camera is resolved only while cam is null: a named object if camName is non-empty,
-		// otherwise Camera.main. Once set, cam is kept.
+		// The camera is resolved only while cam is null: a named object if camName is non-empty and
+		// names one, otherwise Camera.main. Once set, cam is kept.
 		if (this.cam == null) if (this.camName != string.Empty) {
 			GameObject camObj = GameObject.Find(this.camName);
-			this.cam = (camObj.GetComponent(typeof(Camera)) as Camera);
+			this.cam = camObj != null ? (camObj.GetComponent(typeof(Camera)) as Camera) : Camera.main;
 		}
 		else {
 			this.cam = Camera.main;
