@@ -36,7 +36,10 @@ public class Set_Mask : MonoBehaviour
 			if (!(camName == string.Empty))
 			{
 				GameObject cameraGameobject = GameObject.Find(camName);
-				cam = ((cameraGameobject.GetComponent(typeof(Camera)) as Camera) as Camera);
+				if (cameraGameobject != null)
+				{
+					cam = ((cameraGameobject.GetComponent(typeof(Camera)) as Camera) as Camera);
+				}
 			}
 			else
 			{
