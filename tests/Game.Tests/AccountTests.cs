@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Job 3's account management against the account server stand-in: the login page's forgotten password and the settings page's binding and new password.</summary>
+/// <summary>Account management against the account server stand-in: the login page's forgotten password and the settings page's binding and new password.</summary>
 public class AccountTests
 {
 	const string Page = "User_Account_Management_Page_";

@@ -5,7 +5,7 @@ using Xunit;
 using static Town;
 
 /// <summary>
-/// Jobs 50, 53-58: suppress, the quiz, the activities, the open-server packs, the online reward, the sign-in
+/// Suppress, the quiz, the activities, the open-server packs, the online reward, the sign-in
 /// calendar, the limited-time activity, from the town's buttons and the windows' events
 /// to the notifications the windows observe.
 /// </summary>

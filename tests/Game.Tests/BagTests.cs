@@ -1,7 +1,7 @@
 using Xunit;
 using static Town;
 
-/// <summary>Issues 10, 11 and 64: the bag (list, use, sell, combine, wear), the item description and the drug buffs.</summary>
+/// <summary>The bag (list, use, sell, combine, wear), the item description and the drug buffs.</summary>
 public class BagTests
 {
 	[Fact]

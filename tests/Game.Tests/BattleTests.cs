@@ -2,7 +2,7 @@ using Xunit;
 using static StageTests;
 using static Town;
 
-/// <summary>Jobs 29 and 28: a stage point fought from its preparation (11_2), its report played out in the fight view and skipped (4_9) to its win panel.</summary>
+/// <summary>A stage point fought from its preparation (11_2), its report played out in the fight view and skipped (4_9) to its win panel.</summary>
 public class BattleTests
 {
 	[Fact]

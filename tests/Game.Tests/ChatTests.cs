@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Xunit;
 using static Town;
 
-/// <summary>Issue 9: the chat, from the chat page's events through HxChat to the page's and the ticker's notifications.</summary>
+/// <summary>The chat, from the chat page's events through HxChat to the page's and the ticker's notifications.</summary>
 public class ChatTests
 {
 	const string Page = "chat_page_on_message_come";

@@ -2,10 +2,10 @@ using System.Collections.Generic;
 using haxe.lang;
 using Xunit;
 
-/// <summary>Issue 15: the game's data from rr.db, read through Sql_SH_Read_Write as the code reads it.</summary>
+/// <summary>The game's data from rr.db, read through Sql_SH_Read_Write as the code reads it.</summary>
 public class DataTests
 {
-	/// <summary>One query of each job that reads rr.db (jobs.md §6), in the form the code builds it.</summary>
+	/// <summary>One query of each job that reads rr.db, in the form the code builds it.</summary>
 	static readonly string[] Queries =
 	{
 		"SELECT * FROM `sh_createrolestring` WHERE `id`='c1' OR `id`='c3' ORDER BY `id`;",

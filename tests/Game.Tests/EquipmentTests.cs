@@ -1,7 +1,7 @@
 using Xunit;
 using static Town;
 
-/// <summary>Issues 12 and 13: strengthen, cool-down and deify of equipment; suit synthesis with a scroll.</summary>
+/// <summary>Strengthen, cool-down and deify of equipment; suit synthesis with a scroll.</summary>
 public class EquipmentTests
 {
 	[Fact]

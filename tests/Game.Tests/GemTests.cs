@@ -2,7 +2,7 @@ using System.Collections;
 using Xunit;
 using static Town;
 
-/// <summary>Issues 17, 18 and 19: gem inlay and sale, gem wash, destiny (TianMing).</summary>
+/// <summary>Gem inlay and sale, gem wash, destiny (TianMing).</summary>
 public class GemTests
 {
 	[Fact]

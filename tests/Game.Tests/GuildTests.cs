@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 using static Town;
 
-/// <summary>Issue 10: the guild panel, from the town's guild button and the Tong pages' events through HxGangPanel to TongPanel's notification.</summary>
+/// <summary>The guild panel, from the town's guild button and the Tong pages' events through HxGangPanel to TongPanel's notification.</summary>
 public class GuildTests
 {
 	[Fact]

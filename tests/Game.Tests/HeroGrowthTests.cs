@@ -1,7 +1,7 @@
 using Xunit;
 using static Town;
 
-/// <summary>Issues 15, 16 and 63: the role hero's quality upgrade and star up, the loyalty (drug heart) and dan soul windows.</summary>
+/// <summary>The role hero's quality upgrade and star up, the loyalty (drug heart) and dan soul windows.</summary>
 public class HeroGrowthTests
 {
 	[Fact]

@@ -1,7 +1,7 @@
 using Xunit;
 using static Town;
 
-/// <summary>Jobs 23, 24, 42, 61, 62: gathering heroes, group buy, viewing another player, titles and the soul window.</summary>
+/// <summary>Gathering heroes, group buy, viewing another player, titles and the soul window.</summary>
 public class HeroJobsTests
 {
 	[Fact]

@@ -1,7 +1,7 @@
 using Xunit;
 using static Town;
 
-/// <summary>Issue 8: the role hero (Hx_Hero_HeroModel) as the hero property window, the bag and the top bar show it.</summary>
+/// <summary>The role hero (Hx_Hero_HeroModel) as the hero property window, the bag and the top bar show it.</summary>
 public class HeroTests
 {
 	const string Center = "on_HxShow_People_Property_Center", Top = "top_info_main_role_info_come";

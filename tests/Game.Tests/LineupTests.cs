@@ -1,7 +1,7 @@
 using Xunit;
 using static Town;
 
-/// <summary>Job 25: the battle array (HxLineUp, HxLineupControl), opened from its menu button.</summary>
+/// <summary>The battle array (HxLineUp, HxLineupControl), opened from its menu button.</summary>
 public class LineupTests
 {
 	const string Page = "battle_array_on_msg_come";

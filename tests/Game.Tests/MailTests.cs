@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Xunit;
 using static Town;
 
-/// <summary>Issue 11: the mail, from the menu and the mail windows' events through HxMailPanel to their notifications.</summary>
+/// <summary>The mail, from the menu and the mail windows' events through HxMailPanel to their notifications.</summary>
 public class MailTests
 {
 	[Fact]

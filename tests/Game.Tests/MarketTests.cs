@@ -3,7 +3,7 @@ using System.Linq;
 using Xunit;
 using static Town;
 
-/// <summary>Issue 12: the market (HxStore), from the town menu's button to the market window's notifications.</summary>
+/// <summary>The market (HxStore), from the town menu's button to the market window's notifications.</summary>
 public class MarketTests
 {
 	[Fact]

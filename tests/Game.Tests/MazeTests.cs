@@ -1,7 +1,7 @@
 using Xunit;
 using static Town;
 
-/// <summary>Issue 14: the maze (HxMaze), from the town's button to the maze window's notifications.</summary>
+/// <summary>The maze (HxMaze), from the town's button to the maze window's notifications.</summary>
 public class MazeTests
 {
 	[Fact]

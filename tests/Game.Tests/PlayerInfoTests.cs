@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Xunit;
 using static Town;
 
-/// <summary>Issue 7: the player's info (HxSystemConfigure): buying stamina on the detail page, as the top bar shows it.</summary>
+/// <summary>The player's info (HxSystemConfigure): buying stamina on the detail page, as the top bar shows it.</summary>
 public class PlayerInfoTests
 {
 	const string Top = "top_info_main_role_info_come";

@@ -1,7 +1,7 @@
 using Xunit;
 using static Town;
 
-/// <summary>Jobs 40 (fire fighting), 41 (ranking), 47 (guild war), 48 (camp war) and 49 (world boss), from the town.</summary>
+/// <summary>Fire fighting, the ranking, the guild war, the camp war and the world boss, from the town.</summary>
 public class PvpTests
 {
 	[Fact]

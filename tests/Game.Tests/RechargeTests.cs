@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 using static Town;
 
-/// <summary>Jobs 59 and 60: the first-charge gift, the VIP window and the recharge, which never pays.</summary>
+/// <summary>The first-charge gift, the VIP window and the recharge, which never pays.</summary>
 public class RechargeTests
 {
 	[Fact]

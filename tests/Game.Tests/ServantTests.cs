@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 using static Town;
 
-/// <summary>Job 39: the servants' window, whose own script Grip_Data sends 46_x and reads the replies itself.</summary>
+/// <summary>The servants' window, whose own script Grip_Data sends 46_x and reads the replies itself.</summary>
 public class ServantTests
 {
 	[Fact]

@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 using static Town;
 
-/// <summary>Job 65: the settings page (HxSystemConfigure) and its own scripts: player detail, account page, change account, leave server, bug report, music.</summary>
+/// <summary>The settings page (HxSystemConfigure) and its own scripts: player detail, account page, change account, leave server, bug report, music.</summary>
 public class SettingsTests
 {
 	const string Page = "on_setting_page_message_come";

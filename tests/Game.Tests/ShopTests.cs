@@ -1,7 +1,7 @@
 using Xunit;
 using static Town;
 
-/// <summary>Jobs 36 (black shop) and 38 (discount stores): from the town's menu buttons to the windows' notifications.</summary>
+/// <summary>The black shop and the discount stores: from the town's menu buttons to the windows' notifications.</summary>
 public class ShopTests
 {
 	[Fact]

@@ -2,7 +2,7 @@ using System.Linq;
 using Xunit;
 using static Town;
 
-/// <summary>Jobs 26, 27, 29, 30, 31: the campaign map, a stage's story and battle, its rewards, the sweep.</summary>
+/// <summary>The campaign map, a stage's story and battle, its rewards, the sweep.</summary>
 public class StageTests
 {
 	/// <summary>The map of chapter 1, the select window of its first gate, then the stage at EASY.</summary>

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-/// <summary>Issue 16: from the first scene to the main scene's door, against the server stand-in.</summary>
+/// <summary>From the first scene to the main scene's door, against the server stand-in.</summary>
 public class StartTests
 {
 	[Fact]
@@ -40,7 +40,7 @@ public class StartTests
 
 	static void CreateRole(Play play)
 	{
-		// Job 2's notice board: replies.json's 1002_8 holds two notices, a text mesh each (the second after a new line).
+		// The notice board: replies.json's 1002_8 holds two notices, a text mesh each (the second after a new line).
 		play.Answered("1002_8");
 		play.Shows("GUI/Notice/Text/null: Local test server");
 		var lines = (TextMesh[])GameObject.Find("GUI/Notice/Text").GetComponentsInChildren(typeof(TextMesh));

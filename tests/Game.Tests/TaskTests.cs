@@ -1,7 +1,7 @@
 using Xunit;
 using static Town;
 
-/// <summary>Jobs 9, 32, 33, 34: the left info box, the tutorial, the tasks and the hang-up.</summary>
+/// <summary>The left info box, the tutorial, the tasks and the hang-up.</summary>
 public class TaskTests
 {
 	static readonly string[] Names = { "On_HxGuideShowHide", "on_HxDailyInfo", "on_mission_list_info_come", "left_info_box_init", "on_HxGameCreatePerfab", "on_HxHangUpInfo", "on_HxHangUpTipShowClose", "system_tip_show_text" };

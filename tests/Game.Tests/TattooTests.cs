@@ -2,7 +2,7 @@ using System.Linq;
 using Xunit;
 using static Town;
 
-/// <summary>Jobs 20, 21, 22: the tattoo turntable (HxTattooGo), the tattoo bag (HxTatooPack) and shop (HxTattooExchange).</summary>
+/// <summary>The tattoo turntable (HxTattooGo), the tattoo bag (HxTatooPack) and shop (HxTattooExchange).</summary>
 public class TattooTests
 {
 	[Fact]

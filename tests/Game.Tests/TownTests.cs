@@ -2,7 +2,7 @@ using UnityEngine;
 using Xunit;
 using static Town;
 
-/// <summary>Issue 17: the main scene, from the socket to the town and a menu module.</summary>
+/// <summary>The main scene, from the socket to the town and a menu module.</summary>
 public class TownTests
 {
 	[Fact]

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Xunit;
 using static Town;
 
-/// <summary>Issue 13: the twelve animals (HxZodia), opened from its menu button.</summary>
+/// <summary>The twelve animals (HxZodia), opened from its menu button.</summary>
 public class ZodiacTests
 {
 	[Fact]
