@@ -17,10 +17,7 @@ internal static class Cloner
 			throw new ArgumentException("The Object you want to instantiate is null.");
 		GameObject src = original as GameObject ?? (original as Component)?.go;
 		if (src == null)
-		{
-			var copy = (Object)memberwise.Invoke(original, null);
-			return copy;
-		}
+			return (Object)memberwise.Invoke(original, null);
 		var map = new Dictionary<object, object>(ReferenceEqualityComparer.Instance);
 		GameObject root = CopyTree(src, null, map);
 		foreach (KeyValuePair<object, object> pair in map)
