@@ -99,7 +99,7 @@ public class HxChat : haxe.lang.HxObject
 		this.currentChannel = 1;
 		this.Receiver = "";
 		this.PrivateChatType = "";
-		this.returnWinId = 1;
+		this.returnWinId = global::HxWinIds.WIN_MainScence;
 		this.isOpen = false;
 		this.onlyChat = false;
 		this.lines = new global::Array<object>();
@@ -122,7 +122,7 @@ public class HxChat : haxe.lang.HxObject
 			{
 				this.currentChannel = 1;
 				this.PrivateChatType = "";
-				this.MenuOpen(new Null<int>(1, true));
+				this.MenuOpen(new Null<int>(global::HxWinIds.WIN_MainScence, true));
 			}
 		}
 		else if (Runtime.eq(_g, "Hide"))
@@ -206,7 +206,7 @@ public class HxChat : haxe.lang.HxObject
 	/// </summary>
 	public virtual   void MenuOpen(global::haxe.lang.Null<int> WindId)
 	{
-		this.returnWinId = ( (WindId).hasValue ) ? ((WindId).value) : (1);
+		this.returnWinId = ( (WindId).hasValue ) ? ((WindId).value) : (global::HxWinIds.WIN_MainScence);
 		global::HxLoading.Register(global::HxLoading.Chat, default(Null<bool>));
 		global::HxCreate.Create(new DynamicObject(new global::Array<int>(new int[]{3955238}), new global::Array<object>(new object[]{this}), new global::Array<int>(new int[]{1570215671}), new global::Array<double>(new double[]{global::HxWinIds.WIN_ChatPage})), default(Null<bool>));
 	}
