@@ -543,7 +543,7 @@ public class Hx_Hero_HeroModel : global::haxe.lang.HxObject
 	{
 		if (( type == global::HxHeroAttributeKey.ATTR_COMBAT_POWER ))
 		{
-			return global::HxConstant.calFightPower(this.getSumAttribute(1), this.getSumAttribute(2), this.getSumAttribute(3), this.getSumAttribute(4), this.getSumAttribute(5), this.getSumAttribute(6), this.getSumAttribute(7), this.getSumAttribute(8), this.star, default(global::haxe.lang.Null<int>));
+			return global::HxConstant.calFightPower(this.getSumAttribute(global::HxHeroAttributeKey.ATTR_ATTACK), this.getSumAttribute(global::HxHeroAttributeKey.ATTR_DEFENCE), this.getSumAttribute(global::HxHeroAttributeKey.ATTR_HP_MAX), this.getSumAttribute(global::HxHeroAttributeKey.ATTR_SPEED), this.getSumAttribute(global::HxHeroAttributeKey.ATTR_HIT_RATE), this.getSumAttribute(global::HxHeroAttributeKey.ATTR_MISS), this.getSumAttribute(global::HxHeroAttributeKey.ATTR_CRIT_RATE), this.getSumAttribute(global::HxHeroAttributeKey.ATTR_IGNORES), this.star, default(global::haxe.lang.Null<int>));
 		}
 		
 		if (( ( type < 1 ) || ( type > 8 ) ))
