@@ -51,6 +51,8 @@ public class Login_Accept : MonoBehaviour{
 	public virtual void writeFile_option(string _FileName, string custom_name, string custom_screct){
 		if (this.dirPath != null && this.dirPath.Length > 0){
 			FileStream _fs= new FileStream(this.dirPath + _FileName, FileMode.OpenOrCreate, FileAccess.Write);
+			if (!OperatingSystem.IsWindows())
+				File.SetUnixFileMode(_fs.SafeFileHandle, UnixFileMode.UserRead | UnixFileMode.UserWrite);
 			StreamWriter _sw= new StreamWriter(_fs, Encoding.UTF8);
 			_sw.WriteLine(custom_name);
 			_sw.WriteLine(custom_screct);

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -113,6 +114,25 @@ public class AccountTests
 			play.Click(Window + close);
 		Assert.Equal(0, ClickLayer.NowClickLayer);
 		Assert.Null(GameObject.Find("SettingPage(Clone)"));
+	}
+
+	[Fact]
+	public void ASignInThatRemembersTheAccountLeavesItsFileReadableByItsOwnerOnly()
+	{
+		Fresh.Run(StartTests.SignUpAlice, LogInAsRemembered);
+	}
+
+	/// <summary>The remembered account's file, left readable by all, then a sign-in with what it holds.</summary>
+	static void LogInAsRemembered(Play play)
+	{
+		string file = Path.Combine(Application.persistentDataPath, "people.txt");
+		File.WriteAllText(file, "alice01\nsecret01\n");
+		File.SetUnixFileMode(file, UnixFileMode.UserRead | UnixFileMode.UserWrite | UnixFileMode.GroupRead | UnixFileMode.OtherRead);
+		play.Click("GUI/Start");
+		play.Click("Login/Sign/SignIn");
+		play.Click("GUI/ChangeServer");
+		play.Shows("ServerList(Clone)/Account: alice01");
+		Assert.Equal(UnixFileMode.UserRead | UnixFileMode.UserWrite, File.GetUnixFileMode(file));
 	}
 
 	/// <summary>Logs in as alice01, into the town, and binds her mail on the settings page's account management.</summary>
