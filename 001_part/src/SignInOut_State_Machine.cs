@@ -593,9 +593,9 @@ public class SignInOut_State_Machine : MonoBehaviour
             SohaSDK.SignIn();
 		else if ((_Unknown_Switch_Value_1 == "sign_out")) SohaSDK.SignOut();
 		else if ((_Unknown_Switch_Value_1 == "login_button_text_change_start"))
-			NotificationCenter.DefaultCenter().PostNotification(this, "login_button_text_change_to", "facebook:start_game");
+			NotificationCenter.DefaultCenter().PostNotification(this, "login_button_text_change_to", "soha:start_game");
 		else if ((_Unknown_Switch_Value_1 == "login_button_text_change_login"))
-			NotificationCenter.DefaultCenter().PostNotification(this, "login_button_text_change_to", "facebook:login_game");
+			NotificationCenter.DefaultCenter().PostNotification(this, "login_button_text_change_to", "soha:login_game");
 		else if ((_Unknown_Switch_Value_1 == "show_login_window"))
             SohaSDK.SignIn();
     }
