@@ -26,8 +26,8 @@ public class Answer_Init : MonoBehaviour
 	}
 	
 	public virtual void on_HxAnswerInfo( Notification e ) {
-		TagTime = HxDate.timestamp_utc;
 		if (object.Equals(Reflect.field(e.data, "EventThingsName"), "Init")) {
+			TagTime = HxDate.timestamp_utc;
 			IsInit = true;
 			var param = Reflect.field(e.data, "EventParam");
 			var questionText = (string) Reflect.field(param, "Question");

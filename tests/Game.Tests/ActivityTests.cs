@@ -163,6 +163,40 @@ public class ActivityTests
 		Assert.True(seen.Said(477) && seen.Has("on_HxAnswerInfo", "Hide"));
 	}
 
+	[Fact]
+	public void TheQuizCountdownRunsFromItsQuestionAndAHideDoesNotStartItAgain()
+	{
+		Fresh.Run(QuizCountdown);
+	}
+
+	static void QuizCountdown(Play play)
+	{
+		Town(play);
+		var window = new GameObject("Answer");
+		var part = new GameObject("AnswerPart_Text");
+		part.transform.parent = window.transform;
+		new GameObject("AnswerPart_hook").transform.parent = part.transform;
+		var texts = new Transform[6];
+		for (int i = 0; i < texts.Length; i++)
+		{
+			var text = new GameObject("Text" + i);
+			text.AddComponent(typeof(MeshRenderer));
+			text.AddComponent(typeof(TextMesh));
+			text.transform.parent = window.transform;
+			texts[i] = text.transform;
+		}
+		var warp = (TextWarp)texts[5].gameObject.AddComponent(typeof(TextWarp));
+		warp.text_obj = (TextMesh)texts[5].GetComponent(typeof(TextMesh));
+		((Answer_Init)window.AddComponent(typeof(Answer_Init))).textTransform = texts;
+		var clock = System.Diagnostics.Stopwatch.StartNew();
+		Send("on_HxAnswerInfo", Obj("EventThingsName", "Init", "EventParam", Obj("Question", "Question 1", "Time", 60000, "Answers", new Array<object>(new object[] { "1", "2", "3", "4" }))));
+		play.Until(() => clock.Elapsed.TotalSeconds > 2.5, "two seconds and a half of the countdown");
+		Send("on_HxAnswerInfo", Obj("EventThingsName", "Hide"));
+		play.Until(() => clock.Elapsed.TotalSeconds > 3.6, "the countdown's next tick");
+		string left = ((TextMesh)texts[0].GetComponent(typeof(TextMesh))).text;
+		Assert.True(string.CompareOrdinal(left, "00:00:58") < 0, left);
+	}
+
 	static Seen OpenActivities(Play play)
 	{
 		Seen seen = Town(play);
