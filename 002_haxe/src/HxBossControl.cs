@@ -351,9 +351,9 @@ public class HxBossControl : haxe.lang.HxObject {
     
     
     /// <summary>
-    /// AskCoolState acts as a lock so only one clear request is in flight. It is released only by
-    /// InitPanel or by the ASKCOOL timer. Once the lock is taken, the gold check can return without
-    /// sending anything. No request is sent when the cooldown is already 0.
+    /// AskCoolState acts as a lock so only one clear request is in flight. It is taken only when the
+    /// request is sent, and released by InitPanel or by the ASKCOOL timer. No request is sent when
+    /// gold is short or the cooldown is already 0.
     /// </summary>
     public virtual void clearColdTime(global::haxe.lang.Null<bool> __temp_askCool37) {
         unchecked
@@ -365,13 +365,13 @@ public class HxBossControl : haxe.lang.HxObject {
             if (this.AskCoolState) {
                 return;
             }
-            this.AskCoolState = true;
             if ((global::HxRoleUser.instance().getgold() < this.ClearCost)) {
                 global::HxMessageManager.Notice(global::HxTEXT.OneString(386), default(object));
                 global::HxCharge.CallCharge();
                 return;
             }
             if ((this.CooldownTime > 0)) {
+                this.AskCoolState = true;
                 global::HxMessage clearBossColdTimeMsg = new global::HxMessage();
                 clearBossColdTimeMsg.code = global::HxMessageCode.U_CLEAR_BOSS_COLDTIME;
                 // The request body is the JSON {"id":"<bossStr>"}, built with plain string

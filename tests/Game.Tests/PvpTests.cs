@@ -217,6 +217,24 @@ public class PvpTests
 		seen.Next(play, "on_HxBossBattleInfo", "Hide");
 	}
 
+	[Fact]
+	public void ASpeedUpClickedWhileNoCoolDownRunsLeavesTheNextSpeedUpFreeToAsk()
+	{
+		Fresh.Run(BossSpeedUp);
+	}
+
+	static void BossSpeedUp(Play play)
+	{
+		Seen seen = Town(play);
+		Join(play, seen, "huodong:9");
+		seen.Next(play, "on_HxBossBattleInfo", "Show");
+		Post("BossBattle", "UIBossBattle", "SpeedUp", false);
+		Reply("38_1", "{\"code\":0,\"content\":{\"sampleId\":\"huodong:9\",\"name\":\"Boss 1\",\"totalHp\":100000,\"leftHp\":90000,\"hitHp\":0,\"rank\":0,\"cooldownCost\":10,\"coolingTime\":60000,\"leftTime\":600000,\"rankVo\":[]}}");
+		seen.Next(play, "on_HxBossBattleInfo", "Init");
+		Post("BossBattle", "UIBossBattle", "SpeedUp", false);
+		play.Answered("38_3");
+	}
+
 	static Seen Town(Play play)
 	{
 		return Enter(play, "on_FightInit_info", "on_PlayerInit_info", "on_ReportInit_info", "on_HxFireFightingShowClose", "on_HxRankingAccept", "on_HxActivity_Init", "on_HxWarCampInfo", "on_HxBossBattleInfo", "on_event_out", "system_tip_show_text");
