@@ -664,9 +664,10 @@ public class HxMainMenu : haxe.lang.HxObject{
 			return ;
 		}
 		
-		// This local list shadows the openArr field. The field collects the menu objects built
-		// from it below.
+		// This local list shadows the openArr field. The field is emptied and collects the menu
+		// objects built from it below.
 		global::Array<object> openArr = new global::Array<object>(new object[]{});
+		this.openArr = new global::Array<object>(new object[]{});
 		global::haxe.lang.Null<int> id = global::Std.parseInt(global::haxe.lang.Runtime.toString(global::haxe.lang.Runtime.callField(global::haxe.lang.Runtime.callField(global::haxe.lang.Runtime.getField(global::HxTaskList.instance().getOnTask()
 		, "Id", 16379, true), "split", 24046298, ((global::Array) (new global::Array<object>(new object[]{":"})) )
 		), "__get", 1915412854, ((global::Array) (new global::Array<object>(new object[]{1})) ))));

@@ -46,4 +46,22 @@ public class TownTests
 		play.Until(() => seen.All.Count > 0, "the money tree's event out of EventOut");
 		Assert.Equal("HxMoneyTree", Reflect.field(seen.All[0].data, "EventFrom"));
 	}
+
+	[Fact]
+	public void ALimitedActivityListThatComesAgainSendsTheMenuWithEachButtonOnce()
+	{
+		Fresh.Run(MenuAgain);
+	}
+
+	static void MenuAgain(Play play)
+	{
+		Seen seen = Enter(play, "on_event_out");
+		play.Until(() => HxMainMenu.instance().mark >= 3, "the menu built");
+		seen.Clear();
+		Reply("20_1", "{\"code\":0,\"content\":[{\"activityTitle\":\"Limit 1\",\"activityName\":\"Limit 1\",\"activityIntro\":\"Limit text 1\",\"activityType\":\"ACTIVITY\",\"activity\":[]}]}");
+		Array menu = (Array)Reflect.field(seen.Wait(play, "on_event_out", From("HxGameMenuAccept", "Init")), "EventParam");
+		var ids = new System.Collections.Generic.HashSet<int>();
+		for (int i = 0; i < menu.length; i++)
+			Assert.True(ids.Add(Int(menu[i], "id")), "twice: " + Int(menu[i], "id"));
+	}
 }
