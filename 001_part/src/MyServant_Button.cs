@@ -22,6 +22,11 @@ public class MyServant_Button : UnityEngine.MonoBehaviour
     /// EventParam, stay on it unless they are overwritten.
     /// </summary>
     private DynamicObject ev;
+    /// <summary>
+    /// Set by this button's squeeze click; the count reply reaches every button, and only the one
+    /// clicked answers it.
+    /// </summary>
+    private bool pressed;
     public MyServant_Button()
     {
         ev = new DynamicObject();
@@ -33,11 +38,13 @@ public class MyServant_Button : UnityEngine.MonoBehaviour
     }
     
     /// <summary>
-    /// Runs when a count reply arrives after a squeeze click. It wraps the servant and count so the
-    /// dialog can price the squeeze.
+    /// Runs when a count reply arrives after a squeeze click on this button. It wraps the servant and
+    /// count so the dialog can price the squeeze.
     /// </summary>
     public virtual void  on_MyServant_ExplainInit( Notification e)
     {
+        if (!pressed) return;
+        pressed = false;
         myServant = (MyServant) ((MyServant) gameObject.transform.parent.GetComponent("MyServant"));
         int count = RuntimeServices.UnboxInt32(e.data);
         DynamicObject evData = new DynamicObject();
@@ -66,6 +73,7 @@ public class MyServant_Button : UnityEngine.MonoBehaviour
             Reflect.setField(evData, "EventFrom","UIGrip");
             Reflect.setField(evData, "EventThingsName","RefreshPressCount");
             Reflect.setField(evData, "EventParam",null);
+            pressed = true;
             NotificationCenter.DefaultCenter().PostNotification(this, "send_Click_Event",evData);
         }
         else

@@ -176,6 +176,7 @@ public class Seen
 	void on_HxWarCampInfo(Notification e) { Add(e); }
 	void On_MazeInit(Notification e) { Add(e); }
 	void on_mission_list_info_come(Notification e) { Add(e); }
+	void on_MyServant_ExplainShowClose(Notification e) { Add(e); }
 	void on_page_info_in(Notification e) { Add(e); }
 	void on_PlayerInit_info(Notification e) { Add(e); }
 	void on_ReportInit_info(Notification e) { Add(e); }

@@ -57,10 +57,42 @@ public class ServantTests
 		Assert.Contains("Log 1: Player 3 caught Player 2", (string)Reflect.field(info, "Status"));
 	}
 
+	[Fact]
+	public void ASqueezeAfterOneOnAnotherRowShowsTheServantClicked()
+	{
+		Fresh.Run(SqueezeTwo);
+	}
+
+	static void SqueezeTwo(Play play)
+	{
+		Seen seen = Open(play);
+		seen.Next(play, "on_HxGripInfo", "Init");
+		// Two servant rows, each with its squeeze button (MyServant_Button, Index 0), as Grip's showMyServant makes them.
+		MyServant_Button first = Row("Player 2"), second = Row("Player 3");
+		second.on_release();
+		seen.Wait(play, "on_MyServant_ExplainShowClose", Things("Show"), true);
+		// That dialog cancelled, the first row's squeeze: the press count's reply reaches both buttons.
+		first.on_release();
+		play.Until(() => seen.Has("on_MyServant_ExplainShowClose", "Show"), "the squeeze dialog");
+		Assert.Equal("Player 2", Field(seen.Param("on_MyServant_ExplainShowClose", "Show"), "myServantObj", "name"));
+	}
+
+	static MyServant_Button Row(string name)
+	{
+		var row = new GameObject("MyServant");
+		row.transform.parent = GameObject.Find("Grip(Clone)").transform;
+		((MyServant)row.AddComponent(typeof(MyServant))).myServantObj = Obj("name", name, "playerId", name);
+		var button = new GameObject("MyServant_Button1");
+		button.transform.parent = row.transform;
+		var script = (MyServant_Button)button.AddComponent(typeof(MyServant_Button));
+		script.MyServant_Explain = new GameObject("MyServant_Explain").transform;
+		return script;
+	}
+
 	/// <summary>Into the town and a click on the servants' button, which makes the window with its own script, Grip_Data.</summary>
 	static Seen Open(Play play)
 	{
-		Seen seen = Enter(play, "on_HxGripInfo", "on_HxGripShowClose", "on_SearchServants_Info", "system_tip_show_text");
+		Seen seen = Enter(play, "on_HxGripInfo", "on_HxGripShowClose", "on_SearchServants_Info", "on_MyServant_ExplainShowClose", "system_tip_show_text");
 		play.Click("Game/Up/Game_menu_up_Grip");
 		play.Until(() => GameObject.Find("Grip(Clone)") != null, "the servants' window");
 		return seen;
