@@ -43,9 +43,8 @@ public class TianMing_OnClick : MonoBehaviour
 	}else if( ButtonName == "Upgrade" ){
 		TextMesh num=(TextMesh)ShowText.GetComponent(typeof(TextMesh));
 		
-		// Upgrade sends the count kept by TianMing_Num on the parent, not the text shown in
-		// ShowText.
-		Hashtable param1 = new Hashtable{{"num",((TianMing_Num)transform.parent.GetComponent(typeof(TianMing_Num))).num}};
+		// Upgrade sends the count shown in ShowText, as Plus and Minus left it.
+		Hashtable param1 = new Hashtable{{"num",int.Parse(num.text)}};
 		uievent["EventParam"]= param1;
 		uievent["EventThingsName"]= "Upgrade";
 		NotificationCenter.DefaultCenter().PostNotification( this, "main_on_event", uievent); 

@@ -1,4 +1,5 @@
 using System.Collections;
+using UnityEngine;
 using Xunit;
 using static Town;
 
@@ -107,6 +108,42 @@ public class GemTests
 		Assert.Contains("{ \"count\":1}", play.Sent("44_7"));
 		play.Until(() => seen.Said(800), "the upgrade notice");
 		Assert.Equal(1, Int(seen.Param("on_HxTianMing_Init", "Init"), "Level"));
+	}
+
+	[Fact]
+	public void TheDestinyUpgradeSendsTheCountThatMinusLeft()
+	{
+		Fresh.Run(DestinyCount);
+	}
+
+	static void DestinyCount(Play play)
+	{
+		Seen seen = Town(play);
+		Post("TianMing", "UITianMing", "Show");
+		play.Until(() => seen.Has("on_HxTianMing_ShowClose", "Show"), "the destiny window");
+		// What TianMing_OnClick reads of the panel, as TianMingMain fills it for a CurTM of 3: the count, the total and TianMing_Num.
+		var panel = new GameObject("TianMing");
+		((TianMing_Num)panel.AddComponent(typeof(TianMing_Num))).num = 3;
+		GameObject count = Child(panel, "TianMing_Cost_Value", typeof(TextMesh));
+		((TextMesh)Child(panel, "TianMing_Cur_Value", typeof(TextMesh)).GetComponent(typeof(TextMesh))).text = "3";
+		((TextMesh)count.GetComponent(typeof(TextMesh))).text = "3";
+		foreach (string button in new[] { "Minus", "Upgrade" })
+		{
+			var click = (TianMing_OnClick)Child(panel, button, typeof(TianMing_OnClick)).GetComponent(typeof(TianMing_OnClick));
+			click.ButtonName = button;
+			click.ShowText = count;
+			click.on_release();
+		}
+		play.Answered("44_7");
+		Assert.Contains("{ \"count\":2}", play.Sent("44_7"));
+	}
+
+	static GameObject Child(GameObject parent, string name, System.Type component)
+	{
+		var child = new GameObject(name);
+		child.transform.parent = parent.transform;
+		child.AddComponent(component);
+		return child;
 	}
 
 	static Seen Town(Play play)
