@@ -20,11 +20,11 @@ public class GatherBuyHero_Button_CloseWin : MonoBehaviour
         Reflect.setField(notice_data, "EventNode", "GatherHero");
         Reflect.setField(notice_data, "EventThingsName", "Hide");
         Reflect.setField(notice_data, "EventParam", null);
-        // EventFrom is crossed on purpose relative to the mode ("Buy" reports UIGatherSuccess). An
-        // unknown WindName sends no EventFrom at all.
-        if (windName == "Buy") Reflect.setField(notice_data, "EventFrom", "UIGatherSuccess");
-        else if (windName == "GatherSucces") Reflect.setField(notice_data, "EventFrom", "UIBuyWindow");
-        else if (windName == "StrengthSuccess") Reflect.setField(notice_data, "EventFrom", "UIBuyWindow");
+        // EventFrom names the mode's window, as the confirm button does ("Buy" reports UIBuyWindow).
+        // An unknown WindName sends no EventFrom at all.
+        if (windName == "Buy") Reflect.setField(notice_data, "EventFrom", "UIBuyWindow");
+        else if (windName == "GatherSucces") Reflect.setField(notice_data, "EventFrom", "UIGatherSuccess");
+        else if (windName == "StrengthSuccess") Reflect.setField(notice_data, "EventFrom", "UIGatherSuccess");
         NotificationCenter.DefaultCenter().PostNotification(this, "main_on_event", notice_data);
     }
 
