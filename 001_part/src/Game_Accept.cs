@@ -1186,6 +1186,13 @@ public class Game_Accept : UnityEngine.MonoBehaviour
 			menuSh.StringName = "GemPanel";
 			break;
 		}
+		case 12:
+		{
+			nowMenu.index = 12;
+			nowMenu.Trans_my.gameObject.name = "Game_menu_v_Sobriquet";
+			menuSh.StringName = "Sobriquet";
+			break;
+		}
 		}
 		// splice inserts at count, which shifts the later entries up by one. Their positions are
 		// corrected afterwards by Create_check.

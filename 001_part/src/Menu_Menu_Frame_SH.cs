@@ -197,6 +197,10 @@ public class Menu_Menu_Frame_SH : MonoBehaviour
         Reflect.setField(dynamicObject, "EventNode", "Menu");
         Reflect.setField(dynamicObject, "EventFrom", "UIMaze");
         break;
+      case "Sobriquet":
+        Reflect.setField(dynamicObject, "EventNode", "Menu");
+        Reflect.setField(dynamicObject, "EventFrom", "UIMenuNickName");
+        break;
       // Community posts the event without a node or source.
       case "Community":
         break;

@@ -64,4 +64,23 @@ public class TownTests
 		for (int i = 0; i < menu.length; i++)
 			Assert.True(ids.Add(Int(menu[i], "id")), "twice: " + Int(menu[i], "id"));
 	}
+
+	[Fact]
+	public void TheTitlesEntryOfTheMenuListIsANamedButtonInItsPlaceThatOpensTheTitles()
+	{
+		Fresh.Run(Titles);
+	}
+
+	static void Titles(Play play)
+	{
+		Seen seen = Enter(play, "on_HxGameCreatePerfab");
+		// HxMainMenu's list with the titles' menu (56, the window's id) ahead of the hero's (2).
+		object titles = Obj("id", 56, "x", 0, "y", 0, "w", 128, "h", 128, "scalseX", 1.0, "scalseY", 1.0);
+		object hero = Obj("id", 2, "x", 0, "y", 0, "w", 128, "h", 128, "scalseX", 1.0, "scalseY", 1.0);
+		Send("on_HxGameMenuAccept", Obj("EventThingsName", "Init", "EventParam", new Array<object>(new[] { titles, hero })));
+		// The row is sorted by slot: the hero (10) first, the titles (12) one place to its left.
+		Assert.True(GameObject.Find("Game_menu_v_PeopleProperty").transform.position.x > GameObject.Find("Game_menu_v_Sobriquet").transform.position.x);
+		play.Click("Game/V/Game_menu_v_Sobriquet");
+		play.Until(() => seen.Windows.Contains(HxWinIds.WIN_Sobriquet), "the titles' window");
+	}
 }
