@@ -109,11 +109,11 @@ public class Button_Move : MonoBehaviour {
 		if (Speed >= ChangePageSpeed) {
 			var data = new haxe.lang.DynamicObject();
 			Reflect.setField(data, "ReceivePage", MsgReceivePageName);
-			if (DragEndPos.x > DragStartPos.x) {
+			if (MoveDirection == "Y" ? DragStartPos.y > DragEndPos.y : DragEndPos.x > DragStartPos.x) {
 				Reflect.setField(data, "DragDir", "Right");
 				NotificationCenter.DefaultCenter().PostNotification(this, "drag_opt_change_page", data);
 			}
-			else if (DragStartPos.x > DragEndPos.x) {
+			else if (MoveDirection == "Y" ? DragEndPos.y > DragStartPos.y : DragStartPos.x > DragEndPos.x) {
 				Reflect.setField(data, "DragDir", "Left");
 				NotificationCenter.DefaultCenter().PostNotification(this, "drag_opt_change_page", data);
 			}
@@ -133,8 +133,9 @@ public class Button_Move : MonoBehaviour {
 		DragEndTime = Time.time;
 		float Speed = 0;
 		if (MoveDirection == "X") {
-			// Only the component along MoveDirection counts, yet the direction sent is always
-			// chosen from x.
+			// Only the component along MoveDirection counts, for the speed and the direction
+			// sent; on "Y" a move up the screen (the pointer's y grows) is "Left", as
+			// Page_Drag_H has it.
 			Speed = Mathf.Abs(DragStartPos.x - DragEndPos.x)/(DragEndTime - DragStartTime);
 		}
 		else if (MoveDirection == "Y") {
@@ -143,11 +144,11 @@ public class Button_Move : MonoBehaviour {
 		if (Speed >= ChangePageSpeed) {
 			var data = new haxe.lang.DynamicObject();
 			Reflect.setField(data, "ReceivePage", MsgReceivePageName);
-			if (DragEndPos.x > DragStartPos.x) {
+			if (MoveDirection == "Y" ? DragStartPos.y > DragEndPos.y : DragEndPos.x > DragStartPos.x) {
 				Reflect.setField(data, "DragDir", "Right");
 				NotificationCenter.DefaultCenter().PostNotification(this, "drag_opt_change_page", data);
 			}
-			else if (DragStartPos.x > DragEndPos.x) {
+			else if (MoveDirection == "Y" ? DragEndPos.y > DragStartPos.y : DragStartPos.x > DragEndPos.x) {
 				Reflect.setField(data, "DragDir", "Left");
 				NotificationCenter.DefaultCenter().PostNotification(this, "drag_opt_change_page", data);
 			}

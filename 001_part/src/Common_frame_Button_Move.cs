@@ -91,12 +91,12 @@ public class Common_frame_Button_Move : MonoBehaviour {
 			DynamicObject _data;
 			_data = new DynamicObject();
 			Reflect.setField(_data, "ReceivePage", this.MsgReceivePageName);
-			// Only the x direction sets DragDir. A fast move with equal x posts nothing, yet still
-			// counts as a swipe.
-			if (this.DragEndPos.x > this.DragStartPos.x) {
+			// DragDir is taken along MoveDirection too; on "Y" a move up the screen (the pointer's y
+			// grows) is "Left", as Page_Drag_H has it.
+			if (this.MoveDirection == "Y" ? this.DragStartPos.y > this.DragEndPos.y : this.DragEndPos.x > this.DragStartPos.x) {
 				Reflect.setField(_data, "DragDir", "Right");
 				NotificationCenter.DefaultCenter().PostNotification(this, "drag_opt_change_page", _data);
-			}else if (this.DragStartPos.x > this.DragEndPos.x) {
+			}else if (this.MoveDirection == "Y" ? this.DragEndPos.y > this.DragStartPos.y : this.DragStartPos.x > this.DragEndPos.x) {
 				Reflect.setField(_data, "DragDir", "Left");
 				NotificationCenter.DefaultCenter().PostNotification(this, "drag_opt_change_page", _data);
 			}
@@ -108,8 +108,8 @@ public class Common_frame_Button_Move : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Measures speed on the MoveDirection axis only. The direction is still taken from x, so on a
-	/// "Y" button a mostly vertical swipe may post Left, Right or nothing.
+	/// Measures speed and takes the direction on the MoveDirection axis only; on a "Y" button a
+	/// move up the screen posts "Left".
 	/// </summary>
 	public virtual bool  change_page_judge (){
 		this.DragEndPos = Input.mousePosition;
@@ -127,10 +127,10 @@ public class Common_frame_Button_Move : MonoBehaviour {
 			DynamicObject _data;
 			_data = new DynamicObject();
 			Reflect.setField(_data, "ReceivePage", this.MsgReceivePageName);
-			if (this.DragEndPos.x > this.DragStartPos.x) {
+			if (this.MoveDirection == "Y" ? this.DragStartPos.y > this.DragEndPos.y : this.DragEndPos.x > this.DragStartPos.x) {
 				Reflect.setField(_data, "DragDir", "Right");
 				NotificationCenter.DefaultCenter().PostNotification(this, "drag_opt_change_page", _data);
-			}else if (this.DragStartPos.x > this.DragEndPos.x) {
+			}else if (this.MoveDirection == "Y" ? this.DragEndPos.y > this.DragStartPos.y : this.DragStartPos.x > this.DragEndPos.x) {
 				Reflect.setField(_data, "DragDir", "Left");
 				NotificationCenter.DefaultCenter().PostNotification(this, "drag_opt_change_page", _data);
 			}

@@ -1,3 +1,4 @@
+using UnityEngine;
 using Xunit;
 using static Town;
 
@@ -143,6 +144,34 @@ public class HeroJobsTests
 		play.Until(() => seen.Tips.Count >= 4, "four notices");
 		foreach (int text in new[] { 295, 513, 773, 812 })
 			Assert.Contains(seen.Tips, t => t.Contains(HxTEXT.OneString(text)));
+	}
+
+	[Fact]
+	public void AFastSwipeUpTheScreenOnAHeroHeadOfAListPagedDownwardsTurnsToTheNextPage()
+	{
+		Fresh.Run(SwipeUp);
+	}
+
+	static void SwipeUp(Play play)
+	{
+		var seen = new Seen("drag_opt_change_page");
+		// A hero head of the gather-hero lineup (Set_Page_Info's Button_Move) in a list paged along y.
+		var head = new GameObject("Head");
+		head.AddComponent(typeof(GuiButton));
+		var move = (Button_Move)head.AddComponent(typeof(Button_Move));
+		move.MoveDirection = "Y";
+		move.BtnCanDrag = false;
+		move.MsgReceivePageName = "Heroes";
+		float time = Time.time;
+		play.Until(() => Time.time > time, "the head's Start");
+		StandInHost.MousePosition = new Vector3(100, 100, 0);
+		move.on_press();
+		time = Time.time;
+		play.Until(() => Time.time > time, "a frame of the press");
+		// 100 pixels up the screen in a frame, x unchanged: the 2D world's y falls, which Page_Drag_H takes as "Left", the next page.
+		StandInHost.MousePosition = new Vector3(100, 200, 0);
+		move.on_release();
+		Assert.Equal("Left", Reflect.field(seen.Param("drag_opt_change_page"), "DragDir"));
 	}
 
 	static Seen Town(Play play)

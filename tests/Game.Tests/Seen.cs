@@ -97,6 +97,7 @@ public class Seen
 	void battle_array_on_msg_come(Notification e) { Add(e); }
 	void before_battle_prepare_on_msg_come(Notification e) { Add(e); }
 	void chat_page_on_message_come(Notification e) { Add(e); }
+	void drag_opt_change_page(Notification e) { Add(e); }
 	void HxMarketInit(Notification e) { Add(e); }
 	void left_info_box_init(Notification e) { Add(e); }
 	void on_event_out(Notification e) { Add(e); }
