@@ -59,6 +59,8 @@ public	class GatherHero_Chapter : MonoBehaviour
 				this.chapter.SpriteX = 611;
 				// Page-1 labels are stacked 40 pixels apart in the atlas, starting at row 41.
 				this.chapter.SpriteY = 41 + 40 * _num;
+				// Page 2 widens only slots 3 to 6 to 86 pixels; slot 0 keeps the tabs' own width.
+				this.chapter.SpriteWidth = ((The_2D_Tile_Sprite_MeshUV) this.ChapterGameObject[0].GetComponent("The_2D_Tile_Sprite_MeshUV")).SpriteWidth;
 				float tempObjectPositionY = 0.7857908f;
 				Vector3 objectOldPosition = this.ChapterGameObject[_num].transform.localPosition;
 				Vector3 objectTempPosition = objectOldPosition;

@@ -34,6 +34,40 @@ public class HeroJobsTests
 	}
 
 	[Fact]
+	public void BackOnTheFirstPageTheChapterTabsThatTheSecondWidenedTakeTheirOwnWidthAgain()
+	{
+		Fresh.Run(ChapterTabs);
+	}
+
+	static void ChapterTabs(Play play)
+	{
+		// The gather page's chapter tabs as its prefab has them: seven labels 82 pixels wide, their backgrounds, two atlases.
+		var window = new GameObject("GatherHero");
+		window.active = false;
+		var gather = (GatherHero)window.AddComponent(typeof(GatherHero));
+		var tabs = (GatherHero_Chapter)window.AddComponent(typeof(GatherHero_Chapter));
+		tabs.GatherHeroTrans = window.transform;
+		var atlas = new Material((Shader)null) { mainTexture = new Texture2D() };
+		tabs.ChapterNameMaterials = new[] { atlas, atlas };
+		tabs.ChapterGameObject = new GameObject[7];
+		tabs.ChapterBackGround = new GameObject[7];
+		for (int i = 0; i < 7; i++)
+		{
+			tabs.ChapterGameObject[i] = new GameObject("Chapter" + i);
+			((The_2D_Tile_Sprite_MeshUV)tabs.ChapterGameObject[i].AddComponent(typeof(The_2D_Tile_Sprite_MeshUV))).SpriteWidth = 82;
+			tabs.ChapterGameObject[i].AddComponent(typeof(MeshRenderer));
+			tabs.ChapterGameObject[i].AddComponent(typeof(MeshFilter));
+			tabs.ChapterBackGround[i] = new GameObject("ChapterBg" + i);
+		}
+		window.active = true;
+		// Chapters up to 12 open: chapter 10 (the second page's fourth tab), then chapter 1 on the first page.
+		gather.MaxChapterNum = 12;
+		tabs.getChapterNum(10);
+		tabs.changeChapterShowStates(1);
+		Assert.Equal(82f, ((The_2D_Tile_Sprite_MeshUV)tabs.ChapterGameObject[3].GetComponent(typeof(The_2D_Tile_Sprite_MeshUV))).SpriteWidth);
+	}
+
+	[Fact]
 	public void BuyingAGroupBuyHeroTakesTheGoldAndListsTheOffersAgain()
 	{
 		Fresh.Run(GroupBuy);
